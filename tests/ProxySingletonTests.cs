@@ -1,0 +1,70 @@
+using System.Data;
+using ProxySingleton;
+using Xunit;
+
+namespace Tests
+{
+    // Proxy_Singleton turns each server callback into the ProxyEvent its subscribers read.
+    public class ProxySingletonTests
+    {
+        static DataTable OrderRow(int seq)
+        {
+            DataTable dt = new DataTable("DORDER");
+            dt.Columns.Add("ORDER_SEQ", typeof(int));
+            dt.Rows.Add(seq);
+            return dt;
+        }
+
+        static ProxyEventArgs Capture(System.Action<Proxy_Singleton> raise, out int seqSeen)
+        {
+            Proxy_Singleton proxy = Proxy_Singleton.GetInstance();
+            ProxyEventArgs got = null;
+            int seq = -1;
+            Proxy_Singleton.ProxyEventHandler h = (s, e) =>
+            {
+                // the args are disposed when the handler returns: read them here, as the forms do
+                got = new ProxyEventArgs { eventType = e.eventType, sResult = e.sResult, iOrderNo = e.iOrderNo };
+                seq = e.dtResult == null ? -1 : (int)e.dtResult.Rows[0]["ORDER_SEQ"];
+            };
+            proxy.ProxyEvent += h;
+            try { raise(proxy); }
+            finally { proxy.ProxyEvent -= h; }
+            seqSeen = seq;
+            return got;
+        }
+
+        [Fact]
+        public void OrderCallbacksBecomeProxyEventsWithTheirData()
+        {
+            int seq;
+            ProxyEventArgs e = Capture(p => p.OnRegisterOrder("OK", OrderRow(1004)), out seq);
+            Assert.Equal(EventType.OnRegisterOrder, e.eventType);
+            Assert.Equal("OK", e.sResult);
+            Assert.Equal(1004, seq);
+
+            e = Capture(p => p.OnUpdateOrder("상태가 변경되었습니다", OrderRow(1001)), out seq);
+            Assert.Equal(EventType.OnUpdateOrder, e.eventType);
+            Assert.Equal("상태가 변경되었습니다", e.sResult);
+            Assert.Equal(1001, seq);
+
+            e = Capture(p => p.OnDeleteOrder("OK", 1002), out seq);
+            Assert.Equal(EventType.OnDeleteOrder, e.eventType);
+            Assert.Equal(1002, e.iOrderNo);
+            Assert.Equal(-1, seq);
+        }
+
+        [Fact]
+        public void RepeatedLoginIsPassedOnAndEchoRaisesNoEvent()
+        {
+            int seq;
+            ProxyEventArgs e = Capture(p => p.OnReapetedLogin(), out seq);
+            Assert.Equal(EventType.OnReapetedLogin, e.eventType);
+
+            Proxy_Singleton proxy = Proxy_Singleton.GetInstance();
+            System.DateTime before = proxy.CurrentDateTime;
+            e = Capture(p => p.OnEcho(), out seq);
+            Assert.Null(e);
+            Assert.True(proxy.CurrentDateTime > before);
+        }
+    }
+}
