@@ -5,6 +5,7 @@ using Xunit;
 namespace Tests
 {
     // Proxy_Singleton turns each server callback into the ProxyEvent its subscribers read.
+    [Collection("Server")]
     public class ProxySingletonTests
     {
         static DataTable OrderRow(int seq)

@@ -28,7 +28,6 @@ namespace IxvoNix
     public partial class frmMain : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         public delegate void GridOrderDateChangeHandler();
-        public delegate void btnCancelHandler();
 
         private void TelLogSearch(object sender, EventArgs e)
         {
@@ -666,9 +665,9 @@ namespace IxvoNix
         private void Event_GridOrderDateChange()
         {
             // The event is raised only when an order window has subscribed.
-            if (c != null)
+            if (GridOrderDateChangeEvent != null)
             {
-                this.c();
+                this.GridOrderDateChangeEvent();
             }
         }
 
@@ -676,8 +675,8 @@ namespace IxvoNix
         {
             // The order window's handlers are removed so this form no longer calls into a closed
             // window.
-            c -= new frmMain.GridOrderDateChangeHandler(mOrder.InitChangeGrid);
-            d += new frmMain.btnCancelHandler(mOrder.btnCancel_Event);
+            GridOrderDateChangeEvent -= new frmMain.GridOrderDateChangeHandler(mOrder.InitChangeGrid);
+            btnCancelEvent -= new frmMain.btnCancelHandler(mOrder.btnCancel_Event);
 
             mOrder.CloseEvent -= new Order.frmOrder.CloseEventHandler(Event_Close);
         }
@@ -725,7 +724,7 @@ namespace IxvoNix
             {
                 // The delegate is invoked without a null check, so pressing Yes when no handler is
                 // subscribed throws.
-                this.d();
+                this.btnCancelEvent();
             }
         }
     }

@@ -717,14 +717,5 @@ namespace IxvoNix
         }
         #endregion 메뉴
         #endregion Method
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -1,7 +1,7 @@
 namespace IxvoNix
 {
-    using ACCOUNTS;
-    using CALLCENTER;
+    using Accounts;
+    using CallCenter;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
@@ -11,12 +11,12 @@ namespace IxvoNix
     using Employee;
     using Member;
     using Order;
-    using PROXYSINGLETON;
+    using ProxySingleton;
     using Reserves;
-    using SALESANDFEEMGR;
+    using SalesAndFeeMgr;
     using SMS;
     using Stats;
-    using SYSTEMINFO;
+    using SystemInfo;
     using System;
     using System.Drawing;
     using System.Drawing.Imaging;
@@ -25,7 +25,7 @@ namespace IxvoNix
     using System.Runtime.Versioning;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
-    using UTILSCLASS;
+    using UtilsClass;
 
     public partial class frmMain : DevExpress.XtraBars.Ribbon.RibbonForm
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using UtilsClass;
-using UtilsClass.GrdUtil;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

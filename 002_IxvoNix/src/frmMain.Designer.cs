@@ -213,8 +213,8 @@ namespace IxvoNix
                 UtilsClass.utils.SaveErrorLog("[" + Name + "]bgwInit_ProgressChanged_GetEtcCodeList", ex.Message, string.Empty);
             }
 
-            txtCustTel.Properties.DisplayFormat.Format = new IxvoNix.UtilsClass.clsPhoneNumberFormatter();
-            txtDriverTel.Properties.DisplayFormat.Format = new IxvoNix.UtilsClass.clsPhoneNumberFormatter();
+            txtCustTel.Properties.DisplayFormat.Format = new UtilsClass.clsPhoneNumberFormatter();
+            txtDriverTel.Properties.DisplayFormat.Format = new UtilsClass.clsPhoneNumberFormatter();
 
             clearTrsInfo();
 
@@ -232,9 +232,9 @@ namespace IxvoNix
 
             if(mServerIP.Length > 0 && mServerPort.Length > 0)
             {
-                mTelSocket = new IxvoNix.UtilsClass.clsTelServerSocket();
+                mTelSocket = new UtilsClass.clsTelServerSocket();
                 mTelSocket.setServerInfo(mServerIP, UtilsClass.utils.IntParse(mServerPort), mCID, "T", proxy.UserID);
-                mTelSocket.eSocketRecv += new IxvoNix.UtilsClass.clsTelServerSocket.SocketRecvEventHandler(Socket_SocketDataArrival);
+                mTelSocket.eSocketRecv += new UtilsClass.clsTelServerSocket.SocketRecvEventHandler(Socket_SocketDataArrival);
                 mTelSocket.startConnect();
             }
 
@@ -243,9 +243,9 @@ namespace IxvoNix
             int serverPort = UtilsClass.utils.IntParse(UtilsClass.utils.ReadValue("무전기서버 설정", "서버Port"));
             if (serverIP.Length > 0 && serverPort > 0)
             {
-                mTrsSocket = new IxvoNix.UtilsClass.clsTelServerSocket();
+                mTrsSocket = new UtilsClass.clsTelServerSocket();
                 mTrsSocket.setServerInfo(serverIP, serverPort, mIp, "TRS", proxy.UserID);
-                mTrsSocket.eSocketRecv += new IxvoNix.UtilsClass.clsTelServerSocket.SocketRecvEventHandler(Socket_TrsSocketDataArrival);
+                mTrsSocket.eSocketRecv += new UtilsClass.clsTelServerSocket.SocketRecvEventHandler(Socket_TrsSocketDataArrival);
                 mTrsSocket.startConnect();
             }
 
@@ -756,7 +756,7 @@ namespace IxvoNix
 
             panTelServer.Visible = isUsed == "Y" ? true : false;            
 
-            grdTel.Columns["TELNO"].DisplayFormat.Format = new IxvoNix.UtilsClass.clsPhoneNumberFormatter();
+            grdTel.Columns["TELNO"].DisplayFormat.Format = new UtilsClass.clsPhoneNumberFormatter();
 
             returnTable = new DataTable();
 

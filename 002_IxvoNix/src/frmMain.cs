@@ -24,12 +24,6 @@ namespace IxvoNix
     public partial class frmMain : RibbonForm
     {
         /// <summary>
-        /// This delegate carries two dates, the goods date and the call date. It is raised through
-        /// GridOrderDateChangeEvent.
-        /// </summary>
-        public delegate void GridOrderDateChangeHandler(DateTime goDate, DateTime callDate);
-
-        /// <summary>
         /// This is a parameterless callback that is raised through btnCancelEvent.
         /// </summary>
         public delegate void btnCancelHandler();
@@ -140,7 +134,6 @@ namespace IxvoNix
         /// This holds the standby state that F3 and btnStandby work with.
         /// </summary>
         private bool sStandBy;
-        private IContainer components;
         private RibbonControl ribbon;
         private RibbonPage rpOrder;
         private RibbonPageGroup rgOrder;

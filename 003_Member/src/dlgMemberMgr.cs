@@ -6,7 +6,6 @@ using TruckComm;
 using ProxySingleton;
 using UtilsClass;
 
-using AxISMAPX2Lib;
 
 
 namespace Member

@@ -1,0 +1,43 @@
+using System;
+using System.Windows.Forms;
+using ProxySingleton;
+using UtilsClass;
+
+namespace IxvoNix
+{
+    static class Program
+    {
+        /// <summary>
+        /// 프로그램의 시작: 로그인한 뒤 메인 화면을 열고, 끝나면 서버 세션을 닫는다.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            using (dlgLogin dlg = new dlgLogin())
+            {
+                if (dlg.ShowDialog() != DialogResult.OK) return;
+            }
+
+            frmMain main = new frmMain();
+            // 창 핸들이 생긴 뒤에 한 번만: 소켓 수신이 Invoke 를 쓴다.
+            main.Shown += (s, e) =>
+            {
+                main.setMainInfo();
+                main.AddNoticeForm();
+            };
+            Application.Run(main);
+
+            try
+            {
+                Proxy_Singleton.GetInstance().ExitClientSession();
+            }
+            catch (Exception ex)
+            {
+                utils.SaveErrorLog("[Program]Main", ex.Message, string.Empty);
+            }
+        }
+    }
+}

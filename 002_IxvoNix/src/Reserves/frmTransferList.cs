@@ -1,0 +1,68 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using UtilsClass;
+
+namespace Reserves
+{
+    /// <summary>
+    ///* Class Name : frmTransferList
+    ///* 처리 내용 : 입출 내역 (적립금 입금, 출금 내역)
+    /// </summary>
+    public partial class frmTransferList : UtilsClass.frmBase
+    {
+        private ProxySingleton.Proxy_Singleton proxy;
+        private string _ProxyReturn;
+        private string PROGRAM_ID = "CH101";
+
+        public frmTransferList()
+        {
+            InitializeComponent();
+        }
+
+        #region ====================== [ 이벤트 ] ======================
+
+        private void frmTransferList_Load(object sender, EventArgs e)
+        {
+            proxy = ProxySingleton.Proxy_Singleton.GetInstance();
+
+            setGridViewEndSortingEvent(grdList);
+            utils.setAuthButtonEnable(PROGRAM_ID, btnSearch, null, null, null, null);
+
+            // 조회기간: 이번 달 1일 ~ 오늘
+            DateTime dtToday = utils.getToday();
+            daeFrDate.DateTime = dtToday.AddDays(1 - dtToday.Day);
+            daeToDate.DateTime = dtToday;
+
+            foreach (string strCol in new string[] { "TRAN_DATE", "TRAN_TIME" })
+                grdList.Columns[strCol].DisplayFormat.Format = new clsDateTimeFormatter();    //년월일, 시간
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            DataTable dt = null;
+
+            try
+            {
+                _ProxyReturn = string.Empty;
+                dt = proxy.channelSvc.GetCallcenterTransList("1", proxy.MCode, proxy.SelectCcCode, daeFrDate.DateTime.ToString("yyyyMMdd"), daeToDate.DateTime.ToString("yyyyMMdd"), "%" + txtMemo.Text + "%", 0, "", "", ref _ProxyReturn);
+
+                if (_ProxyReturn.Equals("OK"))
+                {
+                    utils.addNOColumn(dt);
+                    grcList.DataSource = dt;
+                }
+                else
+                {
+                    MessageBox.Show(_ProxyReturn, "입출 내역 조회 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            catch (Exception ex)
+            {
+                utils.SaveErrorLog("[" + this.Name + "]btnSearch_Click", ex.Message, PROGRAM_ID);
+            }
+        }
+
+        #endregion
+    }
+}

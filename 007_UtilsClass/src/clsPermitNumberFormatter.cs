@@ -1,0 +1,22 @@
+using System;
+
+namespace UtilsClass
+{
+    /// <summary>
+    ///* Class Name : clsPermitNumberFormatter
+    ///* 처리 내용 : 그리드/에디터 표시 형식 - 사업자번호 하이픈
+    /// </summary>
+    public class clsPermitNumberFormatter : IFormatProvider, ICustomFormatter
+    {
+        public object GetFormat(Type formatType)
+        {
+            return formatType == typeof(ICustomFormatter) ? this : null;
+        }
+
+        public string Format(string format, object arg, IFormatProvider formatProvider)
+        {
+            string text = Convert.ToString(arg).Trim();
+            return utils.setPermitNumberHyphen(text);
+        }
+    }
+}

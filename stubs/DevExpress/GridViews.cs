@@ -1,0 +1,702 @@
+// Stands in for DevExpress WinForms (DevExpress.XtraGrid.Views.*): not the real library.
+// ColumnView/GridView: the rows of the GridControl's DataSource shown through the visible columns of
+// the view; row handles are positions in the displayed (sorted) rows.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
+    public partial class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public partial class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public partial class CustomColumnDisplayTextEventArgs : EventArgs
+    {
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex) { Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+        public string DisplayText { get; set; }
+        public int ListSourceRowIndex { get; }
+    }
+    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
+
+    public partial class FocusedColumnChangedEventArgs : EventArgs
+    {
+        public FocusedColumnChangedEventArgs(GridColumn prev, GridColumn focused) { PrevFocusedColumn = prev; FocusedColumn = focused; }
+        public GridColumn PrevFocusedColumn { get; }
+        public GridColumn FocusedColumn { get; }
+    }
+    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
+
+    public partial class BaseView : Component, ISupportInitialize
+    {
+        public virtual GridControl GridControl { get; set; }
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
+        public event KeyEventHandler KeyDown;
+        public event KeyEventHandler KeyUp;
+        public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        public event MouseEventHandler MouseMove;
+        public event EventHandler GotFocus;
+        public event EventHandler LostFocus;
+        internal void RaiseClick(EventArgs e) { Click?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e) ?? e); }
+        internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e) ?? e); }
+        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
+        internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
+        internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
+        internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e)); }
+        internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e)); }
+        internal void RaiseMouseMove(MouseEventArgs e) { MouseMove?.Invoke(this, e); }
+        public bool IsFocusedView => GridControl != null && GridControl.ContainsFocus;
+        public virtual void Focus() { GridControl?.Focus(); }
+        public virtual void LayoutChanged() { }
+        public virtual void RefreshData() { }
+        public virtual void BeginUpdate() { }
+        public virtual void EndUpdate() { }
+        public virtual void BeginDataUpdate() { }
+        public virtual void EndDataUpdate() { }
+        public void Invalidate() { GridControl?.Invalidate(true); }
+    }
+
+    public partial class ColumnViewOptionsBehavior
+    {
+        internal ColumnView Owner;
+        bool fEditable = true, fReadOnly;
+        public bool Editable { get => fEditable; set { fEditable = value; Owner?.ApplyOptions(); } }
+        public bool ReadOnly { get => fReadOnly; set { fReadOnly = value; Owner?.ApplyOptions(); } }
+        public bool AutoPopulateColumns { get; set; } = true;
+        public bool AllowIncrementalSearch { get; set; }
+        public bool FocusLeaveOnTab { get; set; }
+        public bool AutoSelectAllInEditor { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
+        public bool ImmediateUpdateRowPosition { get; set; } = true;
+        public DevExpress.XtraGrid.Views.Grid.EditorShowMode EditorShowMode { get; set; }
+        public bool AllowFixedGroups { get; set; }
+        public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
+    }
+    public partial class ColumnViewOptionsSelection
+    {
+        internal ColumnView Owner;
+        bool fMulti;
+        public bool MultiSelect { get => fMulti; set { fMulti = value; Owner?.ApplyOptions(); } }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+        public bool EnableAppearanceHideSelection { get; set; } = true;
+        public bool InvertSelection { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
+        public bool UseIndicatorForSelection { get; set; } = true;
+    }
+    public partial class ColumnViewOptionsView
+    {
+        internal ColumnView Owner;
+        bool fIndicator = true, fAutoWidth = true, fHeaders = true;
+        public bool ShowIndicator { get => fIndicator; set { fIndicator = value; Owner?.ApplyOptions(); } }
+        public bool ColumnAutoWidth { get => fAutoWidth; set { fAutoWidth = value; Owner?.ApplyOptions(); } }
+        public bool ShowColumnHeaders { get => fHeaders; set { fHeaders = value; Owner?.ApplyOptions(); } }
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowGroupedColumns { get; set; }
+        public bool ShowFooter { get; set; }
+        public bool ShowAutoFilterRow { get; set; }
+        public bool RowAutoHeight { get; set; }
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public bool ShowHorizontalLines { get; set; } = true;
+        public bool ShowVerticalLines { get; set; } = true;
+        public bool ShowViewCaption { get; set; }
+        public bool ShowDetailButtons { get; set; } = true;
+        public bool ShowButtonMode { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GroupDrawMode GroupDrawMode { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.NewItemRowPosition NewItemRowPosition { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowFilterPanelMode { get; set; }
+        public bool AllowCellMerge { get; set; }
+    }
+    public partial class ColumnViewOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+        public bool EnableFooterMenu { get; set; } = true;
+        public bool EnableGroupPanelMenu { get; set; } = true;
+        public bool ShowAutoFilterRowItem { get; set; } = true;
+    }
+    public partial class ColumnViewOptionsPrint
+    {
+        public bool AutoWidth { get; set; } = true;
+        public bool PrintHeader { get; set; } = true;
+        public bool PrintFooter { get; set; } = true;
+        public bool PrintGroupFooter { get; set; } = true;
+        public bool PrintHorzLines { get; set; } = true;
+        public bool PrintVertLines { get; set; } = true;
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool UsePrintStyles { get; set; } = true;
+        public bool ExpandAllDetails { get; set; }
+    }
+    public partial class ColumnViewOptionsCustomization
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public bool AllowGroup { get; set; } = true;
+        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowColumnResizing { get; set; } = true;
+        public bool AllowQuickHideColumns { get; set; } = true;
+    }
+    public partial class ColumnViewOptionsFind { public bool AlwaysVisible { get; set; } }
+
+    /// <summary>Rows and columns: binding, focus, cell access, formatting and export.</summary>
+    public partial class ColumnView : BaseView
+    {
+        int fFocused = GridControl.InvalidRowHandle;
+        bool fInit = true, fDirty = true, fBuilding;
+        IList fRows = new object[0];
+        DataView fView;
+
+        public ColumnView()
+        {
+            Columns = new GridColumnCollection { View = this };
+            SortInfo = new GridColumnSortInfoCollection { View = this };
+            OptionsBehavior = new ColumnViewOptionsBehavior { Owner = this };
+            OptionsSelection = new ColumnViewOptionsSelection { Owner = this };
+            OptionsView = new ColumnViewOptionsView { Owner = this };
+        }
+        public GridColumnCollection Columns { get; }
+        public GridColumnSortInfoCollection SortInfo { get; }
+        public ColumnViewOptionsBehavior OptionsBehavior { get; }
+        public ColumnViewOptionsSelection OptionsSelection { get; }
+        public ColumnViewOptionsView OptionsView { get; }
+        public ColumnViewOptionsMenu OptionsMenu { get; } = new ColumnViewOptionsMenu();
+        public ColumnViewOptionsPrint OptionsPrint { get; } = new ColumnViewOptionsPrint();
+        public ColumnViewOptionsCustomization OptionsCustomization { get; } = new ColumnViewOptionsCustomization();
+        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
+        public string ActiveFilterString { get; set; } = "";
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public string ViewCaption { get; set; }
+        public object Images { get; set; }
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event EventHandler EndSorting;
+        public event EventHandler StartSorting;
+        public event EventHandler ColumnFilterChanged;
+        public event EventHandler DataSourceChanged;
+        public event CancelEventHandler ShowingEditor;
+
+        DataGridView Dgv => GridControl?.Dgv;
+        public override void BeginInit() { fInit = false; }
+        public override void EndInit() { fInit = true; Rebuild(); }
+
+        #region binding
+        object Source
+        {
+            get
+            {
+                object ds = GridControl?.DataSource;
+                if (ds is DataSet set) ds = !string.IsNullOrEmpty(GridControl.DataMember) && set.Tables.Contains(GridControl.DataMember) ? set.Tables[GridControl.DataMember] : set.Tables.Count > 0 ? set.Tables[0] : null;
+                if (ds is DataTable t) return t.DefaultView;
+                return ds;
+            }
+        }
+        /// <summary>Takes the GridControl's DataSource again: rows, columns (populated when the view has none) and focus.</summary>
+        internal void Rebind()
+        {
+            if (GridControl == null) return;
+            if (fView != null) fView.ListChanged -= View_ListChanged;
+            object src = Source;
+            fView = src as DataView;
+            fRows = fView ?? (src as IList) ?? (src as IListSource)?.GetList() ?? new object[0];
+            if (fView != null)
+            {
+                fView.ListChanged += View_ListChanged;
+                if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
+            }
+            fDirty = true;
+            Rebuild();
+            int prev = fFocused;
+            fFocused = RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
+            SyncCurrentCell();
+            if (prev != fFocused || RowCount > 0) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, fFocused));
+            DataSourceChanged?.Invoke(this, EventArgs.Empty);
+        }
+        void View_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.ItemAdded)
+            {
+                int prev = fFocused;
+                if (RowCount == 0) fFocused = GridControl.InvalidRowHandle;
+                else if (fFocused < 0 || fFocused >= RowCount) fFocused = Math.Max(0, Math.Min(RowCount - 1, fFocused));
+                if (prev != fFocused) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, fFocused));
+            }
+        }
+        public void PopulateColumns()
+        {
+            if (!(Source is DataView v)) return;
+            Columns.Clear();
+            int i = 0;
+            foreach (DataColumn c in v.Table.Columns) Columns.Add(new GridColumn { FieldName = c.ColumnName, Caption = c.ColumnName, VisibleIndex = i++, Name = "col" + c.ColumnName });
+        }
+        internal void ColumnsChanged() { fDirty = true; if (fInit && !fBuilding) Rebuild(); }
+
+        /// <summary>Rebuilds the DataGridView's columns from the view's visible columns.</summary>
+        internal void Rebuild()
+        {
+            var dgv = Dgv;
+            if (dgv == null || !fInit || fBuilding || GridControl.MainView != this) return;
+            fBuilding = true;
+            try
+            {
+                dgv.CellFormatting -= Dgv_CellFormatting; dgv.CellFormatting += Dgv_CellFormatting;
+                dgv.CurrentCellChanged -= Dgv_CurrentCellChanged; dgv.CurrentCellChanged += Dgv_CurrentCellChanged;
+                dgv.CellMouseClick -= Dgv_CellMouseClick; dgv.CellMouseClick += Dgv_CellMouseClick;
+                dgv.CellMouseDoubleClick -= Dgv_CellMouseDoubleClick; dgv.CellMouseDoubleClick += Dgv_CellMouseDoubleClick;
+                dgv.Sorted -= Dgv_Sorted; dgv.Sorted += Dgv_Sorted;
+                dgv.CellValueChanged -= Dgv_CellValueChanged; dgv.CellValueChanged += Dgv_CellValueChanged;
+                dgv.CellBeginEdit -= Dgv_CellBeginEdit; dgv.CellBeginEdit += Dgv_CellBeginEdit;
+                dgv.DataError -= Dgv_DataError; dgv.DataError += Dgv_DataError;
+                dgv.DataSource = null;
+                dgv.Columns.Clear();
+                DataTable table = fView?.Table;
+                foreach (var col in VisibleColumns)
+                {
+                    var dc = new DataGridViewTextBoxColumn
+                    {
+                        Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name, HeaderText = col.Caption, Width = Math.Max(5, col.Width), Tag = col,
+                        SortMode = col.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable,
+                        ReadOnly = !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly
+                    };
+                    if (table != null && table.Columns.Contains(col.FieldName) && string.IsNullOrEmpty(col.UnboundExpression)) dc.DataPropertyName = table.Columns[col.FieldName].ColumnName;
+                    dc.DefaultCellStyle.Alignment = Align(col.AppearanceCell.TextOptions.HAlignment);
+                    dc.HeaderCell.Style.Alignment = Align(col.AppearanceHeader.TextOptions.HAlignment);
+                    dgv.Columns.Add(dc);
+                }
+                ApplyOptions();
+                dgv.DataSource = (object)fView ?? fRows;
+                fDirty = false;
+                SyncCurrentCell();
+            }
+            finally { fBuilding = false; }
+        }
+        static DataGridViewContentAlignment Align(HorzAlignment h) =>
+            h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+        internal void ApplyOptions()
+        {
+            var dgv = Dgv;
+            if (dgv == null || GridControl.MainView != this) return;
+            dgv.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
+            dgv.MultiSelect = OptionsSelection.MultiSelect;
+            dgv.RowHeadersVisible = OptionsView.ShowIndicator;
+            dgv.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            dgv.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            if (this is GridView gv)
+            {
+                if (gv.Appearance.Row.Font != null) dgv.DefaultCellStyle.Font = gv.Appearance.Row.Font;
+                if (gv.RowHeight > 0) dgv.RowTemplate.Height = gv.RowHeight;
+            }
+        }
+        internal void ApplySort()
+        {
+            if (fView == null || SortInfo.Count == 0) return;
+            fView.Sort = string.Join(",", SortInfo.Where(s => s.Column != null && fView.Table.Columns.Contains(s.Column.FieldName))
+                .Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? " DESC" : "")));
+        }
+        void EnsureBuilt() { if (fDirty && fInit) Rebuild(); }
+        #endregion
+
+        #region rows and cells
+        public int RowCount => fRows.Count;
+        public int DataRowCount => fRows.Count;
+        public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
+        public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);
+        public bool IsGroupRow(int rowHandle) => false;
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
+        public object GetRow(int rowHandle) => IsDataRow(rowHandle) ? fRows[rowHandle] : null;
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
+        public DataRow GetFocusedDataRow() => GetDataRow(fFocused);
+        public object GetFocusedRow() => GetRow(fFocused);
+        public int GetDataSourceRowIndex(int rowHandle) { var r = GetDataRow(rowHandle); return r != null ? r.Table.Rows.IndexOf(r) : IsDataRow(rowHandle) ? rowHandle : -1; }
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            if (fView == null) return dataSourceIndex;
+            if (dataSourceIndex < 0 || dataSourceIndex >= fView.Table.Rows.Count) return GridControl.InvalidRowHandle;
+            var row = fView.Table.Rows[dataSourceIndex];
+            for (int i = 0; i < fView.Count; i++) if (fView[i].Row == row) return i;
+            return GridControl.InvalidRowHandle;
+        }
+        public int GetVisibleIndex(int rowHandle) => rowHandle;
+        public int GetVisibleRowHandle(int visibleIndex) => visibleIndex;
+        object FieldValue(object row, string field)
+        {
+            if (row == null) return null;
+            if (row is DataRowView rv) return rv.Row.Table.Columns.Contains(field) ? rv.Row[field] : null;
+            return RepositoryItemLookUpEditBase.GetField(row, field);
+        }
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            if (column == null) return null;
+            object row = GetRow(rowHandle);
+            if (!string.IsNullOrEmpty(column.UnboundExpression)) return row == null ? null : CriteriaEval.Eval(column.UnboundExpression, f => FieldValue(row, f));
+            return FieldValue(row, column.FieldName);
+        }
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            var col = Columns.ColumnByFieldName(fieldName);
+            return col != null ? GetRowCellValue(rowHandle, col) : FieldValue(GetRow(rowHandle), fieldName);
+        }
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => DisplayText(column, GetRowCellValue(rowHandle, column), rowHandle);
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c == null ? Convert.ToString(GetRowCellValue(rowHandle, fieldName)) : GetRowCellDisplayText(rowHandle, c); }
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(fFocused, column);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(fFocused, fieldName);
+        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(fFocused, column);
+        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(fFocused, fieldName);
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => fView != null && listSourceRowIndex >= 0 && listSourceRowIndex < fView.Table.Rows.Count ? fView.Table.Rows[listSourceRowIndex][fieldName] : null;
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (column == null) return;
+            SetRowCellValue(rowHandle, column.FieldName, value, column);
+        }
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, fieldName, value, Columns.ColumnByFieldName(fieldName)); }
+        void SetRowCellValue(int rowHandle, string fieldName, object value, GridColumn column)
+        {
+            object row = GetRow(rowHandle);
+            if (row is DataRowView rv) rv.Row[fieldName] = value ?? DBNull.Value;
+            else if (row != null) TypeDescriptor.GetProperties(row)[fieldName]?.SetValue(row, value);
+            else return;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            Dgv?.Invalidate();
+        }
+        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(fFocused, column, value); }
+        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(fFocused, fieldName, value); }
+        public void DeleteRow(int rowHandle) { if (GetRow(rowHandle) is DataRowView rv) rv.Row.Delete(); }
+        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(x => x)) DeleteRow(h); }
+        public void AddNewRow() { if (fView != null) { fView.Table.Rows.Add(fView.Table.NewRow()); FocusedRowHandle = RowCount - 1; } }
+        #endregion
+
+        #region focus and selection
+        public int FocusedRowHandle
+        {
+            get => fFocused;
+            set
+            {
+                int v = IsDataRow(value) ? value : RowCount > 0 && value >= RowCount ? RowCount - 1 : value < 0 && value != GridControl.InvalidRowHandle && RowCount > 0 ? 0 : value;
+                if (!IsDataRow(v)) v = RowCount > 0 ? fFocused : GridControl.InvalidRowHandle;
+                if (v == fFocused) return;
+                int prev = fFocused;
+                fFocused = v;
+                SyncCurrentCell();
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, v));
+            }
+        }
+        GridColumn fFocusedColumn;
+        public GridColumn FocusedColumn
+        {
+            get => fFocusedColumn ?? VisibleColumns.FirstOrDefault();
+            set { var prev = fFocusedColumn; fFocusedColumn = value; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value)); }
+        }
+        void SyncCurrentCell()
+        {
+            var dgv = Dgv;
+            if (dgv == null || fBuilding && dgv.DataSource == null) return;
+            try
+            {
+                if (IsDataRow(fFocused) && fFocused < dgv.Rows.Count && dgv.Columns.Count > 0)
+                {
+                    if (dgv.CurrentCell == null || dgv.CurrentCell.RowIndex != fFocused)
+                    {
+                        int c = dgv.CurrentCell?.ColumnIndex ?? 0;
+                        dgv.CurrentCell = dgv.Rows[fFocused].Cells[Math.Max(0, Math.Min(c, dgv.Columns.Count - 1))];
+                    }
+                    if (!OptionsSelection.MultiSelect) { dgv.ClearSelection(); dgv.Rows[fFocused].Selected = true; }
+                }
+            }
+            catch (InvalidOperationException) { }
+        }
+        void Dgv_CurrentCellChanged(object sender, EventArgs e)
+        {
+            if (fBuilding || GridControl.MainView != this) return;
+            var cell = Dgv.CurrentCell;
+            if (cell == null) return;
+            if (cell.OwningColumn?.Tag is GridColumn gc && gc != fFocusedColumn) FocusedColumn = gc;
+            if (cell.RowIndex != fFocused && IsDataRow(cell.RowIndex))
+            {
+                int prev = fFocused;
+                fFocused = cell.RowIndex;
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, fFocused));
+            }
+        }
+        public int[] GetSelectedRows()
+        {
+            var dgv = Dgv;
+            if (OptionsSelection.MultiSelect && dgv != null && dgv.SelectedRows.Count > 0) return dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+            return IsDataRow(fFocused) ? new[] { fFocused } : new int[0];
+        }
+        public int SelectedRowsCount => GetSelectedRows().Length;
+        public void SelectRow(int rowHandle) { if (Dgv != null && rowHandle >= 0 && rowHandle < Dgv.Rows.Count) Dgv.Rows[rowHandle].Selected = true; }
+        public void UnselectRow(int rowHandle) { if (Dgv != null && rowHandle >= 0 && rowHandle < Dgv.Rows.Count) Dgv.Rows[rowHandle].Selected = false; }
+        public void SelectAll() { Dgv?.SelectAll(); }
+        public void ClearSelection() { Dgv?.ClearSelection(); }
+        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
+        public void MoveFirst() { FocusedRowHandle = 0; }
+        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
+        public void MoveNext() { FocusedRowHandle = fFocused + 1; }
+        public void MovePrev() { FocusedRowHandle = fFocused - 1; }
+        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(RowCount - 1, fFocused + delta)); }
+        public int TopRowIndex
+        {
+            get => Dgv?.FirstDisplayedScrollingRowIndex ?? 0;
+            set { if (Dgv != null && value >= 0 && value < Dgv.Rows.Count) try { Dgv.FirstDisplayedScrollingRowIndex = value; } catch (InvalidOperationException) { } }
+        }
+        public void MakeRowVisible(int rowHandle) { TopRowIndex = rowHandle; }
+        public override void Focus() { Dgv?.Focus(); }
+        public bool IsEditing => Dgv?.IsCurrentCellInEditMode ?? false;
+        public void ShowEditor() { Dgv?.BeginEdit(true); }
+        public void HideEditor() { Dgv?.EndEdit(); }
+        public void CloseEditor() { Dgv?.EndEdit(); }
+        public bool PostEditor() { Dgv?.EndEdit(); return true; }
+        public bool UpdateCurrentRow() { PostEditor(); return true; }
+        public override void RefreshData() { Dgv?.Invalidate(); }
+        public void RefreshRow(int rowHandle) { Dgv?.InvalidateRow(Math.Max(0, rowHandle)); }
+        public void ClearSorting() { SortInfo.Clear(); if (fView != null) fView.Sort = ""; }
+        public void ClearColumnsFilter() { ActiveFilterString = ""; }
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public IList<GridColumn> VisibleColumns => Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList();
+        public int FindRow(object row) { for (int i = 0; i < RowCount; i++) if (Equals(fRows[i], row) || (fRows[i] as DataRowView)?.Row == row) return i; return GridControl.InvalidRowHandle; }
+        public int LocateByValue(string fieldName, object value) { for (int i = 0; i < RowCount; i++) if (RepositoryItemLookUpEditBase.SameValue(GetRowCellValue(i, fieldName), value)) return i; return GridControl.InvalidRowHandle; }
+        #endregion
+
+        #region display
+        /// <summary>The text a cell shows: lookup display member, display format, then CustomColumnDisplayText.</summary>
+        internal string DisplayText(GridColumn col, object value, int rowHandle)
+        {
+            string text;
+            if (col.ColumnEdit is RepositoryItemLookUpEditBase lk) text = value == null || value is DBNull ? "" : Convert.ToString(lk.GetDisplayValueByKeyValue(value) ?? value);
+            else if (col.ColumnEdit is RepositoryItemButtonEdit be && be.TextEditStyle != DevExpress.XtraEditors.Controls.TextEditStyles.Standard)
+                text = string.Join(" ", be.Buttons.Where(b => b.Visible).Select(b => !string.IsNullOrEmpty(b.Caption) ? b.Caption : b.ToolTip ?? b.GlyphText));
+            else if (col.ColumnEdit != null && col.DisplayFormat.FormatType == FormatType.None && col.DisplayFormat.Format == null) text = col.ColumnEdit.GetDisplayText(value);
+            else text = col.DisplayFormat.GetDisplayText(value);
+            if (CustomColumnDisplayText != null)
+            {
+                var e = new CustomColumnDisplayTextEventArgs(col, value, text, GetDataSourceRowIndex(rowHandle));
+                CustomColumnDisplayText(this, e);
+                text = e.DisplayText;
+            }
+            return text;
+        }
+        void Dgv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (GridControl.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Dgv.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
+            object value = string.IsNullOrEmpty(Dgv.Columns[e.ColumnIndex].DataPropertyName) ? GetRowCellValue(e.RowIndex, col) : e.Value;
+            e.Value = DisplayText(col, value, e.RowIndex);
+            e.FormattingApplied = true;
+            OnCellStyle(e.RowIndex, col, value, e.CellStyle);
+        }
+        internal virtual void OnCellStyle(int rowHandle, GridColumn col, object value, DataGridViewCellStyle style) { }
+        void Dgv_DataError(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
+        void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (fBuilding || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var col = Dgv.Columns[e.ColumnIndex].Tag as GridColumn;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, col == null ? null : GetRowCellValue(e.RowIndex, col)));
+        }
+        void Dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (ShowingEditor == null) return;
+            var c = new CancelEventArgs(); ShowingEditor(this, c); e.Cancel = c.Cancel;
+        }
+        void Dgv_Sorted(object sender, EventArgs e) { StartSorting?.Invoke(this, EventArgs.Empty); EndSorting?.Invoke(this, EventArgs.Empty); }
+        void Dgv_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            OnRowClick(e.RowIndex, e, 1);
+            if (e.ColumnIndex >= 0 && Dgv.Columns[e.ColumnIndex].Tag is GridColumn col) col.ColumnEdit?.RaiseClick(this);
+        }
+        void Dgv_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e) { if (e.RowIndex >= 0) OnRowClick(e.RowIndex, e, 2); }
+        internal virtual void OnRowClick(int rowHandle, MouseEventArgs e, int clicks) { }
+        #endregion
+
+        #region export and print
+        /// <summary>The visible columns' captions and every row's display texts.</summary>
+        public List<string[]> GetExportRows()
+        {
+            var cols = VisibleColumns;
+            var rows = new List<string[]> { cols.Select(c => c.Caption).ToArray() };
+            for (int r = 0; r < RowCount; r++) rows.Add(cols.Select(c => GetRowCellDisplayText(r, c)).ToArray());
+            return rows;
+        }
+        public void ExportToXlsx(string path) { GridExport.WriteXlsx(path, GetExportRows()); }
+        public void ExportToXlsx(string path, DevExpress.XtraPrinting.XlsxExportOptions options) { ExportToXlsx(path); }
+        public void ExportToXls(string path) { GridExport.WriteXls(path, GetExportRows()); }
+        public void ExportToXls(string path, DevExpress.XtraPrinting.XlsExportOptions options) { ExportToXls(path); }
+        public void ExportToCsv(string path) { File.WriteAllLines(path, GetExportRows().Select(r => string.Join(",", r.Select(v => "\"" + v.Replace("\"", "\"\"") + "\""))), new System.Text.UTF8Encoding(true)); }
+        public void ShowPrintPreview() { DevExpress.XtraPrinting.PreviewForm.ShowTable(ViewCaption ?? GridControl?.FindForm()?.Text ?? "", GetExportRows()); }
+        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
+        public void Print() { }
+        public void PrintDialog() { }
+        #endregion
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum GroupDrawMode { Default, Standard, Office2003, Office }
+    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+
+    public partial class RowClickEventArgs : DXMouseEventArgs
+    {
+        public RowClickEventArgs(MouseEventArgs me, int rowHandle) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
+    public partial class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
+        public int RowHandle { get; }
+        public AppearanceObject Appearance { get; }
+        public bool HighPriority { get; set; }
+    }
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public partial class RowCellStyleEventArgs : EventArgs
+    {
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; Appearance = appearance; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public AppearanceObject Appearance { get; }
+    }
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
+
+    public partial class GridViewAppearances
+    {
+        public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject OddRow { get; } = new AppearanceObject();
+        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+        public AppearanceObject GroupRow { get; } = new AppearanceObject();
+        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
+        public AppearanceObject Empty { get; } = new AppearanceObject();
+        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
+    }
+
+    public partial class GridView : DevExpress.XtraGrid.Views.Base.ColumnView
+    {
+        public GridView() { }
+        public GridView(IContainer container) { container?.Add(this); }
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
+        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public int RowHeight { get; set; } = -1;
+        public int ColumnPanelRowHeight { get; set; } = -1;
+        public int IndicatorWidth { get; set; } = -1;
+        public int BestFitMaxRowCount { get; set; } = -1;
+        public string GroupFormat { get; set; }
+        public int GroupCount => 0;
+        public GridView ParentView => null;
+
+        public event RowClickEventHandler RowClick;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+
+        internal override void OnRowClick(int rowHandle, MouseEventArgs e, int clicks)
+        {
+            RowClick?.Invoke(this, new RowClickEventArgs(new MouseEventArgs(e.Button, clicks, e.X, e.Y, e.Delta), rowHandle));
+        }
+        internal override void OnCellStyle(int rowHandle, GridColumn col, object value, DataGridViewCellStyle style)
+        {
+            if (RowStyle == null && RowCellStyle == null) return;
+            var a = new AppearanceObject();
+            RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, a));
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, col, value, a));
+            if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
+            if (a.Font != null) style.Font = a.Font;
+        }
+        /// <summary>What lies under a point of the GridControl's client area.</summary>
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var hi = new GridHitInfo { HitPoint = pt };
+            var dgv = GridControl?.Dgv;
+            if (dgv == null) return hi;
+            var h = dgv.HitTest(pt.X - dgv.Left, pt.Y - dgv.Top);
+            hi.Column = h.ColumnIndex >= 0 ? dgv.Columns[h.ColumnIndex].Tag as GridColumn : null;
+            switch (h.Type)
+            {
+                case DataGridViewHitTestType.Cell: hi.RowHandle = h.RowIndex; hi.HitTest = GridHitTest.RowCell; break;
+                case DataGridViewHitTestType.RowHeader: hi.RowHandle = h.RowIndex; hi.HitTest = GridHitTest.RowIndicator; break;
+                case DataGridViewHitTestType.ColumnHeader: hi.HitTest = GridHitTest.Column; break;
+                case DataGridViewHitTestType.None: hi.HitTest = GridHitTest.EmptyRow; break;
+            }
+            return hi;
+        }
+        public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
+        public void BestFitColumns() { GridControl?.Dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+        public void BestFitColumns(bool onlyVisible) { BestFitColumns(); }
+        public void ShowCustomization() { }
+        public void SelectRange(int start, int end) { for (int i = Math.Min(start, end); i <= Math.Max(start, end); i++) SelectRow(i); }
+    }
+
+    public partial class BandedGridView : GridView { }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnEdge, ColumnPanel, EmptyRow, GroupPanel, Footer, RowFooter, VScrollBar, HScrollBar }
+    public partial class GridHitInfo
+    {
+        public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
+        public GridColumn Column { get; set; }
+        public GridHitTest HitTest { get; set; }
+        public Point HitPoint { get; set; }
+        public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row;
+        public bool InRowCell => HitTest == GridHitTest.RowCell;
+        public bool InColumn => HitTest == GridHitTest.Column;
+        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
+        public bool InDataRow => InRow && RowHandle >= 0;
+        public bool IsValid => true;
+    }
+}
+

@@ -1,0 +1,405 @@
+// Stands in for DevExpress WinForms (DevExpress.XtraEditors.Repository): not the real library.
+// A RepositoryItem holds an editor's settings; the editor (OwnerEdit) re-applies them when one that
+// changes behaviour is set. Appearance/look settings are plain properties.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItem : Component, ISupportInitialize
+    {
+        internal BaseEdit OwnerEdit;
+        bool fReadOnly;
+        internal void Changed() { OwnerEdit?.OnPropertiesChanged(); }
+        public void BeginInit() { }
+        public void EndInit() { Changed(); }
+        public void BeginUpdate() { }
+        public void EndUpdate() { Changed(); }
+        public bool ReadOnly { get => fReadOnly; set { fReadOnly = value; Changed(); } }
+        public bool AutoHeight { get; set; } = true;
+        public bool AllowFocused { get; set; } = true;
+        public object Tag { get; set; }
+        public string Name { get; set; }
+        public BorderStyles BorderStyle { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo EditFormat { get; } = new FormatInfo();
+        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
+        public string NullText { get; set; } = "";
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+        public event CancelEventHandler Validating;
+        public event CustomDisplayTextEventHandler CustomDisplayText;
+        public event KeyPressEventHandler KeyPress;
+        public event KeyEventHandler KeyDown;
+        /// <summary>Raised when the editor, or a grid cell edited by this item, is clicked.</summary>
+        public event EventHandler Click;
+        internal void RaiseClick(object sender) { Click?.Invoke(sender, EventArgs.Empty); }
+        internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
+        internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) { EditValueChanging?.Invoke(sender, e); }
+        internal void RaiseValidating(object sender, CancelEventArgs e) { Validating?.Invoke(sender, e); }
+        internal void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
+        internal void RaiseKeyDown(object sender, KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
+
+        /// <summary>Display text of a value: DisplayFormat, then the CustomDisplayText handlers.</summary>
+        public virtual string GetDisplayText(object editValue) { return GetDisplayText(DisplayFormat, editValue); }
+        public virtual string GetDisplayText(FormatInfo format, object editValue)
+        {
+            string text = FormatValue(format, editValue);
+            if (CustomDisplayText != null)
+            {
+                var e = new CustomDisplayTextEventArgs(editValue, text);
+                CustomDisplayText((object)OwnerEdit ?? this, e);
+                text = e.DisplayText;
+            }
+            return text;
+        }
+        protected virtual string FormatValue(FormatInfo format, object editValue) { return format.GetDisplayText(editValue); }
+    }
+
+    public partial class RepositoryItemTextEdit : RepositoryItem
+    {
+        int fMaxLength; CharacterCasing fCasing;
+        public int MaxLength { get => fMaxLength; set { fMaxLength = value; Changed(); } }
+        public MaskProperties Mask { get; } = new MaskProperties();
+        public CharacterCasing CharacterCasing { get => fCasing; set { fCasing = value; Changed(); } }
+        public char PasswordChar { get; set; }
+        public bool UseSystemPasswordChar { get; set; }
+        public bool HideSelection { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public HorizontalAlignment TextAlignment { get; set; }
+    }
+
+    public partial class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
+        public bool WordWrap { get; set; } = true;
+        public bool AcceptsReturn { get; set; } = true;
+        public bool AcceptsTab { get; set; }
+    }
+
+    public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        TextEditStyles fStyle;
+        public RepositoryItemButtonEdit() { Buttons.CollectionChanged += (s, e) => Changed(); }
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public TextEditStyles TextEditStyle { get => fStyle; set { fStyle = value; Changed(); } }
+        public BorderStyles ButtonsStyle { get; set; }
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); ButtonClick?.Invoke(sender, e); }
+    }
+
+    public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
+    {
+        public string Caption { get; set; }
+        public bool SingleClick { get; set; }
+        public Color LinkColor { get; set; }
+        public event DevExpress.XtraEditors.Controls.OpenLinkEventHandler OpenLink;
+    }
+
+    public partial class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    {
+        public int DropDownRows { get; set; } = 7;
+        public bool PopupSizeable { get; set; } = true;
+        public bool ShowPopupCloseButton { get; set; } = true;
+        public Size PopupFormMinSize { get; set; }
+        public Size PopupFormSize { get; set; }
+        public int PopupWidth { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
+        public bool CloseOnOuterMouseClick { get; set; } = true;
+        public ShowDropDown ShowDropDown { get; set; }
+        public PopupBorderStyles PopupBorderStyle { get; set; }
+        public event EventHandler Popup;
+        public event CancelEventHandler QueryPopUp;
+        public event CloseUpEventHandler CloseUp;
+        public event EventHandler Closed;
+        internal void RaisePopup(object s) { Popup?.Invoke(s, EventArgs.Empty); }
+        internal bool RaiseQueryPopUp(object s) { var e = new CancelEventArgs(); QueryPopUp?.Invoke(s, e); return !e.Cancel; }
+        internal void RaiseCloseUp(object s, CloseUpEventArgs e) { CloseUp?.Invoke(s, e); Closed?.Invoke(s, EventArgs.Empty); }
+    }
+
+    public partial class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
+    {
+        public DevExpress.XtraEditors.PopupContainerControl PopupControl { get; set; }
+        public bool UsePopupControlMinSize { get; set; }
+        public bool ShowPopupShadow { get; set; }
+        public event QueryResultValueEventHandler QueryResultValue;
+        public event QueryDisplayTextEventHandler QueryDisplayText;
+        internal object RaiseQueryResultValue(object s, object value)
+        {
+            if (QueryResultValue == null) return value;
+            var e = new QueryResultValueEventArgs { Value = value }; QueryResultValue(s, e); return e.Value;
+        }
+        internal string RaiseQueryDisplayText(object s, object value, string text)
+        {
+            if (QueryDisplayText == null) return text;
+            var e = new QueryDisplayTextEventArgs(value, text); QueryDisplayText(s, e); return e.DisplayText;
+        }
+    }
+
+    public partial class RepositoryItemComboBox : RepositoryItemPopupBase
+    {
+        public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => Changed(); }
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public bool Sorted { get; set; }
+        public bool ImmediatePopup { get; set; }
+        public bool CycleOnDblClick { get; set; } = true;
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+        internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); SelectedValueChanged?.Invoke(s, EventArgs.Empty); }
+    }
+
+    public partial class RepositoryItemImageComboBox : RepositoryItemComboBox
+    {
+        public object SmallImages { get; set; }
+    }
+
+    public partial class RepositoryItemDateEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemDateEdit() { DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "yyyy-MM-dd"; EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "yyyy-MM-dd"; }
+        public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public DateTime MinValue { get; set; } = DateTime.MinValue;
+        public DateTime MaxValue { get; set; } = DateTime.MinValue;
+        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
+        public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
+        public bool ShowToday { get; set; } = true;
+        public bool ShowClear { get; set; } = true;
+        public DateTime NullDate { get; set; } = DateTime.MinValue;
+    }
+
+    public partial class RepositoryItemTimeEdit : RepositoryItemButtonEdit
+    {
+        public RepositoryItemTimeEdit() { DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "HH:mm:ss"; }
+    }
+
+    public partial class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        decimal fMin, fMax, fInc = 1; bool fFloat = true;
+        public decimal MinValue { get => fMin; set { fMin = value; Changed(); } }
+        public decimal MaxValue { get => fMax; set { fMax = value; Changed(); } }
+        public decimal Increment { get => fInc; set { fInc = value; Changed(); } }
+        public bool IsFloatValue { get => fFloat; set { fFloat = value; Changed(); } }
+        public bool AllowMouseWheel { get; set; } = true;
+    }
+
+    public partial class RepositoryItemCheckEdit : RepositoryItem
+    {
+        string fCaption = "";
+        object fChecked = true, fUnchecked = false;
+        public string Caption { get => fCaption; set { fCaption = value; Changed(); } }
+        public object ValueChecked { get => fChecked; set { fChecked = value; Changed(); } }
+        public object ValueUnchecked { get => fUnchecked; set { fUnchecked = value; Changed(); } }
+        public object ValueGrayed { get; set; }
+        public StyleIndeterminate NullStyle { get; set; }
+        public CheckStyles CheckStyle { get; set; }
+        public HorzAlignment GlyphAlignment { get; set; }
+        public bool AllowGrayed { get; set; }
+        public int RadioGroupIndex { get; set; } = -1;
+        public event EventHandler CheckedChanged;
+        internal void RaiseCheckedChanged(object s) { CheckedChanged?.Invoke(s, EventArgs.Empty); }
+    }
+
+    public partial class RepositoryItemRadioGroup : RepositoryItem
+    {
+        int fColumns;
+        public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => Changed(); }
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get => fColumns; set { fColumns = value; Changed(); } }
+        public bool EnableFocusRect { get; set; }
+        public HorzAlignment GlyphAlignment { get; set; }
+        public event EventHandler SelectedIndexChanged;
+        internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); }
+        protected override string FormatValue(FormatInfo format, object editValue)
+        {
+            int i = Items.GetItemIndexByValue(editValue);
+            return i >= 0 ? Items[i].Description : "";
+        }
+    }
+
+    /// <summary>Lookup data: rows of DataSource, shown by DisplayMember, valued by ValueMember.</summary>
+    public partial class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    {
+        object fDataSource; string fDisplay = "", fValue = "";
+        public object DataSource { get => fDataSource; set { fDataSource = value; Changed(); } }
+        public string DisplayMember { get => fDisplay; set { fDisplay = value ?? ""; Changed(); } }
+        public string ValueMember { get => fValue; set { fValue = value ?? ""; Changed(); } }
+        public SearchMode SearchMode { get; set; }
+        public BestFitMode BestFitMode { get; set; }
+        public bool ShowHeader { get; set; } = true;
+        public bool ShowFooter { get; set; } = true;
+        public bool ShowLines { get; set; } = true;
+        public bool CaseSensitiveSearch { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowNullInputEx { get; set; }
+        public void ForceInitialize() { }
+
+        /// <summary>The rows of DataSource (DataTable, DataView, DataSet's first table or a list).</summary>
+        public IList GetRows()
+        {
+            object ds = fDataSource;
+            if (ds is DataSet set) ds = set.Tables.Count > 0 ? set.Tables[0] : null;
+            if (ds is DataTable t) return t.DefaultView;
+            if (ds is IListSource ls) return ls.GetList();
+            return ds as IList ?? new object[0];
+        }
+        public int RowCount => GetRows().Count;
+        public static object GetField(object row, string field)
+        {
+            if (row == null) return null;
+            if (string.IsNullOrEmpty(field)) return row;
+            if (row is DataRowView rv) return rv.Row.Table.Columns.Contains(field) ? rv[field] : null;
+            if (row is DataRow r) return r.Table.Columns.Contains(field) ? r[field] : null;
+            var p = TypeDescriptor.GetProperties(row)[field];
+            return p != null ? p.GetValue(row) : null;
+        }
+        public static bool SameValue(object a, object b)
+        {
+            if (a == null || a is DBNull) return b == null || b is DBNull;
+            if (b == null || b is DBNull) return false;
+            return Equals(a, b) || Convert.ToString(a) == Convert.ToString(b);
+        }
+        public object GetDataSourceValue(string fieldName, int rowIndex)
+        {
+            IList rows = GetRows();
+            return rowIndex >= 0 && rowIndex < rows.Count ? GetField(rows[rowIndex], fieldName) : null;
+        }
+        public object GetDataSourceValue(DevExpress.XtraEditors.Controls.LookUpColumnInfo column, int rowIndex) { return GetDataSourceValue(column.FieldName, rowIndex); }
+        public int GetIndexByKeyValue(object keyValue)
+        {
+            IList rows = GetRows();
+            for (int i = 0; i < rows.Count; i++) if (SameValue(GetField(rows[i], ValueMember), keyValue)) return i;
+            return -1;
+        }
+        public object GetDataSourceRowByKeyValue(object keyValue)
+        {
+            int i = GetIndexByKeyValue(keyValue);
+            return i < 0 ? null : GetRows()[i] is DataRowView rv ? rv.Row : GetRows()[i];
+        }
+        public object GetDisplayValueByKeyValue(object keyValue)
+        {
+            int i = GetIndexByKeyValue(keyValue);
+            return i < 0 ? null : GetField(GetRows()[i], DisplayMember);
+        }
+        public object GetKeyValueByDisplayText(string displayText)
+        {
+            IList rows = GetRows();
+            for (int i = 0; i < rows.Count; i++) if (Convert.ToString(GetField(rows[i], DisplayMember)) == displayText) return GetField(rows[i], ValueMember);
+            return null;
+        }
+        public object GetKeyValueByDisplayValue(object displayValue) { return GetKeyValueByDisplayText(Convert.ToString(displayValue)); }
+        protected override string FormatValue(FormatInfo format, object editValue)
+        {
+            if (editValue == null || editValue is DBNull) return "";
+            int i = GetIndexByKeyValue(editValue);
+            return i < 0 ? "" : Convert.ToString(GetField(GetRows()[i], DisplayMember));
+        }
+    }
+
+    public partial class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public RepositoryItemLookUpEdit() { Columns.CollectionChanged += (s, e) => Changed(); }
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public bool AutoSearchColumnIndex { get; set; }
+        public int DropDownItemHeight { get; set; }
+        public void PopulateColumns() { }
+    }
+
+    public partial class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridView();
+    }
+
+    /// <summary>Checked items: Items, or the rows of DataSource (ValueMember / DisplayMember) when it is set.</summary>
+    public partial class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
+    {
+        string fSep = ",";
+        object fDataSource; string fDisplay = "", fValue = "";
+        public RepositoryItemCheckedComboBoxEdit() { Items.CollectionChanged += (s, e) => Changed(); }
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public CheckedListBoxItemCollection GetItems() { return Items; }
+        public string SelectAllItemCaption { get; set; } = "(Select All)";
+        public bool SelectAllItemVisible { get; set; } = true;
+        public string SeparatorChar { get => fSep; set { fSep = value; Changed(); } }
+        public object DataSource { get => fDataSource; set { fDataSource = value; LoadItems(); } }
+        public string DisplayMember { get => fDisplay; set { fDisplay = value ?? ""; LoadItems(); } }
+        public string ValueMember { get => fValue; set { fValue = value ?? ""; LoadItems(); } }
+        public bool SynchronizeEditValueWithCheckedItems { get; set; } = true;
+        void LoadItems()
+        {
+            if (fDataSource == null) return;
+            var lk = new RepositoryItemLookUpEditBase { DataSource = fDataSource };
+            Items.BeginUpdate();
+            Items.Clear();
+            foreach (object row in lk.GetRows())
+                Items.Add(new CheckedListBoxItem(RepositoryItemLookUpEditBase.GetField(row, fValue), Convert.ToString(RepositoryItemLookUpEditBase.GetField(row, fDisplay))));
+            Items.EndUpdate();
+        }
+        protected override string FormatValue(FormatInfo format, object editValue)
+        {
+            var parts = new System.Collections.Generic.List<string>();
+            foreach (CheckedListBoxItem i in Items) if (i.CheckState == CheckState.Checked) parts.Add(i.ToString());
+            return string.Join(fSep.Trim() + " ", parts);
+        }
+    }
+
+    public partial class RepositoryItemMemoExEdit : RepositoryItemMemoEdit { }
+    public partial class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public PictureBoxSizeMode SizeMode { get; set; }
+        public bool ShowMenu { get; set; } = true;
+    }
+    public partial class RepositoryItemProgressBar : RepositoryItem
+    {
+        public int Minimum { get; set; }
+        public int Maximum { get; set; } = 100;
+        public int Step { get; set; } = 10;
+        public bool ShowTitle { get; set; }
+    }
+    public partial class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar { }
+
+    public partial class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
+    {
+        public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
+    }
+    public partial class PersistentRepository : Component
+    {
+        public PersistentRepository() { }
+        public PersistentRepository(IContainer c) { c?.Add(this); }
+        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public partial class OpenLinkEventArgs : EventArgs
+    {
+        public OpenLinkEventArgs(object editValue) { EditValue = editValue; }
+        public object EditValue { get; set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
+    public partial class QueryResultValueEventArgs : EventArgs { public object Value { get; set; } }
+    public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
+    public partial class QueryDisplayTextEventArgs : EventArgs
+    {
+        public QueryDisplayTextEventArgs(object editValue, string text) { EditValue = editValue; DisplayText = text; }
+        public object EditValue { get; }
+        public string DisplayText { get; set; }
+    }
+    public delegate void QueryDisplayTextEventHandler(object sender, QueryDisplayTextEventArgs e);
+}

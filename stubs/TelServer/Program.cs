@@ -1,0 +1,95 @@
+// Stand-in for the telephone (CTI) and radio (TRS) servers, which are outside this repository.
+// A small TCP server: every line typed at its console (or read from the file given with --file)
+// goes to the connected clients, and every line a client sends (its registration, CMD_MAKECALL)
+// is printed. A client registers with "CMD_REGIST|ext|kind|user" (kind T or TRS): lines starting
+// with "TRS_" go to TRS clients, all other lines to telephone clients.
+// Usage: mono TelServer.exe [--port 18702] [--file lines.txt]
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+
+namespace TelServer
+{
+    class Client
+    {
+        public TcpClient Tcp;
+        public StreamWriter Writer;
+        public string Kind = "";
+    }
+
+    static class Program
+    {
+        static readonly List<Client> mClients = new List<Client>();
+
+        static void Main(string[] args)
+        {
+            int port = 18702;
+            string file = null;
+            for (int i = 0; i + 1 < args.Length; i++)
+            {
+                if (args[i] == "--port") port = int.Parse(args[i + 1]);
+                if (args[i] == "--file") file = args[i + 1];
+            }
+
+            TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
+            Console.WriteLine("TelServer listening on 127.0.0.1:" + port);
+            new Thread(() => Accept(listener)) { IsBackground = true }.Start();
+
+            if (file != null)
+            {
+                foreach (string line in File.ReadAllLines(file)) { Thread.Sleep(500); Send(line); }
+            }
+            string input;
+            while ((input = Console.ReadLine()) != null) Send(input);
+            while (file != null) Thread.Sleep(1000);
+        }
+
+        static void Accept(TcpListener listener)
+        {
+            while (true)
+            {
+                Client c = new Client { Tcp = listener.AcceptTcpClient() };
+                c.Writer = new StreamWriter(c.Tcp.GetStream(), new UTF8Encoding(false)) { NewLine = "\r\n", AutoFlush = true };
+                lock (mClients) mClients.Add(c);
+                new Thread(() => Read(c)) { IsBackground = true }.Start();
+            }
+        }
+
+        static void Read(Client c)
+        {
+            try
+            {
+                StreamReader reader = new StreamReader(c.Tcp.GetStream(), Encoding.UTF8);
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    Console.WriteLine("<< " + line);
+                    string[] parts = line.Split('|');
+                    if (parts[0] == "CMD_REGIST" && parts.Length > 2) c.Kind = parts[2];
+                }
+            }
+            catch (Exception) { }
+            lock (mClients) mClients.Remove(c);
+        }
+
+        static void Send(string line)
+        {
+            if (line.Length == 0) return;
+            bool trs = line.StartsWith("TRS_");
+            lock (mClients)
+            {
+                foreach (Client c in mClients.ToArray())
+                {
+                    if (c.Kind.Length > 0 && (c.Kind == "TRS") != trs) continue;
+                    try { c.Writer.WriteLine(line); Console.WriteLine(">> " + line); }
+                    catch (Exception) { mClients.Remove(c); }
+                }
+            }
+        }
+    }
+}
