@@ -179,10 +179,15 @@ namespace Tests
                 var grid = Get<GridView>(dlg, "grvFee");
                 for (int i = 0; i < grid.RowCount; i++)
                     if (grid.GetDataRow(i)["TAX_NO"].ToString() == "T0001") grid.FocusedRowHandle = i;
-                Form preview = null;
-                using (new ModalDriver(p => { preview = p; p.Close(); }))
+                // the preview shows rptTax filled from the tax detail: 본사 supplies 김기사 the 월회비
+                UtilsClass.rptTax rpt = null;
+                using (new ModalDriver(p => { rpt = p.Tag as UtilsClass.rptTax; p.Close(); }))
                     Click(dlg, "grvFee_DoubleClick");
-                Assert.NotNull(preview);
+                Assert.NotNull(rpt);
+                Assert.Equal("본사", Get<DevExpress.XtraReports.UI.XRTableCell>(rpt, "tbcRSendCompanyName").Text);
+                Assert.Equal("김기사", Get<DevExpress.XtraReports.UI.XRTableCell>(rpt, "tbcSReceiveCustomerName").Text);
+                Assert.Equal("월회비", Get<DevExpress.XtraReports.UI.XRTableCell>(rpt, "tbcRGoodsName1").Text);
+                Assert.Equal("50,000", Get<DevExpress.XtraReports.UI.XRTableCell>(rpt, "tbcRTotalMoney").Text);
             }
             finally { dlg.Close(); dlg.Dispose(); }
         }

@@ -522,9 +522,11 @@ namespace DevExpress.XtraEditors
         protected override void OnInnerTextChanged() { if (Properties.TextEditStyle == TextEditStyles.Standard) base.OnInnerTextChanged(); }
     }
 
-    public partial class PopupContainerControl : Panel
+    public partial class PopupContainerControl : Panel, ISupportInitialize
     {
         public PopupContainerControl() { BorderStyle = BorderStyle.FixedSingle; Visible = false; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public PopupContainerEdit OwnerEdit { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }

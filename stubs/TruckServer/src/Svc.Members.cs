@@ -221,8 +221,8 @@ namespace TruckServer
         public DataTable GetCarMonthFeeTaxDetail(string in_job_gbn, int in_mcode, string in_cccode, int in_car_code, string in_tax_no, ref string out_ok)
         {
             out_ok = "OK";
-            // supplier = the issuing call centre, buyer = the member
-            return Db.Table("CAR_MONTH_TAX", "SELECT T.PUB_DATE, T.MEMO, T.TOT_AMT, T.VAT_AMT, T.CHARGE_AMT, C.REG_NO, C.CCNAME, C.OWNER, C.ADDR, "
+            // supplier = the issuing call centre, buyer = the member; the invoice reads PUB_DATE as yyyy-MM-dd
+            return Db.Table("CAR_MONTH_TAX", "SELECT SUBSTR(T.PUB_DATE,1,4) || '-' || SUBSTR(T.PUB_DATE,5,2) || '-' || SUBSTR(T.PUB_DATE,7,2) AS PUB_DATE, T.MEMO, T.TOT_AMT, T.VAT_AMT, T.CHARGE_AMT, C.REG_NO, C.CCNAME, C.OWNER, C.ADDR, "
                 + "C.BUSS_TYPE, C.BUSS_ITEM, IFNULL(P.BUSS_REG_NO,'') AS CUST_REG_NO, IFNULL(NULLIF(P.COMP_NAME,''), P.DRIVER_NAME) AS COMP_NAME, "
                 + "IFNULL(NULLIF(P.CAR_OWNER,''), P.DRIVER_NAME) AS CUST_OWNER, IFNULL(NULLIF(P.BUSS_ADDR,''), IFNULL(P.CAR_ADDR,'')) AS CUST_ADDR, "
                 + "IFNULL(P.BUSS_TYPE,'') AS CUST_BUSS_TYPE, IFNULL(P.BUSS_ITEM,'') AS CUST_BUSS_ITEM FROM CAR_MONTH_TAX T "
