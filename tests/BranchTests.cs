@@ -118,7 +118,9 @@ namespace Tests
                 using (var driver = new ModalDriver(DialogResult.OK))
                 {
                     Click(f, "btnAdd_Click");
-                    lue.EditValue = "1";
+                    // the user picks 본사 (row 0) in the drop-down
+                    foreach (Control c in lue.Controls)
+                        if (c is ComboBox combo) combo.SelectedIndex = 0;
                     Assert.Contains(driver.Messages, m => m.Contains("본점으로 등록할 수 없습니다"));
                 }
                 Assert.Equal("3", lue.EditValue.ToString());

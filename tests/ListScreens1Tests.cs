@@ -18,7 +18,7 @@ namespace Tests
     public class ListScreens1Tests
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-        const string Day = "20010110";
+        internal const string Day = "20010110";
         static bool sOrdersIn;
 
         static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, All).GetValue(o);
@@ -72,7 +72,7 @@ namespace Tests
 
         // Day's orders of 한빛상사 (C001): completed by 김기사 (1001, 월말), cancelled by 김기사 (선불),
         // completed by 협력운송's 박기사 (2001, shared, 인수증) and one still received (선불).
-        static void PutOrders()
+        internal static void PutOrders()
         {
             if (sOrdersIn) return;
             Proxy_Singleton proxy = Proxy_Singleton.GetInstance();
@@ -203,8 +203,9 @@ namespace Tests
                 Assert.Equal(new[] { "자동이체 50000", "콜비 3000" }, Search(f, today, today).Rows.Cast<DataRow>().Select(r => r["CHARGE_NAME"] + " " + r["AMT"]));
             using (var f = Open<SMS.frmSMSChargeList>())
             {
-                Assert.Equal(500, Int(Search(f, today, today).Rows[0], "QTY"));
-                Assert.Equal("충전 합계 500건", Text(f, "labCount"));
+                DataTable dt = Search(f, today, today);
+                Assert.Equal(500, Int(dt.Rows[0], "QTY"));
+                Assert.Equal(string.Format("충전 합계 {0:n0}건", dt.Rows.Cast<DataRow>().Sum(r => Int(r, "QTY"))), Text(f, "labCount"));
                 Assert.Empty(Search(f, Day, Day).Rows);
             }
         }
@@ -218,7 +219,8 @@ namespace Tests
                 int before = int.Parse(Text(f, "labRemainSms").Replace(",", ""));
                 SetText(f, "txtCarNo", "서울12");
                 Click(f, "btnSearch_Click");
-                Row(Rows(f), "DRIVER_NAME", "김기사")["CHK"] = true;
+                var grid = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdList");
+                grid.SelectRow(Rows(f).Rows.IndexOf(Row(Rows(f), "DRIVER_NAME", "김기사")));
                 SetText(f, "txtMsg", msg);
                 Click(f, "btnSend_Click");
                 Assert.Equal(before - 1, int.Parse(Text(f, "labRemainSms").Replace(",", "")));

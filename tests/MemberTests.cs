@@ -80,11 +80,12 @@ namespace Tests
                     Click(dlg, "btnSave_Click");
                     Assert.Empty(driver.Messages);
                 }
-                // the save closes the dialog and refreshes its owner's list
-                Assert.True(dlg.IsDisposed);
+                // the save refreshes its owner's list and closes the dialog
+                Application.DoEvents();
                 DataRow[] saved = Rows(mgr, "grdMemberList").Select("DRIVER_NAME = '" + name + "'");
                 Assert.Single(saved);
                 Assert.Equal(mobile, saved[0]["MOBILE"]);
+                Assert.True(dlg.IsDisposed);
 
                 // the search by phone finds it alone
                 SetText(mgr, "txtTelNo", mobile);

@@ -145,6 +145,7 @@ namespace Tests
 
         public void Dispose()
         {
+            System.IO.File.AppendAllText("/tmp/h1trace.txt", "dispose\n");
             try { mServer.Kill(); mServer.WaitForExit(5000); } catch (Exception) { }
             try { Directory.Delete(mDir, true); } catch (Exception) { }
         }

@@ -29,6 +29,10 @@ namespace Member
         #region 이벤트
         private void dlgMemberMemo_Load(object sender, EventArgs e)
         {
+            // 회원 정보 창과 함께 닫힘 (Mono는 Owner가 닫혀도 소유한 폼을 닫지 않음)
+            if (this.Owner != null)
+                this.Owner.FormClosed += (s, ev) => this.Close();
+            grdMemoList.Columns["MEMO_DATE"].DisplayFormat.Format = new clsDateTimeFormatter();
             getMemoList();
         }
 

@@ -29,6 +29,10 @@ namespace Member
         private void frmMemberMgr_Load(object sender, EventArgs e)
         {
             setGridViewEndSortingEvent(grdMemberList);
+            grdMemberList.Columns["MOBILE"].DisplayFormat.Format = new clsPhoneNumberFormatter();
+            grdMemberList.Columns["TELNO"].DisplayFormat.Format = new clsPhoneNumberFormatter();
+            grdMemberList.Columns["ISRT_DATE"].DisplayFormat.Format = new clsDateTimeFormatter();
+            grdMemberList.Columns["RETIRE_DATE"].DisplayFormat.Format = new clsDateTimeFormatter();
             utils.setAuthButtonEnable(PROGRAM_ID, btnSearch, btnNew, null, null, null);
 
             //'회원구분' 리스트

@@ -396,9 +396,9 @@ namespace Member
             this.panelControl1.Controls.Add(this.labelControl10);
             this.panelControl1.Controls.Add(this.txtMemo);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Right;
-            this.panelControl1.Location = new System.Drawing.Point(794, 66);
+            this.panelControl1.Location = new System.Drawing.Point(564, 66);
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(470, 634);
+            this.panelControl1.Size = new System.Drawing.Size(700, 634);
             this.panelControl1.TabIndex = 2;
             // 
             // panelControl2
@@ -410,7 +410,7 @@ namespace Member
             this.panelControl2.Controls.Add(this.labelControl13);
             this.panelControl2.Location = new System.Drawing.Point(5, 5);
             this.panelControl2.Name = "panelControl2";
-            this.panelControl2.Size = new System.Drawing.Size(460, 36);
+            this.panelControl2.Size = new System.Drawing.Size(690, 36);
             this.panelControl2.TabIndex = 0;
             // 
             // labelControl7
@@ -481,7 +481,7 @@ namespace Member
             this.groupBox1.Controls.Add(this.txtAddressDetail);
             this.groupBox1.Location = new System.Drawing.Point(5, 46);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(460, 150);
+            this.groupBox1.Size = new System.Drawing.Size(690, 102);
             this.groupBox1.TabIndex = 1;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "회원 정보";
@@ -510,7 +510,7 @@ namespace Member
             this.labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl2.Location = new System.Drawing.Point(234, 20);
+            this.labelControl2.Location = new System.Drawing.Point(236, 20);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(70, 22);
             this.labelControl2.Text = "성명";
@@ -518,7 +518,7 @@ namespace Member
             // txtName
             // 
             this.txtName.EnterMoveNextControl = true;
-            this.txtName.Location = new System.Drawing.Point(306, 20);
+            this.txtName.Location = new System.Drawing.Point(308, 20);
             this.txtName.Name = "txtName";
             this.txtName.Size = new System.Drawing.Size(144, 22);
             this.txtName.TabIndex = 1;
@@ -529,7 +529,7 @@ namespace Member
             this.labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl3.Location = new System.Drawing.Point(8, 46);
+            this.labelControl3.Location = new System.Drawing.Point(464, 20);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(70, 22);
             this.labelControl3.Text = "주민번호";
@@ -537,7 +537,7 @@ namespace Member
             // txtRegNo
             // 
             this.txtRegNo.EnterMoveNextControl = true;
-            this.txtRegNo.Location = new System.Drawing.Point(80, 46);
+            this.txtRegNo.Location = new System.Drawing.Point(536, 20);
             this.txtRegNo.Name = "txtRegNo";
             this.txtRegNo.Size = new System.Drawing.Size(144, 22);
             this.txtRegNo.TabIndex = 2;
@@ -548,7 +548,7 @@ namespace Member
             this.labelControl4.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl4.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl4.Location = new System.Drawing.Point(234, 46);
+            this.labelControl4.Location = new System.Drawing.Point(8, 46);
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Size = new System.Drawing.Size(70, 22);
             this.labelControl4.Text = "휴대전화";
@@ -556,7 +556,7 @@ namespace Member
             // txtTelNo
             // 
             this.txtTelNo.EnterMoveNextControl = true;
-            this.txtTelNo.Location = new System.Drawing.Point(306, 46);
+            this.txtTelNo.Location = new System.Drawing.Point(80, 46);
             this.txtTelNo.Name = "txtTelNo";
             this.txtTelNo.Size = new System.Drawing.Size(144, 22);
             this.txtTelNo.TabIndex = 3;
@@ -567,7 +567,7 @@ namespace Member
             this.labelControl5.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl5.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl5.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl5.Location = new System.Drawing.Point(8, 72);
+            this.labelControl5.Location = new System.Drawing.Point(236, 46);
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Size = new System.Drawing.Size(70, 22);
             this.labelControl5.Text = "이메일";
@@ -575,7 +575,7 @@ namespace Member
             // txtEmail
             // 
             this.txtEmail.EnterMoveNextControl = true;
-            this.txtEmail.Location = new System.Drawing.Point(80, 72);
+            this.txtEmail.Location = new System.Drawing.Point(308, 46);
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.Size = new System.Drawing.Size(144, 22);
             this.txtEmail.TabIndex = 4;
@@ -586,7 +586,7 @@ namespace Member
             this.labelControl6.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl6.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl6.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl6.Location = new System.Drawing.Point(234, 72);
+            this.labelControl6.Location = new System.Drawing.Point(464, 46);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(70, 22);
             this.labelControl6.Text = "우편번호";
@@ -594,7 +594,7 @@ namespace Member
             // txtZipNo
             // 
             this.txtZipNo.EnterMoveNextControl = true;
-            this.txtZipNo.Location = new System.Drawing.Point(306, 72);
+            this.txtZipNo.Location = new System.Drawing.Point(536, 46);
             this.txtZipNo.Name = "txtZipNo";
             this.txtZipNo.Size = new System.Drawing.Size(144, 22);
             this.txtZipNo.TabIndex = 5;
@@ -605,7 +605,7 @@ namespace Member
             this.labelControl8.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl8.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl8.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl8.Location = new System.Drawing.Point(8, 98);
+            this.labelControl8.Location = new System.Drawing.Point(8, 72);
             this.labelControl8.Name = "labelControl8";
             this.labelControl8.Size = new System.Drawing.Size(70, 22);
             this.labelControl8.Text = "차고지";
@@ -613,7 +613,7 @@ namespace Member
             // txtCarLoc
             // 
             this.txtCarLoc.EnterMoveNextControl = true;
-            this.txtCarLoc.Location = new System.Drawing.Point(80, 98);
+            this.txtCarLoc.Location = new System.Drawing.Point(80, 72);
             this.txtCarLoc.Name = "txtCarLoc";
             this.txtCarLoc.Size = new System.Drawing.Size(144, 22);
             this.txtCarLoc.TabIndex = 6;
@@ -624,7 +624,7 @@ namespace Member
             this.labelControl26.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl26.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl26.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl26.Location = new System.Drawing.Point(234, 98);
+            this.labelControl26.Location = new System.Drawing.Point(236, 72);
             this.labelControl26.Name = "labelControl26";
             this.labelControl26.Size = new System.Drawing.Size(70, 22);
             this.labelControl26.Text = "주소";
@@ -632,7 +632,7 @@ namespace Member
             // txtAddress
             // 
             this.txtAddress.EnterMoveNextControl = true;
-            this.txtAddress.Location = new System.Drawing.Point(306, 98);
+            this.txtAddress.Location = new System.Drawing.Point(308, 72);
             this.txtAddress.Name = "txtAddress";
             this.txtAddress.Size = new System.Drawing.Size(144, 22);
             this.txtAddress.TabIndex = 7;
@@ -643,7 +643,7 @@ namespace Member
             this.labelControl27.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl27.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl27.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl27.Location = new System.Drawing.Point(8, 124);
+            this.labelControl27.Location = new System.Drawing.Point(464, 72);
             this.labelControl27.Name = "labelControl27";
             this.labelControl27.Size = new System.Drawing.Size(70, 22);
             this.labelControl27.Text = "상세주소";
@@ -651,7 +651,7 @@ namespace Member
             // txtAddressDetail
             // 
             this.txtAddressDetail.EnterMoveNextControl = true;
-            this.txtAddressDetail.Location = new System.Drawing.Point(80, 124);
+            this.txtAddressDetail.Location = new System.Drawing.Point(536, 72);
             this.txtAddressDetail.Name = "txtAddressDetail";
             this.txtAddressDetail.Size = new System.Drawing.Size(144, 22);
             this.txtAddressDetail.TabIndex = 8;
@@ -677,9 +677,9 @@ namespace Member
             this.groupBox2.Controls.Add(this.txtAccOwner);
             this.groupBox2.Controls.Add(this.labelControl29);
             this.groupBox2.Controls.Add(this.txtAccNo);
-            this.groupBox2.Location = new System.Drawing.Point(5, 200);
+            this.groupBox2.Location = new System.Drawing.Point(5, 152);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(460, 150);
+            this.groupBox2.Size = new System.Drawing.Size(690, 102);
             this.groupBox2.TabIndex = 2;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "청약 정보";
@@ -716,7 +716,7 @@ namespace Member
             this.labelControl12.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl12.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl12.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl12.Location = new System.Drawing.Point(234, 20);
+            this.labelControl12.Location = new System.Drawing.Point(236, 20);
             this.labelControl12.Name = "labelControl12";
             this.labelControl12.Size = new System.Drawing.Size(70, 22);
             this.labelControl12.Text = "신청구분";
@@ -724,7 +724,7 @@ namespace Member
             // lueStockReqGbn
             // 
             this.lueStockReqGbn.EnterMoveNextControl = true;
-            this.lueStockReqGbn.Location = new System.Drawing.Point(306, 20);
+            this.lueStockReqGbn.Location = new System.Drawing.Point(308, 20);
             this.lueStockReqGbn.Name = "lueStockReqGbn";
             this.lueStockReqGbn.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -743,14 +743,14 @@ namespace Member
             this.labelControl14.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl14.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl14.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl14.Location = new System.Drawing.Point(8, 46);
+            this.labelControl14.Location = new System.Drawing.Point(464, 20);
             this.labelControl14.Name = "labelControl14";
             this.labelControl14.Size = new System.Drawing.Size(70, 22);
             this.labelControl14.Text = "신청일자";
             // 
             // daeReqDate
             // 
-            this.daeReqDate.Location = new System.Drawing.Point(80, 46);
+            this.daeReqDate.Location = new System.Drawing.Point(536, 20);
             this.daeReqDate.Name = "daeReqDate";
             this.daeReqDate.Size = new System.Drawing.Size(144, 22);
             this.daeReqDate.TabIndex = 2;
@@ -761,7 +761,7 @@ namespace Member
             this.labelControl22.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl22.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl22.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl22.Location = new System.Drawing.Point(234, 46);
+            this.labelControl22.Location = new System.Drawing.Point(8, 46);
             this.labelControl22.Name = "labelControl22";
             this.labelControl22.Size = new System.Drawing.Size(70, 22);
             this.labelControl22.Text = "주식유형";
@@ -769,7 +769,7 @@ namespace Member
             // lueStockType
             // 
             this.lueStockType.EnterMoveNextControl = true;
-            this.lueStockType.Location = new System.Drawing.Point(306, 46);
+            this.lueStockType.Location = new System.Drawing.Point(80, 46);
             this.lueStockType.Name = "lueStockType";
             this.lueStockType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -788,7 +788,7 @@ namespace Member
             this.labelControl23.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl23.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl23.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl23.Location = new System.Drawing.Point(8, 72);
+            this.labelControl23.Location = new System.Drawing.Point(236, 46);
             this.labelControl23.Name = "labelControl23";
             this.labelControl23.Size = new System.Drawing.Size(70, 22);
             this.labelControl23.Text = "단가";
@@ -796,7 +796,7 @@ namespace Member
             // txtStockUnit
             // 
             this.txtStockUnit.EnterMoveNextControl = true;
-            this.txtStockUnit.Location = new System.Drawing.Point(80, 72);
+            this.txtStockUnit.Location = new System.Drawing.Point(308, 46);
             this.txtStockUnit.Name = "txtStockUnit";
             this.txtStockUnit.Size = new System.Drawing.Size(144, 22);
             this.txtStockUnit.TabIndex = 4;
@@ -806,7 +806,7 @@ namespace Member
             this.labelControl24.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl24.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl24.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl24.Location = new System.Drawing.Point(234, 72);
+            this.labelControl24.Location = new System.Drawing.Point(464, 46);
             this.labelControl24.Name = "labelControl24";
             this.labelControl24.Size = new System.Drawing.Size(70, 22);
             this.labelControl24.Text = "주식수";
@@ -814,7 +814,7 @@ namespace Member
             // txtStockCnt
             // 
             this.txtStockCnt.EnterMoveNextControl = true;
-            this.txtStockCnt.Location = new System.Drawing.Point(306, 72);
+            this.txtStockCnt.Location = new System.Drawing.Point(536, 46);
             this.txtStockCnt.Name = "txtStockCnt";
             this.txtStockCnt.Size = new System.Drawing.Size(144, 22);
             this.txtStockCnt.TabIndex = 5;
@@ -825,7 +825,7 @@ namespace Member
             this.labelControl25.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl25.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl25.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl25.Location = new System.Drawing.Point(8, 98);
+            this.labelControl25.Location = new System.Drawing.Point(8, 72);
             this.labelControl25.Name = "labelControl25";
             this.labelControl25.Size = new System.Drawing.Size(70, 22);
             this.labelControl25.Text = "은행";
@@ -833,7 +833,7 @@ namespace Member
             // lueBank
             // 
             this.lueBank.EnterMoveNextControl = true;
-            this.lueBank.Location = new System.Drawing.Point(80, 98);
+            this.lueBank.Location = new System.Drawing.Point(80, 72);
             this.lueBank.Name = "lueBank";
             this.lueBank.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -852,7 +852,7 @@ namespace Member
             this.labelControl28.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl28.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl28.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl28.Location = new System.Drawing.Point(234, 98);
+            this.labelControl28.Location = new System.Drawing.Point(236, 72);
             this.labelControl28.Name = "labelControl28";
             this.labelControl28.Size = new System.Drawing.Size(70, 22);
             this.labelControl28.Text = "예금주";
@@ -860,7 +860,7 @@ namespace Member
             // txtAccOwner
             // 
             this.txtAccOwner.EnterMoveNextControl = true;
-            this.txtAccOwner.Location = new System.Drawing.Point(306, 98);
+            this.txtAccOwner.Location = new System.Drawing.Point(308, 72);
             this.txtAccOwner.Name = "txtAccOwner";
             this.txtAccOwner.Size = new System.Drawing.Size(144, 22);
             this.txtAccOwner.TabIndex = 7;
@@ -870,7 +870,7 @@ namespace Member
             this.labelControl29.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl29.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl29.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl29.Location = new System.Drawing.Point(8, 124);
+            this.labelControl29.Location = new System.Drawing.Point(464, 72);
             this.labelControl29.Name = "labelControl29";
             this.labelControl29.Size = new System.Drawing.Size(70, 22);
             this.labelControl29.Text = "계좌번호";
@@ -878,7 +878,7 @@ namespace Member
             // txtAccNo
             // 
             this.txtAccNo.EnterMoveNextControl = true;
-            this.txtAccNo.Location = new System.Drawing.Point(80, 124);
+            this.txtAccNo.Location = new System.Drawing.Point(536, 72);
             this.txtAccNo.Name = "txtAccNo";
             this.txtAccNo.Size = new System.Drawing.Size(144, 22);
             this.txtAccNo.TabIndex = 8;
@@ -893,9 +893,9 @@ namespace Member
             this.groupBox4.Controls.Add(this.rdoCashGiveGbn);
             this.groupBox4.Controls.Add(this.labelControl33);
             this.groupBox4.Controls.Add(this.rdoStockAttendGbn);
-            this.groupBox4.Location = new System.Drawing.Point(5, 354);
+            this.groupBox4.Location = new System.Drawing.Point(5, 258);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(460, 72);
+            this.groupBox4.Size = new System.Drawing.Size(690, 76);
             this.groupBox4.TabIndex = 3;
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "구분";
@@ -925,14 +925,14 @@ namespace Member
             this.labelControl31.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl31.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl31.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl31.Location = new System.Drawing.Point(234, 20);
+            this.labelControl31.Location = new System.Drawing.Point(236, 20);
             this.labelControl31.Name = "labelControl31";
             this.labelControl31.Size = new System.Drawing.Size(70, 22);
             this.labelControl31.Text = "주식사용";
             // 
             // rdoStockUseGbn
             // 
-            this.rdoStockUseGbn.Location = new System.Drawing.Point(306, 20);
+            this.rdoStockUseGbn.Location = new System.Drawing.Point(308, 20);
             this.rdoStockUseGbn.Name = "rdoStockUseGbn";
             this.rdoStockUseGbn.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Y", "예"),
@@ -945,14 +945,14 @@ namespace Member
             this.labelControl32.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl32.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl32.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl32.Location = new System.Drawing.Point(8, 46);
+            this.labelControl32.Location = new System.Drawing.Point(464, 20);
             this.labelControl32.Name = "labelControl32";
             this.labelControl32.Size = new System.Drawing.Size(70, 22);
             this.labelControl32.Text = "현금지급";
             // 
             // rdoCashGiveGbn
             // 
-            this.rdoCashGiveGbn.Location = new System.Drawing.Point(80, 46);
+            this.rdoCashGiveGbn.Location = new System.Drawing.Point(536, 20);
             this.rdoCashGiveGbn.Name = "rdoCashGiveGbn";
             this.rdoCashGiveGbn.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Y", "예"),
@@ -965,14 +965,14 @@ namespace Member
             this.labelControl33.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl33.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl33.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl33.Location = new System.Drawing.Point(234, 46);
+            this.labelControl33.Location = new System.Drawing.Point(8, 46);
             this.labelControl33.Name = "labelControl33";
             this.labelControl33.Size = new System.Drawing.Size(70, 22);
             this.labelControl33.Text = "총회참석";
             // 
             // rdoStockAttendGbn
             // 
-            this.rdoStockAttendGbn.Location = new System.Drawing.Point(306, 46);
+            this.rdoStockAttendGbn.Location = new System.Drawing.Point(80, 46);
             this.rdoStockAttendGbn.Name = "rdoStockAttendGbn";
             this.rdoStockAttendGbn.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Y", "예"),
@@ -983,9 +983,9 @@ namespace Member
             // groupBox3
             // 
             this.groupBox3.Controls.Add(this.panelControl3);
-            this.groupBox3.Location = new System.Drawing.Point(5, 430);
+            this.groupBox3.Location = new System.Drawing.Point(5, 338);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(460, 110);
+            this.groupBox3.Size = new System.Drawing.Size(690, 84);
             this.groupBox3.TabIndex = 4;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "회원 계좌";
@@ -1007,7 +1007,7 @@ namespace Member
             this.panelControl3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelControl3.Location = new System.Drawing.Point(3, 17);
             this.panelControl3.Name = "panelControl3";
-            this.panelControl3.Size = new System.Drawing.Size(454, 90);
+            this.panelControl3.Size = new System.Drawing.Size(684, 64);
             this.panelControl3.TabIndex = 0;
             // 
             // labelControl16
@@ -1034,7 +1034,7 @@ namespace Member
             this.labelControl17.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl17.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl17.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl17.Location = new System.Drawing.Point(234, 6);
+            this.labelControl17.Location = new System.Drawing.Point(236, 6);
             this.labelControl17.Name = "labelControl17";
             this.labelControl17.Size = new System.Drawing.Size(70, 22);
             this.labelControl17.Text = "성명";
@@ -1042,7 +1042,7 @@ namespace Member
             // txtName2
             // 
             this.txtName2.EnterMoveNextControl = true;
-            this.txtName2.Location = new System.Drawing.Point(306, 6);
+            this.txtName2.Location = new System.Drawing.Point(308, 6);
             this.txtName2.Name = "txtName2";
             this.txtName2.Size = new System.Drawing.Size(144, 22);
             this.txtName2.TabIndex = 1;
@@ -1053,7 +1053,7 @@ namespace Member
             this.labelControl18.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl18.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl18.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl18.Location = new System.Drawing.Point(8, 32);
+            this.labelControl18.Location = new System.Drawing.Point(464, 6);
             this.labelControl18.Name = "labelControl18";
             this.labelControl18.Size = new System.Drawing.Size(70, 22);
             this.labelControl18.Text = "등록일자";
@@ -1061,7 +1061,7 @@ namespace Member
             // txtInsertDate
             // 
             this.txtInsertDate.EnterMoveNextControl = true;
-            this.txtInsertDate.Location = new System.Drawing.Point(80, 32);
+            this.txtInsertDate.Location = new System.Drawing.Point(536, 6);
             this.txtInsertDate.Name = "txtInsertDate";
             this.txtInsertDate.Size = new System.Drawing.Size(144, 22);
             this.txtInsertDate.TabIndex = 2;
@@ -1072,7 +1072,7 @@ namespace Member
             this.labelControl19.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl19.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl19.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl19.Location = new System.Drawing.Point(234, 32);
+            this.labelControl19.Location = new System.Drawing.Point(8, 32);
             this.labelControl19.Name = "labelControl19";
             this.labelControl19.Size = new System.Drawing.Size(70, 22);
             this.labelControl19.Text = "은행";
@@ -1080,7 +1080,7 @@ namespace Member
             // lueCarBank
             // 
             this.lueCarBank.EnterMoveNextControl = true;
-            this.lueCarBank.Location = new System.Drawing.Point(306, 32);
+            this.lueCarBank.Location = new System.Drawing.Point(80, 32);
             this.lueCarBank.Name = "lueCarBank";
             this.lueCarBank.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1099,7 +1099,7 @@ namespace Member
             this.labelControl20.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl20.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl20.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl20.Location = new System.Drawing.Point(8, 58);
+            this.labelControl20.Location = new System.Drawing.Point(236, 32);
             this.labelControl20.Name = "labelControl20";
             this.labelControl20.Size = new System.Drawing.Size(70, 22);
             this.labelControl20.Text = "예금주";
@@ -1107,7 +1107,7 @@ namespace Member
             // txtAccOwner2
             // 
             this.txtAccOwner2.EnterMoveNextControl = true;
-            this.txtAccOwner2.Location = new System.Drawing.Point(80, 58);
+            this.txtAccOwner2.Location = new System.Drawing.Point(308, 32);
             this.txtAccOwner2.Name = "txtAccOwner2";
             this.txtAccOwner2.Size = new System.Drawing.Size(144, 22);
             this.txtAccOwner2.TabIndex = 4;
@@ -1118,7 +1118,7 @@ namespace Member
             this.labelControl34.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl34.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl34.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl34.Location = new System.Drawing.Point(234, 58);
+            this.labelControl34.Location = new System.Drawing.Point(464, 32);
             this.labelControl34.Name = "labelControl34";
             this.labelControl34.Size = new System.Drawing.Size(70, 22);
             this.labelControl34.Text = "계좌번호";
@@ -1126,7 +1126,7 @@ namespace Member
             // txtAccNo2
             // 
             this.txtAccNo2.EnterMoveNextControl = true;
-            this.txtAccNo2.Location = new System.Drawing.Point(306, 58);
+            this.txtAccNo2.Location = new System.Drawing.Point(536, 32);
             this.txtAccNo2.Name = "txtAccNo2";
             this.txtAccNo2.Size = new System.Drawing.Size(144, 22);
             this.txtAccNo2.TabIndex = 5;
@@ -1137,16 +1137,16 @@ namespace Member
             this.labelControl10.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl10.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl10.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl10.Location = new System.Drawing.Point(13, 546);
+            this.labelControl10.Location = new System.Drawing.Point(13, 428);
             this.labelControl10.Name = "labelControl10";
             this.labelControl10.Size = new System.Drawing.Size(70, 22);
             this.labelControl10.Text = "비고";
             // 
             // txtMemo
             // 
-            this.txtMemo.Location = new System.Drawing.Point(85, 546);
+            this.txtMemo.Location = new System.Drawing.Point(85, 428);
             this.txtMemo.Name = "txtMemo";
-            this.txtMemo.Size = new System.Drawing.Size(370, 80);
+            this.txtMemo.Size = new System.Drawing.Size(600, 60);
             this.txtMemo.TabIndex = 5;
             // 
             // grcStockList
@@ -1156,7 +1156,7 @@ namespace Member
             this.grcStockList.Location = new System.Drawing.Point(0, 66);
             this.grcStockList.MainView = this.grdStockList;
             this.grcStockList.Name = "grcStockList";
-            this.grcStockList.Size = new System.Drawing.Size(794, 634);
+            this.grcStockList.Size = new System.Drawing.Size(564, 634);
             this.grcStockList.TabIndex = 1;
             this.grcStockList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdStockList,

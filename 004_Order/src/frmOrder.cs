@@ -286,6 +286,7 @@ namespace Order
             DataTable xTable = grcOrder.DataSource as DataTable;
             if (xTable == null || dtResult == null) return;
 
+            string xFocusedSeq = getFocusedOrderSeq();
             mIsLoading = true;
             foreach (DataRow xRow in dtResult.Rows)
             {
@@ -300,6 +301,7 @@ namespace Order
             }
             xTable.AcceptChanges();
             grcOrder.RefreshDataSource();
+            setFocusedOrderSeq(xFocusedSeq);
             mIsLoading = false;
         }
 

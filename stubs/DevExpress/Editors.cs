@@ -107,6 +107,8 @@ namespace DevExpress.XtraEditors
         public override bool Focused => base.Focused || (Inner != null && Inner.Focused);
         public new bool Focus() { return Inner.Focus(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Inner != null && !Inner.Focused) Inner.Focus(); }
+        // Mono's text boxes take their single-line height when their handle is made: lay out again.
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
         public override Color ForeColor { get => base.ForeColor; set { base.ForeColor = value; if (Inner != null) Inner.ForeColor = value; } }
         public override Color BackColor { get => base.BackColor; set { base.BackColor = value; if (Inner != null) Inner.BackColor = value; } }
 
@@ -210,7 +212,13 @@ namespace DevExpress.XtraEditors
 
     public partial class MemoEdit : TextEdit
     {
-        public MemoEdit() { Box.Multiline = true; Box.AcceptsReturn = true; Box.ScrollBars = ScrollBars.Vertical; Box.WordWrap = true; Size = new Size(100, 96); }
+        public MemoEdit() { Size = new Size(100, 96); }
+        protected override Control CreateInner()
+        {
+            var t = (TextBox)base.CreateInner();
+            t.Multiline = true; t.AcceptsReturn = true; t.ScrollBars = ScrollBars.Vertical; t.WordWrap = true;
+            return t;
+        }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         internal override void OnPropertiesChanged()
@@ -561,8 +569,8 @@ namespace DevExpress.XtraEditors
             get => base.EditValue;
             set
             {
-                if (value is DBNull) value = null;
-                if (value is string s) value = DateTime.TryParse(s, out DateTime d) ? (object)d : null;
+                // "" and DBNull stay as given (dlgMemberMgr saves daeOut.EditValue.ToString())
+                if (value is string s && s.Length > 0) value = DateTime.TryParse(s, out DateTime d) ? (object)d : null;
                 base.EditValue = value;
             }
         }
@@ -591,7 +599,7 @@ namespace DevExpress.XtraEditors
         NumericUpDown Num => Inner as NumericUpDown;
         protected override Control CreateInner()
         {
-            var n = new NumericUpDown { Minimum = -1000000000000m, Maximum = 1000000000000m, TextAlign = HorizontalAlignment.Right };
+            var n = new NumericUpDown { Minimum = -1000000000000m, Maximum = 1000000000000m };
             n.ValueChanged += (s, e) => { if (fLock == 0) SetEditValueCore(n.Value, true); };
             n.TextChanged += (s, e) => { if (fLock == 0 && decimal.TryParse(n.Text.Replace(",", ""), out decimal v) && v != Value) SetEditValueCore(v, true); };
             return n;

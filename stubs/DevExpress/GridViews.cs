@@ -537,7 +537,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ShowingEditor == null) return;
             var c = new CancelEventArgs(); ShowingEditor(this, c); e.Cancel = c.Cancel;
         }
-        void Dgv_Sorted(object sender, EventArgs e) { StartSorting?.Invoke(this, EventArgs.Empty); EndSorting?.Invoke(this, EventArgs.Empty); }
+        void Dgv_Sorted(object sender, EventArgs e)
+        {
+            StartSorting?.Invoke(this, EventArgs.Empty);
+            EndSorting?.Invoke(this, EventArgs.Empty);
+            // The focused position now holds another record.
+            if (IsDataRow(fFocused)) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(fFocused, fFocused));
+        }
         void Dgv_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex < 0) return;

@@ -236,7 +236,19 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
         object fDataSource; string fDisplay = "", fValue = "";
-        public object DataSource { get => fDataSource; set { fDataSource = value; Changed(); } }
+        DataView fRowsView;
+        /// <summary>A DataTable is read through a view of its own, so a grid sorting the table's DefaultView does not reorder the list.</summary>
+        public object DataSource
+        {
+            get => fDataSource;
+            set
+            {
+                fDataSource = value;
+                DataTable t = value as DataTable ?? (value is DataSet set && set.Tables.Count > 0 ? set.Tables[0] : null);
+                fRowsView = t == null ? null : new DataView(t);
+                Changed();
+            }
+        }
         public string DisplayMember { get => fDisplay; set { fDisplay = value ?? ""; Changed(); } }
         public string ValueMember { get => fValue; set { fValue = value ?? ""; Changed(); } }
         public SearchMode SearchMode { get; set; }
@@ -252,8 +264,7 @@ namespace DevExpress.XtraEditors.Repository
         public IList GetRows()
         {
             object ds = fDataSource;
-            if (ds is DataSet set) ds = set.Tables.Count > 0 ? set.Tables[0] : null;
-            if (ds is DataTable t) return t.DefaultView;
+            if (fRowsView != null) return fRowsView;
             if (ds is IListSource ls) return ls.GetList();
             return ds as IList ?? new object[0];
         }

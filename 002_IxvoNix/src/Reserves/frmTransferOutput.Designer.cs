@@ -124,7 +124,7 @@ namespace Reserves
             this.labRemainAmt.Location = new System.Drawing.Point(478, 16);
             this.labRemainAmt.Name = "labRemainAmt";
             this.labRemainAmt.Size = new System.Drawing.Size(90, 14);
-            this.labRemainAmt.Text = "0";
+            this.labRemainAmt.Text = "";
             // 
             // labAmt
             // 

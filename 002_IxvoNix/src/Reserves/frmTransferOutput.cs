@@ -36,6 +36,8 @@ namespace Reserves
 
             foreach (string strCol in new string[] { "TRAN_DATE", "TRAN_TIME" })
                 grdList.Columns[strCol].DisplayFormat.Format = new clsDateTimeFormatter();    //년월일, 시간
+
+            btnSearch_Click(null, null);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

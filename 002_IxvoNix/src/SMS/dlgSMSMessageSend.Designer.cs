@@ -38,7 +38,6 @@ namespace SMS
             this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.panSearch)).BeginInit();
             this.panSearch.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panBottom)).BeginInit();
@@ -98,7 +97,7 @@ namespace SMS
             this.labRemainSms.Location = new System.Drawing.Point(316, 16);
             this.labRemainSms.Name = "labRemainSms";
             this.labRemainSms.Size = new System.Drawing.Size(80, 14);
-            this.labRemainSms.Text = "0";
+            this.labRemainSms.Text = "";
             // 
             // panBottom
             // 
@@ -108,9 +107,9 @@ namespace SMS
             this.panBottom.Controls.Add(this.txtCallback);
             this.panBottom.Controls.Add(this.btnSend);
             this.panBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panBottom.Location = new System.Drawing.Point(0, 515);
+            this.panBottom.Location = new System.Drawing.Point(0, 482);
             this.panBottom.Name = "panBottom";
-            this.panBottom.Size = new System.Drawing.Size(760, 45);
+            this.panBottom.Size = new System.Drawing.Size(760, 78);
             this.panBottom.TabIndex = 3;
             // 
             // labMsg
@@ -157,7 +156,7 @@ namespace SMS
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
             this.grcList.Name = "grcList";
-            this.grcList.Size = new System.Drawing.Size(760, 470);
+            this.grcList.Size = new System.Drawing.Size(760, 437);
             this.grcList.TabIndex = 7;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
@@ -171,93 +170,77 @@ namespace SMS
             this.gridColumn4,
             this.gridColumn5,
             this.gridColumn6,
-            this.gridColumn7,
-            this.gridColumn8});
+            this.gridColumn7});
             this.grdList.GridControl = this.grcList;
             this.grdList.Name = "grdList";
-            this.grdList.OptionsBehavior.Editable = true;
+            this.grdList.OptionsBehavior.Editable = false;
+            this.grdList.OptionsSelection.MultiSelect = true;
+            this.grdList.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
             // 
             // gridColumn1
             // 
-            this.gridColumn1.Caption = "선택";
-            this.gridColumn1.FieldName = "CHK";
+            this.gridColumn1.Caption = "No.";
+            this.gridColumn1.FieldName = "NO";
             this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.OptionsColumn.AllowEdit = true;
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
             // 
             // gridColumn2
             // 
-            this.gridColumn2.Caption = "No.";
-            this.gridColumn2.FieldName = "NO";
+            this.gridColumn2.Caption = "회원ID";
+            this.gridColumn2.FieldName = "TRS_NO";
             this.gridColumn2.Name = "gridColumn2";
-            this.gridColumn2.OptionsColumn.AllowEdit = false;
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
-            this.gridColumn2.Width = 40;
+            this.gridColumn2.Width = 70;
             // 
             // gridColumn3
             // 
-            this.gridColumn3.Caption = "회원ID";
-            this.gridColumn3.FieldName = "TRS_NO";
+            this.gridColumn3.Caption = "차량번호";
+            this.gridColumn3.FieldName = "CAR_NO";
             this.gridColumn3.Name = "gridColumn3";
-            this.gridColumn3.OptionsColumn.AllowEdit = false;
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
-            this.gridColumn3.Width = 70;
+            this.gridColumn3.Width = 100;
             // 
             // gridColumn4
             // 
-            this.gridColumn4.Caption = "차량번호";
-            this.gridColumn4.FieldName = "CAR_NO";
+            this.gridColumn4.Caption = "기사명";
+            this.gridColumn4.FieldName = "DRIVER_NAME";
             this.gridColumn4.Name = "gridColumn4";
-            this.gridColumn4.OptionsColumn.AllowEdit = false;
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
-            this.gridColumn4.Width = 100;
+            this.gridColumn4.Width = 80;
             // 
             // gridColumn5
             // 
-            this.gridColumn5.Caption = "기사명";
-            this.gridColumn5.FieldName = "DRIVER_NAME";
+            this.gridColumn5.Caption = "휴대폰";
+            this.gridColumn5.FieldName = "MOBILE";
             this.gridColumn5.Name = "gridColumn5";
-            this.gridColumn5.OptionsColumn.AllowEdit = false;
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
-            this.gridColumn5.Width = 80;
+            this.gridColumn5.Width = 100;
             // 
             // gridColumn6
             // 
-            this.gridColumn6.Caption = "휴대폰";
-            this.gridColumn6.FieldName = "MOBILE";
+            this.gridColumn6.Caption = "차종";
+            this.gridColumn6.FieldName = "CAR_TYPE_NAME";
             this.gridColumn6.Name = "gridColumn6";
-            this.gridColumn6.OptionsColumn.AllowEdit = false;
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
-            this.gridColumn6.Width = 100;
+            this.gridColumn6.Width = 60;
             // 
             // gridColumn7
             // 
-            this.gridColumn7.Caption = "차종";
-            this.gridColumn7.FieldName = "CAR_TYPE_NAME";
+            this.gridColumn7.Caption = "톤수";
+            this.gridColumn7.FieldName = "CAR_WEIGHT";
             this.gridColumn7.Name = "gridColumn7";
-            this.gridColumn7.OptionsColumn.AllowEdit = false;
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
-            this.gridColumn7.Width = 60;
-            // 
-            // gridColumn8
-            // 
-            this.gridColumn8.Caption = "톤수";
-            this.gridColumn8.FieldName = "CAR_WEIGHT";
-            this.gridColumn8.Name = "gridColumn8";
-            this.gridColumn8.OptionsColumn.AllowEdit = false;
-            this.gridColumn8.Visible = true;
-            this.gridColumn8.VisibleIndex = 7;
-            this.gridColumn8.Width = 50;
+            this.gridColumn7.Width = 50;
             // 
             // dlgSMSMessageSend
             // 
@@ -308,6 +291,5 @@ namespace SMS
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
     }
 }

@@ -44,11 +44,6 @@ namespace SMS
 
                 if (_ProxyReturn.Equals("OK"))
                 {
-                    // 선택 컬럼
-                    dt.Columns.Add(new DataColumn("CHK", typeof(bool)) { DefaultValue = false });
-                    foreach (DataRow dr in dt.Rows)
-                        dr["CHK"] = false;
-
                     utils.addNOColumn(dt);
                     grcList.DataSource = dt;
                 }
@@ -69,16 +64,9 @@ namespace SMS
 
             try
             {
-                DataTable dt = grcList.DataSource as DataTable;
-
-                if (dt != null)
-                {
-                    foreach (DataRow dr in dt.Rows)
-                    {
-                        if (dr["CHK"].Equals(true))
-                            lstMobile.Add(dr["MOBILE"].ToString());
-                    }
-                }
+                // 선택한 회원
+                foreach (int intRow in grdList.GetSelectedRows())
+                    lstMobile.Add(grdList.GetDataRow(intRow)["MOBILE"].ToString());
 
                 // 건수, 메시지, 잔여 SMS 확인은 서버가 합니다.
                 _ProxyReturn = string.Empty;
@@ -87,9 +75,7 @@ namespace SMS
 
                 if (_ProxyReturn.Equals("OK"))
                 {
-                    foreach (DataRow dr in dt.Rows)
-                        dr["CHK"] = false;
-
+                    grdList.ClearSelection();
                     getRemainSms();
                 }
                 else

@@ -154,6 +154,9 @@ namespace TruckServer
                 out_ok = Db.Exec("UPDATE CALLCENTER SET REMAIN_AMT = REMAIN_AMT - ?, REMAIN_SMS = IFNULL(REMAIN_SMS, 0) + ?" +
                     " WHERE MCODE = ? AND CCCODE = ? AND REMAIN_AMT >= ?", in_amt, in_qty, in_mcode, in_cccode, in_amt) > 0
                     ? "OK" : "적립잔액이 부족합니다.";
+            if (out_ok == "OK")     // SMS 충전 내역 (GetCallcenterAcList)
+                Db.Exec("INSERT INTO CALLCENTER_AC SELECT IFNULL(MAX(SEQNO),0) + 1, ?, ?, ?, ?, ?, ?, ?, 'SMS 충전' FROM CALLCENTER_AC",
+                    in_mcode, in_cccode, Now("yyyyMMdd"), Now("HHmmss"), in_amt, in_qty, in_ucode);
             return out_ok;
         }
         #endregion

@@ -68,11 +68,11 @@ namespace TruckServer
                 + "SALES_UCODE, TRS_AUTH, MOD_DATE, VAT_TYPE, BUSS_REG_NO, COMP_NAME, CAR_OWNER, BUSS_ITEM, BUSS_TYPE, BUSS_ZIPCODE, "
                 + "BUSS_ADDR, CAR_ZIPCODE, CAR_ADDR, CHARGE_GBN, IFNULL(REMAIN_AMT,0) AS REMAIN_AMT, IFNULL(SEND_AMT_POINT,0) AS SEND_AMT_POINT, "
                 + "VACC_BANK, VACC_ACCOUNT, BANKCODE, BANK_ACC, ACC_OWNER, CMS_CODE, IFNULL(CMS_TRANS_DAY,0) AS CMS_TRANS_DAY, REG_TYPE, "
-                + "USER_ID, USER_PASS, PAY_GBN, USE_GBN, RETIRE_DATE, DRIVER_LICENSE FROM CAR_POOL WHERE CAR_CODE = ?", in_car_code),
+                + "USER_ID, USER_PASS, PAY_GBN, USE_GBN, RETIRE_DATE FROM CAR_POOL WHERE CAR_CODE = ?", in_car_code),
                 "ISRT_DATE", "MOD_DATE", "RETIRE_DATE");
         }
 
-        static readonly string[] mCarPoolCols = { "CAR_NO", "DRIVER_NAME", "MGM_TYPE", "USE_GBN", "DRIVER_REG_NO", "DRIVER_LICENSE",
+        static readonly string[] mCarPoolCols = { "CAR_NO", "DRIVER_NAME", "MGM_TYPE", "USE_GBN", "DRIVER_REG_NO",
             "CAR_TYPE", "CAR_WEIGHT", "REMARK", "VAT_TYPE", "TELNO", "MOBILE", "CID", "EMAIL", "BUSS_REG_NO", "COMP_NAME", "BUSS_ADDR",
             "BUSS_ZIPCODE", "CAR_OWNER", "BUSS_TYPE", "BUSS_ITEM", "CAR_ADDR", "CAR_ZIPCODE", "BANKCODE", "BANK_ACC", "ACC_OWNER",
             "ISRT_NAME", "MOD_NAME", "LINE_NAME", "CARRY_BOX", "CAR_GROUP", "RETIRE_DATE", "TRS_NO", "SIDO_NAME", "GUNGU_NAME",
@@ -93,7 +93,8 @@ namespace TruckServer
             // the retire date comes as a DateEdit's EditValue text ("" or a DateTime string)
             DateTime retire;
             if (DateTime.TryParse(in_retire_date, out retire)) in_retire_date = retire.ToString("yyyyMMdd");
-            object[] v = { in_car_no, in_driver_name, in_mgm_type, in_use_gbn, in_driver_reg_no, in_driver_license, in_car_type, in_car_weight,
+            // the client sends the registration number's two halves in driver_reg_no and driver_license (its comments: 주민번호 앞/뒷자리)
+            object[] v = { in_car_no, in_driver_name, in_mgm_type, in_use_gbn, in_driver_reg_no + in_driver_license, in_car_type, in_car_weight,
                 in_remark, in_vat_type, in_telno, in_mobile, in_cid, in_email, in_buss_reg_no, in_comp_name, in_buss_addr, in_buss_zipcode,
                 in_car_owner, in_buss_type, in_buss_item, in_car_addr, in_car_zipcode, in_bankcode, in_bank_acc, in_acc_owner, in_isrt_name,
                 in_mod_name, in_line_name, in_carry_box, in_car_group, in_retire_date, in_trs_no, in_sido_name, in_gungu_name, in_dong_name,
