@@ -65,6 +65,10 @@ namespace Tests
         // searches by name and focuses the branch cccode, which loads its details
         static void SelectBranch(frmManagementBranch f, string name, string cccode)
         {
+            using (var d = new ModalDriver(DialogResult.OK)) { SelectBranch0(f, name, cccode); foreach (var m in d.Messages) Console.WriteLine("MSG: " + m); }
+        }
+        static void SelectBranch0(frmManagementBranch f, string name, string cccode)
+        {
             Get<DevExpress.XtraEditors.TextEdit>(f, "txtCallCenterName").Text = name;
             Click(f, "btnSearch_Click");
             var grid = BranchGrid(f);

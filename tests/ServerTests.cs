@@ -55,29 +55,27 @@ namespace Tests
         public void LoginFromAnotherPcTellsTheOlderSession()
         {
             Proxy_Singleton proxy = Proxy_Singleton.GetInstance();
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "1\n");            var other = new Proxy_Singleton();
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "2\n");            var told = new ManualResetEventSlim();
+            var other = new Proxy_Singleton();
+            var told = new ManualResetEventSlim();
             Proxy_Singleton.ProxyEventHandler h = (s, e) => { if (e.eventType == EventType.OnReapetedLogin) told.Set(); };
             try
             {
                 DataTable user;
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "3\n");                Assert.Equal("OK", mServer.Login("sales", "1234", out user, "AA-AA-AA-AA-AA-01"));
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "4\n");                proxy.ProxyEvent += h;
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "5\n");
+                Assert.Equal("OK", mServer.Login("sales", "1234", out user, "AA-AA-AA-AA-AA-01"));
+                proxy.ProxyEvent += h;
+
                 var otherOk = new ManualResetEventSlim();
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "6\n");                other.ProxyEvent += (s, e) => { if (e.eventType == EventType.OnLoginResult && e.sResult == "OK") otherOk.Set(); };
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "7\n");                other.channel.Login(true, "1", "sales", "1234", "BB-BB-BB-BB-BB-02", null);
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "8\n");
+                other.ProxyEvent += (s, e) => { if (e.eventType == EventType.OnLoginResult && e.sResult == "OK") otherOk.Set(); };
+                other.channel.Login(true, "1", "sales", "1234", "BB-BB-BB-BB-BB-02", null);
+
                 Assert.True(otherOk.Wait(TimeSpan.FromSeconds(20)));
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "9\n");                Assert.True(told.Wait(TimeSpan.FromSeconds(20)));
+                Assert.True(told.Wait(TimeSpan.FromSeconds(20)));
             }
             finally
             {
                 proxy.ProxyEvent -= h;
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "10\n");                other.UserID = null;    // stops its keep-alive
-                other.channel.DisConnect();
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "11\n");                other.AbortProxy();
- System.IO.File.AppendAllText("/tmp/h1trace.txt", "12\n");                mServer.LoginAs("admin"); System.IO.File.AppendAllText("/tmp/h1trace.txt", "13\n");
+                other.UserID = null;    // stops its keep-alive; its channel ends with the server
+                mServer.LoginAs("admin");
             }
         }
 

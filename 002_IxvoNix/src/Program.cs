@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using ProxySingleton;
 using UtilsClass;
@@ -32,12 +33,15 @@ namespace IxvoNix
 
             try
             {
-                Proxy_Singleton.GetInstance().ExitClientSession();
+                // Mono 의 duplex 채널은 닫을 때 수신 대기가 끝나기를 기다린다: 세션 종료(DisConnect)를 보낸 뒤 오래 기다리지 않는다.
+                Task.Run(() => Proxy_Singleton.GetInstance().ExitClientSession()).Wait(3000);
             }
             catch (Exception ex)
             {
                 utils.SaveErrorLog("[Program]Main", ex.Message, string.Empty);
             }
+            // 연결 감시와 WCF 채널의 스레드가 남아도 프로그램은 끝난다.
+            Environment.Exit(0);
         }
     }
 }
