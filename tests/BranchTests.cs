@@ -60,14 +60,16 @@ namespace Tests
             return f;
         }
 
+        static void CloseForm(Form f)
+        {
+            using (new ModalDriver(DialogResult.OK)) f.Close();
+            f.Dispose();
+        }
+
         static DevExpress.XtraGrid.Views.Grid.GridView BranchGrid(frmManagementBranch f) => Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdManagementBranchList");
 
         // searches by name and focuses the branch cccode, which loads its details
         static void SelectBranch(frmManagementBranch f, string name, string cccode)
-        {
-            using (var d = new ModalDriver(DialogResult.OK)) { SelectBranch0(f, name, cccode); foreach (var m in d.Messages) Console.WriteLine("MSG: " + m); }
-        }
-        static void SelectBranch0(frmManagementBranch f, string name, string cccode)
         {
             Get<DevExpress.XtraEditors.TextEdit>(f, "txtCallCenterName").Text = name;
             Click(f, "btnSearch_Click");
@@ -109,7 +111,7 @@ namespace Tests
                 Assert.Equal("경기 평택시 포승읍 1", f.txtAddress.Text);
                 Assert.Equal("3", Get<DevExpress.XtraEditors.LookUpEdit>(f, "lueBranchType").EditValue.ToString());
             }
-            finally { f.Close(); f.Dispose(); }
+            finally { CloseForm(f); }
         }
 
         [Fact]
@@ -129,7 +131,7 @@ namespace Tests
                 }
                 Assert.Equal("3", lue.EditValue.ToString());
             }
-            finally { f.Close(); f.Dispose(); }
+            finally { CloseForm(f); }
         }
 
         [Fact]
@@ -162,7 +164,7 @@ namespace Tests
                 }
                 Assert.Empty(cancelRows());
             }
-            finally { f.Close(); f.Dispose(); }
+            finally { CloseForm(f); }
         }
 
         [Fact]
@@ -188,7 +190,7 @@ namespace Tests
                 Assert.Equal(smsBefore + 50, int.Parse(sms.EditValue.ToString()));
                 Assert.Equal(amtBefore - 1000, Convert.ToInt32(BranchGrid(f).GetFocusedDataRow()["REMAIN_AMT"]));
             }
-            finally { f.Close(); f.Dispose(); }
+            finally { CloseForm(f); }
         }
     }
 }

@@ -102,6 +102,23 @@ namespace Tests
         }
 
         [Fact]
+        public void MessageSentToThePickedDriverIsInHisList()
+        {
+            string msg = "시험 메시지 " + DateTime.Now.ToString("HHmmssfff");
+            using (var f = Open<Member.frmDriverMessageList>())
+            {
+                var grid = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdList");
+                int kim = Search(f).Rows.IndexOf(Row(Rows(f), "TRS_NO", "1001"));
+                grid.FocusedRowHandle = kim;
+                grid.SelectRow(kim);
+                Get<Control>(f, "txtMsg").Text = msg;
+                Click(f, "btnSend_Click");
+                var sent = (DataTable)Get<DevExpress.XtraGrid.GridControl>(f, "grcMsg").DataSource;
+                Assert.Equal(new[] { msg, "내일 07시 평택항 상차 가능합니까?" }, Col(sent, "MSG").Where(m => m == msg || m.StartsWith("내일")));
+            }
+        }
+
+        [Fact]
         public void SharedOrderScreensAndMemberCompanies()
         {
             ListScreens1Tests.PutOrders();

@@ -19,6 +19,8 @@ namespace Tests
     /// oper, sales, password 1234), points Proxy_Singleton at it and logs in as admin, copying the
     /// user's row into the proxy as the login dialog does. A test that logs in as another user
     /// logs back in as admin at its end. Data is shared by all tests of the run.
+    /// A test that makes another Proxy_Singleton makes it off xunit's synchronization context
+    /// (Task.Run), else xunit waits for the proxy's endless keep-alive worker and never ends.
     /// </summary>
     public class ServerFixture : IDisposable
     {
@@ -39,10 +41,10 @@ namespace Tests
             var ready = new ManualResetEventSlim();
             mServer = new Process
             {
-                StartInfo = new ProcessStartInfo("mono", string.Format("TruckServer.exe --port {0} --svc-port {1} --db \"{2}\"",
+                StartInfo = new ProcessStartInfo("mono", string.Format("TruckServer.exe --port {0} --svc-port {1} --db \"{2}\" --watch-stdin",
                     port, svcPort, Path.Combine(mDir, "truck.db")))
                 {
-                    WorkingDirectory = exeDir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+                    WorkingDirectory = exeDir, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true
                 }
             };
             DataReceivedEventHandler log = (s, e) =>
@@ -56,7 +58,10 @@ namespace Tests
             mServer.BeginOutputReadLine();
             mServer.BeginErrorReadLine();
             if (!ready.Wait(TimeSpan.FromSeconds(60)))
+            {
+                Dispose();
                 throw new Exception("TruckServer did not start: " + Output);
+            }
 
             // Proxy_Singleton reads these appSettings when it makes its channels. Mono keeps the read
             // configuration and ignores RefreshSection, so the values are set in its kept copy.
@@ -145,7 +150,6 @@ namespace Tests
 
         public void Dispose()
         {
-            System.IO.File.AppendAllText("/tmp/h1trace.txt", "dispose\n");
             try { mServer.Kill(); mServer.WaitForExit(5000); } catch (Exception) { }
             try { Directory.Delete(mDir, true); } catch (Exception) { }
         }

@@ -55,7 +55,8 @@ namespace Tests
         public void LoginFromAnotherPcTellsTheOlderSession()
         {
             Proxy_Singleton proxy = Proxy_Singleton.GetInstance();
-            var other = new Proxy_Singleton();
+            // made off xunit's synchronization context, which would wait for the proxy's endless keep-alive worker
+            Proxy_Singleton other = System.Threading.Tasks.Task.Run(() => new Proxy_Singleton()).Result;
             var told = new ManualResetEventSlim();
             Proxy_Singleton.ProxyEventHandler h = (s, e) => { if (e.eventType == EventType.OnReapetedLogin) told.Set(); };
             try

@@ -54,6 +54,7 @@ namespace Tests
             {
                 LogIn(dlg, "admin", "1234");
                 Assert.Equal(DialogResult.OK, dlg.DialogResult);
+                dlg.Close();
             }
             Assert.Equal(100, proxy.MCode);
             Assert.Equal("101", proxy.CCCode);
@@ -84,6 +85,7 @@ namespace Tests
                     LogIn(dlg, "admin", "wrong");
                     Assert.NotEqual(DialogResult.OK, dlg.DialogResult);
                     Assert.Equal("아이디 또는 비밀번호가 올바르지 않습니다.", F<Control>(dlg, "labMessage").Text);
+                    dlg.Close();
                 }
                 Assert.Equal(0, proxy.MCode);
                 Assert.Null(proxy.CCCode);

@@ -465,6 +465,7 @@ namespace CallCenter
             this.tabPageBranchInformation.Controls.Add(this.lblShareFee);
             this.tabPageBranchInformation.Controls.Add(this.txtShareFee);
             this.tabPageBranchInformation.Controls.Add(this.labelControl33);
+            this.tabPageBranchInformation.AutoScroll = true;
             this.tabPageBranchInformation.Name = "tabPageBranchInformation";
             this.tabPageBranchInformation.Size = new System.Drawing.Size(634, 631);
             this.tabPageBranchInformation.Text = "지사 정보";
@@ -1076,7 +1077,7 @@ namespace CallCenter
             this.grcSMSList.Location = new System.Drawing.Point(8, 8);
             this.grcSMSList.MainView = this.grdSMSList;
             this.grcSMSList.Name = "grcSMSList";
-            this.grcSMSList.Size = new System.Drawing.Size(618, 300);
+            this.grcSMSList.Size = new System.Drawing.Size(618, 220);
             this.grcSMSList.TabIndex = 0;
             this.grcSMSList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdSMSList});
@@ -1120,13 +1121,13 @@ namespace CallCenter
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(10, 324);
+            this.label1.Location = new System.Drawing.Point(10, 244);
             this.label1.Name = "label1";
             this.label1.Text = "SMS구분";
             // 
             // lueSMSType
             // 
-            this.lueSMSType.Location = new System.Drawing.Point(95, 320);
+            this.lueSMSType.Location = new System.Drawing.Point(95, 240);
             this.lueSMSType.Name = "lueSMSType";
             this.lueSMSType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1143,13 +1144,13 @@ namespace CallCenter
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(260, 324);
+            this.label2.Location = new System.Drawing.Point(260, 244);
             this.label2.Name = "label2";
             this.label2.Text = "회신번호구분";
             // 
             // lueBoxNumberType
             // 
-            this.lueBoxNumberType.Location = new System.Drawing.Point(350, 320);
+            this.lueBoxNumberType.Location = new System.Drawing.Point(350, 240);
             this.lueBoxNumberType.Name = "lueBoxNumberType";
             this.lueBoxNumberType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1166,14 +1167,14 @@ namespace CallCenter
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(10, 352);
+            this.label3.Location = new System.Drawing.Point(10, 272);
             this.label3.Name = "label3";
             this.label3.Text = "문자내용";
             // 
             // mmeSMSText
             // 
             this.mmeSMSText.ImeMode = System.Windows.Forms.ImeMode.Hangul;
-            this.mmeSMSText.Location = new System.Drawing.Point(95, 348);
+            this.mmeSMSText.Location = new System.Drawing.Point(95, 268);
             this.mmeSMSText.Name = "mmeSMSText";
             this.mmeSMSText.Size = new System.Drawing.Size(405, 90);
             this.mmeSMSText.TabIndex = 3;
@@ -1182,34 +1183,34 @@ namespace CallCenter
             // lblByteCheck
             // 
             this.lblByteCheck.AutoSize = true;
-            this.lblByteCheck.Location = new System.Drawing.Point(420, 442);
+            this.lblByteCheck.Location = new System.Drawing.Point(420, 362);
             this.lblByteCheck.Name = "lblByteCheck";
             this.lblByteCheck.Text = " 0 / 80 byte";
             // 
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(10, 470);
+            this.label4.Location = new System.Drawing.Point(10, 386);
             this.label4.Name = "label4";
             this.label4.Text = "※ 배차, 완료, 취소 때 고객에게 보낼 문자를 지사별로 설정합니다.";
             // 
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(10, 490);
+            this.label5.Location = new System.Drawing.Point(10, 404);
             this.label5.Name = "label5";
             this.label5.Text = "※ 회신번호는 지사의 전화번호 또는 배차된 기사의 휴대전화 중에서 고릅니다.";
             // 
             // label10
             // 
             this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(10, 510);
+            this.label10.Location = new System.Drawing.Point(10, 422);
             this.label10.Name = "label10";
             this.label10.Text = "※ 문자내용은 80byte까지 입력할 수 있습니다.";
             // 
             // btnSMSSearch
             // 
-            this.btnSMSSearch.Location = new System.Drawing.Point(516, 320);
+            this.btnSMSSearch.Location = new System.Drawing.Point(516, 240);
             this.btnSMSSearch.Name = "btnSMSSearch";
             this.btnSMSSearch.Size = new System.Drawing.Size(110, 24);
             this.btnSMSSearch.TabIndex = 4;
@@ -1218,7 +1219,7 @@ namespace CallCenter
             // 
             // btnSMSAdd
             // 
-            this.btnSMSAdd.Location = new System.Drawing.Point(516, 350);
+            this.btnSMSAdd.Location = new System.Drawing.Point(516, 270);
             this.btnSMSAdd.Name = "btnSMSAdd";
             this.btnSMSAdd.Size = new System.Drawing.Size(110, 24);
             this.btnSMSAdd.TabIndex = 5;
@@ -1227,7 +1228,7 @@ namespace CallCenter
             // 
             // btnSMSSave
             // 
-            this.btnSMSSave.Location = new System.Drawing.Point(516, 380);
+            this.btnSMSSave.Location = new System.Drawing.Point(516, 300);
             this.btnSMSSave.Name = "btnSMSSave";
             this.btnSMSSave.Size = new System.Drawing.Size(110, 24);
             this.btnSMSSave.TabIndex = 6;
@@ -1236,7 +1237,7 @@ namespace CallCenter
             // 
             // btnSMSDelete
             // 
-            this.btnSMSDelete.Location = new System.Drawing.Point(516, 410);
+            this.btnSMSDelete.Location = new System.Drawing.Point(516, 330);
             this.btnSMSDelete.Name = "btnSMSDelete";
             this.btnSMSDelete.Size = new System.Drawing.Size(110, 24);
             this.btnSMSDelete.TabIndex = 7;

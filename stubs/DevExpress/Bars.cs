@@ -58,7 +58,6 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public Image LargeGlyph { get; set; }
-        public Image Glyph { get; set; }
         public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
 
         public event ItemClickEventHandler ItemClick;

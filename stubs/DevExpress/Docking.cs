@@ -71,11 +71,6 @@ namespace DevExpress.XtraBars.Docking
         public int SavedIndex { get; set; }
         public DockVisibility Visibility { get => mVisibility; set { mVisibility = value; ApplyVisibility(); } }
 
-        public ControlContainer ControlContainer
-        {
-            get { foreach (Control c in Controls) if (c is ControlContainer cc) return cc; return null; }
-        }
-
         public new void Show() { Visibility = DockVisibility.Visible; }
         public new void Hide() { Visibility = DockVisibility.Hidden; }
 

@@ -514,7 +514,7 @@ namespace DevExpress.XtraEditors
             fDrop.Items.Add(new ToolStripControlHost(pc) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = pc.Size });
             fDrop.Closed += (s, e) => { if (IsPopupOpen) DoClosePopup(true); };
             fDrop.Show(this, new Point(0, Height));
-            pc.Focus();
+            Box.Focus();
         }
         protected override void DoClosePopup(bool accept)
         {

@@ -295,6 +295,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     var dc = new DataGridViewTextBoxColumn
                     {
                         Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name, HeaderText = col.Caption, Width = Math.Max(5, col.Width), Tag = col,
+                        FillWeight = Math.Max(1, Math.Min(1000, col.Width)),
                         SortMode = col.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable,
                         ReadOnly = !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly
                     };
@@ -679,7 +680,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             return hi;
         }
         public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
-        public void BestFitColumns() { GridControl?.Dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+        public void BestFitColumns()
+        {
+            var dgv = GridControl?.Dgv;
+            if (dgv == null || OptionsView.ColumnAutoWidth) return;
+            try { dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); } catch (InvalidOperationException) { }
+        }
         public void BestFitColumns(bool onlyVisible) { BestFitColumns(); }
         public void ShowCustomization() { }
         public void SelectRange(int start, int end) { for (int i = Math.Min(start, end); i <= Math.Max(start, end); i++) SelectRow(i); }

@@ -19,7 +19,6 @@ namespace DevExpress.XtraTabbedMdi
     {
         internal XtraMdiTabPage(Form child) { MdiChild = child; }
         public Form MdiChild { get; }
-        public string Text => MdiChild.Text;
     }
 
     public partial class XtraTabbedMdiManager : Component, ISupportInitialize

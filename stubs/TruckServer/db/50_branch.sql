@@ -24,3 +24,8 @@ INSERT INTO INTEREST_AREA VALUES (1, 'TEST', 100, '수도권 물류단지', '경
 INSERT INTO NOTICE VALUES (1, 100, '101', '1', '간편접수 운영 안내', '간편접수는 09:00~18:00에 접수됩니다.',
   strftime('%Y%m%d', 'now', 'localtime', '+1 month'), strftime('%Y%m%d', 'now', 'localtime'), '관리자',
   strftime('%Y%m%d', 'now', 'localtime'), '관리자');
+
+-- business numbers of the seed centres that pass the client's check-digit rule (utils.getCheckPermitNumber),
+-- so showing a seed branch in 지사 관리 raises no "invalid number" message
+UPDATE CALLCENTER SET REG_NO = CASE CCCODE WHEN '101' THEN '1018112341' WHEN '102' THEN '1248112344' ELSE '6058112348' END
+  WHERE CCCODE IN ('101', '102', '201');

@@ -1,5 +1,5 @@
 -- Stand-in tables of the list screens part 2 (phones, programs, versions, car positions, driver boards, authentications,
--- online sign-ups, dispatch restrictions) and their seed.
+-- online sign-ups, dispatch restrictions, messages to the drivers' terminals) and their seed.
 CREATE TABLE INTERNET_TEL (
   SEQNO INT PRIMARY KEY, MCODE INT, CCCODE TEXT, WORKING_GBN TEXT, LTELNO TEXT, TELNO TEXT, PW TEXT, DEF TEXT, MEMO TEXT,
   LOGIN_GBN TEXT, COMPANY_GBN TEXT
@@ -23,6 +23,10 @@ CREATE TABLE ONLINE_CAR (
 );
 CREATE TABLE CC_RESTRICT (
   MCODE INT, CCCODE TEXT, RES_CCCODE TEXT, RES_GBN TEXT, MEMO TEXT, MOD_UCODE INT, MOD_DATE TEXT, PRIMARY KEY (CCCODE, RES_CCCODE)
+);
+
+CREATE TABLE CAR_MSG (
+  MSG_SEQ INT PRIMARY KEY, MCODE INT, CCCODE TEXT, CAR_CODE INT, MSG_GBN TEXT, MSG TEXT, ISRT_USER INT, ISRT_DATE TEXT, CONF_YN TEXT
 );
 
 CREATE TEMP VIEW D2 AS SELECT strftime('%Y%m%d','now','localtime') AS TODAY;
@@ -49,4 +53,5 @@ UNION ALL SELECT 2001, 128870, 35100, '부산 강서구 송정동', TODAY || '08
 INSERT INTO BLACK_DRIVER SELECT 1, '01099990000', '이불량', '인천99아9999', '화물 파손 후 연락 두절', '하차지에서 화물을 파손하고 연락되지 않음', '관리자', TODAY FROM D2;
 INSERT INTO BULLETIN SELECT 1, 100, '101', '연말 배차 안내', '12월 31일은 18시까지 배차합니다.', '1', '%', 'N', '관리자', TODAY FROM D2;
 INSERT INTO CID_AUTH SELECT 1001, '01033335555', '482913', TODAY || '100000', 'N' FROM D2;
+INSERT INTO CAR_MSG SELECT 1, 100, '101', 1001, '1', '내일 07시 평택항 상차 가능합니까?', 1, TODAY || '083000', 'Y' FROM D2;
 INSERT INTO ONLINE_CAR SELECT 1, 100, '101', '정신입', '경기56라1234', '01044445555', '01', '2.5t', TODAY, 'N' FROM D2;

@@ -3,6 +3,7 @@
 // net.tcp (SecurityMode.None) on 127.0.0.1, with its data in SQLite created anew at every start
 // from db/*.sql. Mono's net.tcp cannot share a port between endpoints, so ITruck and ITruckSvc
 // listen on two ports. Usage: mono TruckServer.exe [--port 18701] [--svc-port 18700] [--db TruckServer.db]
+// [--watch-stdin] (exits when its standard input closes: the tests' fixture uses it)
 using System;
 using System.Configuration;
 using System.IO;
@@ -19,6 +20,8 @@ namespace TruckServer
             string truck = ConfigurationManager.AppSettings["NetTcpTruck"];
             string svc = ConfigurationManager.AppSettings["NetTcpTruckSvc"];
             string db = ConfigurationManager.AppSettings["DbPath"];
+            if (Array.IndexOf(args, "--watch-stdin") >= 0)
+                new Thread(() => { while (Console.In.ReadLine() != null) { } Environment.Exit(0); }) { IsBackground = true }.Start();
             for (int i = 0; i + 1 < args.Length; i++)
             {
                 if (args[i] == "--port") truck = new UriBuilder(truck) { Port = int.Parse(args[i + 1]) }.Uri.ToString();

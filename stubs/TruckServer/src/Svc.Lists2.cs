@@ -126,6 +126,30 @@ namespace TruckServer
             return dt;
         }
 
+        // messages sent to a driver's terminal
+        public DataTable GetCarMsgList(string in_job_gbn, int in_car_code, string in_msg_gbn, ref string out_ok)
+        {
+            out_ok = "OK";
+            return Db.Table("CAR_MSG", "SELECT MSG_SEQ, ISRT_DATE, MSG, CONF_YN FROM CAR_MSG WHERE CAR_CODE = ? AND MSG_GBN LIKE ? ORDER BY MSG_SEQ DESC",
+                in_car_code, L1(in_msg_gbn));
+        }
+
+        public string InsertMessageMulti(string in_job_gbn, int in_mcode, string in_cccode, int in_isrt_user, string in_msg_gbn, int in_row_count, string in_msg, int[] in_car_code, ref string out_ok)
+        {
+            if (in_row_count <= 0 || in_car_code == null || in_car_code.Length < in_row_count)
+                out_ok = "전송할 기사를 선택하세요.";
+            else if (string.IsNullOrEmpty(in_msg))
+                out_ok = "메시지를 입력하세요.";
+            else
+            {
+                for (int i = 0; i < in_row_count; i++)
+                    Db.Exec("INSERT INTO CAR_MSG SELECT IFNULL(MAX(MSG_SEQ),0) + 1, ?, ?, ?, ?, ?, ?, ?, 'N' FROM CAR_MSG",
+                        in_mcode, in_cccode, in_car_code[i], in_msg_gbn, in_msg, in_isrt_user, DateTime.Now.ToString("yyyyMMddHHmmss"));
+                out_ok = "OK";
+            }
+            return out_ok;
+        }
+
         public DataTable GetOnlineCarList(string in_job_gbn, int in_mcode, string in_cccode, string in_fr_dt, string in_to_dt, string in_gbn, ref string out_ok)
         {
             out_ok = "OK";
