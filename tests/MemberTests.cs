@@ -121,6 +121,52 @@ namespace Tests
         }
 
         [Fact]
+        public void VirtualAccountIsAssignedFromThePoolAndReleased()
+        {
+            var proxy = Proxy_Singleton.GetInstance();
+            string ret = "";
+            Func<string> stored = () => proxy.channelSvc.GetCarPoolDetail("1", proxy.MCode, 1001, ref ret).Rows[0]["VACC_ACCOUNT"].ToString();
+            var dlg = Open(new dlgMemberMgr { mCarCode = 1001 });
+            try
+            {
+                using (var driver = new ModalDriver())
+                {
+                    Get<LookUpEdit>(dlg, "lueVaccBank").EditValue = "20";
+                    Click(dlg, "btnAddVacc_Click");
+                    Assert.Equal("27012345678901", Get<TextEdit>(dlg, "txtVaccAccount").Text);
+                    Assert.Equal("27012345678901", stored());
+
+                    // the bank's only account is taken now
+                    string other = "";
+                    proxy.channelSvc.GetCarVaccCheck("01", proxy.MCode, proxy.CCCode, 1002, "20", ref other);
+                    Assert.NotEqual("OK", other);
+
+                    Click(dlg, "btnDelVacc_Click");
+                    Assert.Equal("", Get<TextEdit>(dlg, "txtVaccAccount").Text);
+                    Assert.Equal("", stored());
+                }
+            }
+            finally { dlg.Close(); dlg.Dispose(); }
+        }
+
+        [Fact]
+        public void MemoIsSavedAndListed()
+        {
+            string memo = "야간 상차 가능 " + DateTime.Now.ToString("HHmmss");
+            var dlg = Open(new dlgMemberMemo { mCarCode = 1001 });
+            try
+            {
+                SetText(dlg, "mmeMemo", memo);
+                Click(dlg, "btnSave_Click");
+                DataRow[] rows = Rows(dlg, "grdMemoList").Select("MEMO = '" + memo + "'");
+                Assert.Single(rows);
+                Assert.Equal(Proxy_Singleton.GetInstance().UserName, rows[0]["ISRT_NAME"]);
+                Assert.Equal("", Get<MemoEdit>(dlg, "mmeMemo").Text);
+            }
+            finally { dlg.Close(); dlg.Dispose(); }
+        }
+
+        [Fact]
         public void StockApplicationIsAddedUpdatedAndDeleted()
         {
             var proxy = Proxy_Singleton.GetInstance();

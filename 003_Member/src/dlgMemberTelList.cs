@@ -32,6 +32,7 @@ namespace Member
             // 회원 정보 창과 함께 닫힘 (Mono는 Owner가 닫혀도 소유한 폼을 닫지 않음)
             if (this.Owner != null)
                 this.Owner.FormClosed += (s, ev) => this.Close();
+            grdTelList.Columns["TELNO"].DisplayFormat.Format = new clsPhoneNumberFormatter();
             try
             {
                 _ProxyReturn = string.Empty;
