@@ -213,12 +213,15 @@ namespace Order
                         break;
                     case EventType.OnRegisterOrder:
                         if ("OK".Equals(xResult)) Push_OnRegisterOrder(xTable);
+                        else MessageBox.Show(xResult, "오더 추가 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case EventType.OnUpdateOrder:
                         if ("OK".Equals(xResult)) Push_OnUpdateOrder(xTable);
+                        else MessageBox.Show(xResult, "오더 수정 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case EventType.OnDeleteOrder:
                         if ("OK".Equals(xResult)) Push_OnDeleteOrder(xOrderNo);
+                        else MessageBox.Show(xResult, "오더 삭제 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                 }
             }

@@ -442,7 +442,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
         public CheckedComboBoxEdit()
         {
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             Box.ReadOnly = true;
             Box.Click += (s, e) => ShowPopup();
         }
@@ -672,9 +671,11 @@ namespace DevExpress.XtraEditors
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
     }
 
-    /// <summary>Radio buttons of Properties.Items; EditValue is the checked item's Value.</summary>
+    /// <summary>Radio buttons of Properties.Items; EditValue is the checked item's Value. The checked
+    /// index is kept apart from the value, since several items may share one value (even null).</summary>
     public partial class RadioGroup : BaseEdit
     {
+        int fIndex = -1;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
         protected override Control CreateInner() { var p = new Panel(); p.Resize += (s, e) => LayoutItems(); return p; }
@@ -690,13 +691,15 @@ namespace DevExpress.XtraEditors
                     for (int i = 0; i < Properties.Items.Count; i++)
                     {
                         var item = Properties.Items[i];
+                        int index = i;
                         var rb = new RadioButton { Text = item.Description, Enabled = item.Enabled && !Properties.ReadOnly, AutoSize = false, Tag = item };
-                        rb.CheckedChanged += (s, e) => { if (fLock == 0 && rb.Checked) SetEditValueCore(item.Value, true); };
+                        rb.CheckedChanged += (s, e) => { if (fLock == 0 && rb.Checked) SelectByUser(index); };
                         rb.KeyDown += (s, e) => OnKeyDown(e);
                         rb.KeyPress += (s, e) => OnKeyPress(e);
                         rb.Click += (s, e) => OnClick(e);
                         Inner.Controls.Add(rb);
                     }
+                    if (fIndex < 0 || fIndex >= Properties.Items.Count) fIndex = Properties.Items.GetItemIndexByValue(EditValue);
                     LayoutItems();
                 }
                 finally { fLock--; }
@@ -712,18 +715,44 @@ namespace DevExpress.XtraEditors
             int w = Math.Max(1, Inner.ClientSize.Width / cols), h = Math.Max(1, Inner.ClientSize.Height / rows);
             for (int i = 0; i < n; i++) Inner.Controls[i].SetBounds((i % cols) * w + 2, (i / cols) * h, w - 2, h);
         }
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseSelectedIndexChanged(this); }
+        void SelectByUser(int index)
+        {
+            if (index == fIndex) return;
+            int prev = fIndex;
+            fIndex = index;
+            if (!SetEditValueCore(Properties.Items[index].Value, true)) { fIndex = prev; UpdateInner(); return; }
+            Properties.RaiseSelectedIndexChanged(this);
+        }
+        public override object EditValue
+        {
+            get => base.EditValue;
+            set
+            {
+                int prev = fIndex;
+                if (fIndex < 0 || fIndex >= Properties.Items.Count || !RepositoryItemLookUpEditBase.SameValue(Properties.Items[fIndex].Value, value))
+                    fIndex = Properties.Items.GetItemIndexByValue(value);
+                base.EditValue = value;
+                UpdateInner();
+                if (prev != fIndex) Properties.RaiseSelectedIndexChanged(this);
+            }
+        }
         protected override void UpdateInnerCore()
         {
-            int sel = SelectedIndex;
-            for (int i = 0; i < Inner.Controls.Count; i++) ((RadioButton)Inner.Controls[i]).Checked = i == sel;
+            for (int i = 0; i < Inner.Controls.Count; i++) ((RadioButton)Inner.Controls[i]).Checked = i == fIndex;
         }
         public int SelectedIndex
         {
-            get => Properties.Items.GetItemIndexByValue(EditValue);
-            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+            get => fIndex;
+            set
+            {
+                if (value == fIndex) return;
+                fIndex = value >= 0 && value < Properties.Items.Count ? value : -1;
+                base.EditValue = fIndex < 0 ? null : Properties.Items[fIndex].Value;
+                UpdateInner();
+                Properties.RaiseSelectedIndexChanged(this);
+            }
         }
-        public override string Text { get => Properties.GetDisplayText(EditValue); set { } }
+        public override string Text { get => fIndex >= 0 && fIndex < Properties.Items.Count ? Properties.Items[fIndex].Description : ""; set { } }
     }
 
     public partial class PictureEdit : BaseEdit

@@ -42,6 +42,8 @@ namespace DevExpress.XtraGrid
         object fDataSource;
         BaseView fMainView;
         internal readonly DataGridView Dgv;
+        /// <summary>The view's footer: its columns' summaries (count, sum ...) when OptionsView.ShowFooter.</summary>
+        internal readonly Label Footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft, BorderStyle = BorderStyle.FixedSingle };
 
         public GridControl()
         {
@@ -53,6 +55,7 @@ namespace DevExpress.XtraGrid
             };
             Dgv.RowTemplate.Height = 20;
             Controls.Add(Dgv);
+            Controls.Add(Footer);
             Dgv.KeyDown += (s, e) => { OnKeyDown(e); (fMainView as ColumnView)?.RaiseKeyDown(e); };
             Dgv.KeyPress += (s, e) => { OnKeyPress(e); (fMainView as ColumnView)?.RaiseKeyPress(e); };
             Dgv.KeyUp += (s, e) => { OnKeyUp(e); (fMainView as ColumnView)?.RaiseKeyUp(e); };

@@ -251,9 +251,42 @@ namespace DevExpress.XtraGrid.Views.Base
             SyncCurrentCell();
             if (prev != fFocused || RowCount > 0) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, fFocused));
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
+            UpdateFooter();
         }
+        /// <summary>Shows the visible columns' summary items (Count, Sum, Average, Min, Max) in the footer.</summary>
+        internal void UpdateFooter()
+        {
+            if (GridControl == null || GridControl.MainView != this) return;
+            var parts = new List<string>();
+            if (OptionsView.ShowFooter)
+                foreach (var col in VisibleColumns)
+                    foreach (var item in col.Summary)
+                    {
+                        object v;
+                        var nums = Enumerable.Range(0, RowCount).Select(r => GetRowCellValue(r, string.IsNullOrEmpty(item.FieldName) ? col.FieldName : item.FieldName))
+                            .Where(x => x != null && !(x is DBNull) && decimal.TryParse(Convert.ToString(x), out _)).Select(x => Convert.ToDecimal(x)).ToList();
+                        switch (item.SummaryType)
+                        {
+                            case DevExpress.Data.SummaryItemType.Count: v = RowCount; break;
+                            case DevExpress.Data.SummaryItemType.Sum: v = nums.Sum(); break;
+                            case DevExpress.Data.SummaryItemType.Average: v = nums.Count == 0 ? 0 : nums.Average(); break;
+                            case DevExpress.Data.SummaryItemType.Min: v = nums.Count == 0 ? 0 : nums.Min(); break;
+                            case DevExpress.Data.SummaryItemType.Max: v = nums.Count == 0 ? 0 : nums.Max(); break;
+                            default: continue;
+                        }
+                        try { parts.Add(string.Format(string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat, v)); } catch (FormatException) { parts.Add(Convert.ToString(v)); }
+                    }
+            GridControl.Footer.Text = string.Join("     ", parts);
+            GridControl.Footer.Visible = parts.Count > 0;
+        }
+        bool fFooterPending;
         void View_ListChanged(object sender, ListChangedEventArgs e)
         {
+            if (GridControl != null && GridControl.IsHandleCreated)
+            {
+                if (!fFooterPending) { fFooterPending = true; GridControl.BeginInvoke((Action)(() => { fFooterPending = false; UpdateFooter(); })); }
+            }
+            else UpdateFooter();
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.ItemAdded)
             {
                 int prev = fFocused;
