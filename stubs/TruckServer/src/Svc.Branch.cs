@@ -162,13 +162,13 @@ namespace TruckServer
         #endregion
 
         #region 우편번호
-        /// <summary>sido/gungu: "" 또는 "%"이면 전체; addr1: 읍면동(또는 주소의 일부). addr2(번지)는 우편번호를 가르지 않는다.</summary>
+        /// <summary>sido, gungu, addr1(읍면동 또는 주소의 일부)를 포함하는 주소; 빈 값은 전체. addr2(번지)는 우편번호를 가르지 않는다.</summary>
         public DataTable GetZipList(string in_job_gbn, int in_mcode, string in_sido, string in_gungu, string in_addr1, string in_addr2, ref string out_ok)
         {
             out_ok = "OK";
             return Db.Table("ZIPCODE", "SELECT ZIPCODE, SIDO, GUNGU, DONG, ADDR FROM ZIPCODE" +
-                " WHERE SIDO LIKE ? AND GUNGU LIKE ? AND ADDR LIKE '%' || ? || '%' ORDER BY SIDO, GUNGU, DONG",
-                BrLike(in_sido), BrLike(in_gungu), in_addr1 ?? "");
+                " WHERE SIDO LIKE '%' || ? || '%' AND GUNGU LIKE '%' || ? || '%' AND ADDR LIKE '%' || ? || '%' ORDER BY SIDO, GUNGU, DONG",
+                in_sido ?? "", in_gungu ?? "", in_addr1 ?? "");
         }
         #endregion
 
