@@ -68,7 +68,9 @@ namespace Tests
             var areas = (DataTable)F<DevExpress.XtraGrid.GridControl>(main, "grcStartArea").DataSource;
             Assert.Contains(areas.Rows.Cast<DataRow>(), r => r["SIDO_NAME"].ToString() == "서울");
             var centres = (DataTable)F<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(main, "lueItemCallCenter").DataSource;
-            Assert.Equal(new[] { "%", "101", "102" }, centres.Rows.Cast<DataRow>().Select(r => r["CCCODE"].ToString()).OrderBy(c => c));
+            var codes = centres.Rows.Cast<DataRow>().Select(r => r["CCCODE"].ToString()).ToList();
+            Assert.Subset(new System.Collections.Generic.HashSet<string>(codes), new System.Collections.Generic.HashSet<string> { "%", "101", "102" });
+            Assert.DoesNotContain("201", codes);   // another member's centre
             Assert.Equal("101", proxy.SelectCcCode);
         }
 

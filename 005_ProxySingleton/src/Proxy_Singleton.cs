@@ -135,7 +135,7 @@ namespace ProxySingleton
         public string GetCurrPath()
         {
             string currPath = Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
-            int idx = currPath.LastIndexOf("\\");
+            int idx = currPath.LastIndexOf(Path.DirectorySeparatorChar);
             currPath = currPath.Substring(0, idx);
 
             return currPath;

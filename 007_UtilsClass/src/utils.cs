@@ -790,7 +790,7 @@ namespace UtilsClass
             // Application.StartupPath if the library is loaded from elsewhere.
             string location = System.Reflection.Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
 
-            int last_slah = location.LastIndexOf("\\");
+            int last_slah = location.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 
             location = location.Substring(0, last_slah);
 
