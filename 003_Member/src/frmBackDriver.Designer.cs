@@ -37,9 +37,7 @@ namespace Member
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labDriverName);
             this.panSearch.Controls.Add(this.txtDriverName);
             this.panSearch.Controls.Add(this.btnSearch);
@@ -48,32 +46,24 @@ namespace Member
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(900, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labDriverName
-            // 
             this.labDriverName.Location = new System.Drawing.Point(12, 16);
             this.labDriverName.Name = "labDriverName";
             this.labDriverName.Size = new System.Drawing.Size(40, 14);
             this.labDriverName.Text = "기사명";
-            // 
             // txtDriverName
-            // 
             this.txtDriverName.Location = new System.Drawing.Point(58, 12);
             this.txtDriverName.Name = "txtDriverName";
             this.txtDriverName.Size = new System.Drawing.Size(100, 25);
             this.txtDriverName.TabIndex = 1;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(164, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 2;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -82,9 +72,7 @@ namespace Member
             this.grcList.TabIndex = 3;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -99,81 +87,55 @@ namespace Member
             this.grdList.OptionsBehavior.Editable = false;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "기사명";
             this.gridColumn2.FieldName = "DRIVER_NAME";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 80;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "차량번호";
             this.gridColumn3.FieldName = "CAR_NO";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 100;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "전화번호";
             this.gridColumn4.FieldName = "CID";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 100;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "제목";
             this.gridColumn5.FieldName = "TITLE";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 200;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "내용";
             this.gridColumn6.FieldName = "CONTENTS";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
             this.gridColumn6.Width = 260;
-            // 
             // gridColumn7
-            // 
             this.gridColumn7.Caption = "작성자";
             this.gridColumn7.FieldName = "ISRT_NAME";
-            this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
             this.gridColumn7.Width = 80;
-            // 
             // gridColumn8
-            // 
             this.gridColumn8.Caption = "작성일자";
             this.gridColumn8.FieldName = "ISRT_DATE";
-            this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.Visible = true;
             this.gridColumn8.VisibleIndex = 7;
             this.gridColumn8.Width = 90;
-            // 
             // frmBackDriver
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 600);

@@ -48,9 +48,7 @@ namespace Member
             ((System.ComponentModel.ISupportInitialize)(this.grcMsg)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdMsg)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labCarNo);
             this.panSearch.Controls.Add(this.txtCarNo);
             this.panSearch.Controls.Add(this.btnSearch);
@@ -59,32 +57,24 @@ namespace Member
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(900, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labCarNo
-            // 
             this.labCarNo.Location = new System.Drawing.Point(12, 16);
             this.labCarNo.Name = "labCarNo";
             this.labCarNo.Size = new System.Drawing.Size(50, 14);
             this.labCarNo.Text = "차량번호";
-            // 
             // txtCarNo
-            // 
             this.txtCarNo.Location = new System.Drawing.Point(68, 12);
             this.txtCarNo.Name = "txtCarNo";
             this.txtCarNo.Size = new System.Drawing.Size(110, 25);
             this.txtCarNo.TabIndex = 1;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(184, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 2;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // panBottom
-            // 
             this.panBottom.Controls.Add(this.labMsg);
             this.panBottom.Controls.Add(this.txtMsg);
             this.panBottom.Controls.Add(this.btnSend);
@@ -93,33 +83,25 @@ namespace Member
             this.panBottom.Name = "panBottom";
             this.panBottom.Size = new System.Drawing.Size(900, 78);
             this.panBottom.TabIndex = 3;
-            // 
             // labMsg
-            // 
             this.labMsg.Location = new System.Drawing.Point(12, 16);
             this.labMsg.Name = "labMsg";
             this.labMsg.Size = new System.Drawing.Size(40, 14);
             this.labMsg.Text = "메시지";
-            // 
             // txtMsg
-            // 
             this.txtMsg.Location = new System.Drawing.Point(58, 12);
             this.txtMsg.Name = "txtMsg";
             this.txtMsg.Properties.MaxLength = 200;
             this.txtMsg.Size = new System.Drawing.Size(500, 54);
             this.txtMsg.TabIndex = 4;
-            // 
             // btnSend
-            // 
             this.btnSend.Location = new System.Drawing.Point(564, 12);
             this.btnSend.Name = "btnSend";
             this.btnSend.Size = new System.Drawing.Size(70, 25);
             this.btnSend.TabIndex = 5;
             this.btnSend.Text = "전송";
             this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Left;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -128,9 +110,7 @@ namespace Member
             this.grcList.TabIndex = 6;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -145,54 +125,37 @@ namespace Member
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
             this.grdList.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grdList_FocusedRowChanged);
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "회원ID";
             this.gridColumn2.FieldName = "TRS_NO";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 70;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "차량번호";
             this.gridColumn3.FieldName = "CAR_NO";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 100;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "기사명";
             this.gridColumn4.FieldName = "DRIVER_NAME";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 80;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "휴대폰";
             this.gridColumn5.FieldName = "MOBILE";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 100;
-            // 
             // grcMsg
-            // 
             this.grcMsg.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcMsg.Location = new System.Drawing.Point(420, 45);
             this.grcMsg.MainView = this.grdMsg;
@@ -201,9 +164,7 @@ namespace Member
             this.grcMsg.TabIndex = 8;
             this.grcMsg.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdMsg});
-            // 
             // grdMsg
-            // 
             this.grdMsg.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn6,
             this.gridColumn7,
@@ -213,36 +174,25 @@ namespace Member
             this.grdMsg.OptionsBehavior.Editable = false;
             this.grdMsg.OptionsView.ColumnAutoWidth = false;
             this.grdMsg.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "전송일시";
             this.gridColumn6.FieldName = "ISRT_DATE";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 0;
             this.gridColumn6.Width = 130;
-            // 
             // gridColumn7
-            // 
             this.gridColumn7.Caption = "메시지";
             this.gridColumn7.FieldName = "MSG";
-            this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 1;
             this.gridColumn7.Width = 260;
-            // 
             // gridColumn8
-            // 
             this.gridColumn8.Caption = "확인";
             this.gridColumn8.FieldName = "CONF_YN";
-            this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.Visible = true;
             this.gridColumn8.VisibleIndex = 2;
             this.gridColumn8.Width = 50;
-            // 
             // frmDriverMessageList
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 600);

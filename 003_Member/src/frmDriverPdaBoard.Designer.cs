@@ -37,9 +37,7 @@ namespace Member
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labDate);
             this.panSearch.Controls.Add(this.daeFrDate);
             this.panSearch.Controls.Add(this.labTilde);
@@ -50,46 +48,34 @@ namespace Member
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(900, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labDate
-            // 
             this.labDate.Location = new System.Drawing.Point(12, 16);
             this.labDate.Name = "labDate";
             this.labDate.Size = new System.Drawing.Size(60, 14);
             this.labDate.Text = "조회기간";
-            // 
             // daeFrDate
-            // 
             this.daeFrDate.Location = new System.Drawing.Point(78, 12);
             this.daeFrDate.Name = "daeFrDate";
             this.daeFrDate.Size = new System.Drawing.Size(110, 25);
             this.daeFrDate.TabIndex = 1;
-            // 
             // labTilde
-            // 
             this.labTilde.Location = new System.Drawing.Point(194, 16);
             this.labTilde.Name = "labTilde";
             this.labTilde.Size = new System.Drawing.Size(10, 14);
             this.labTilde.Text = "~";
-            // 
             // daeToDate
-            // 
             this.daeToDate.Location = new System.Drawing.Point(210, 12);
             this.daeToDate.Name = "daeToDate";
             this.daeToDate.Size = new System.Drawing.Size(110, 25);
             this.daeToDate.TabIndex = 2;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(326, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 3;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -98,9 +84,7 @@ namespace Member
             this.grcList.TabIndex = 4;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -112,54 +96,37 @@ namespace Member
             this.grdList.OptionsBehavior.Editable = false;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "작성일자";
             this.gridColumn2.FieldName = "ISRT_DATE";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 90;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "제목";
             this.gridColumn3.FieldName = "TITLE";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 200;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "내용";
             this.gridColumn4.FieldName = "CONTENTS";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 300;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "작성자";
             this.gridColumn5.FieldName = "ISRT_NAME";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 80;
-            // 
             // frmDriverPdaBoard
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 600);

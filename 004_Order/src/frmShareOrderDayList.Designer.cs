@@ -39,9 +39,7 @@ namespace Order
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labDate);
             this.panSearch.Controls.Add(this.daeFrDate);
             this.panSearch.Controls.Add(this.labTilde);
@@ -52,46 +50,34 @@ namespace Order
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(900, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labDate
-            // 
             this.labDate.Location = new System.Drawing.Point(12, 16);
             this.labDate.Name = "labDate";
             this.labDate.Size = new System.Drawing.Size(60, 14);
             this.labDate.Text = "조회기간";
-            // 
             // daeFrDate
-            // 
             this.daeFrDate.Location = new System.Drawing.Point(78, 12);
             this.daeFrDate.Name = "daeFrDate";
             this.daeFrDate.Size = new System.Drawing.Size(110, 25);
             this.daeFrDate.TabIndex = 1;
-            // 
             // labTilde
-            // 
             this.labTilde.Location = new System.Drawing.Point(194, 16);
             this.labTilde.Name = "labTilde";
             this.labTilde.Size = new System.Drawing.Size(10, 14);
             this.labTilde.Text = "~";
-            // 
             // daeToDate
-            // 
             this.daeToDate.Location = new System.Drawing.Point(210, 12);
             this.daeToDate.Name = "daeToDate";
             this.daeToDate.Size = new System.Drawing.Size(110, 25);
             this.daeToDate.TabIndex = 2;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(326, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 3;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -100,9 +86,7 @@ namespace Order
             this.grcList.TabIndex = 4;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -116,82 +100,59 @@ namespace Order
             this.grdList.OptionsBehavior.Editable = false;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "일자";
             this.gridColumn2.FieldName = "ORDER_DATE";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 90;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "공유등록";
             this.gridColumn3.DisplayFormat.FormatString = "n0";
             this.gridColumn3.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn3.FieldName = "SHARE_CNT";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 70;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "타사처리";
             this.gridColumn4.DisplayFormat.FormatString = "n0";
             this.gridColumn4.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn4.FieldName = "OUT_CNT";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 70;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "타사처리금액";
             this.gridColumn5.DisplayFormat.FormatString = "n0";
             this.gridColumn5.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn5.FieldName = "OUT_AMT";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 90;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "자사처리";
             this.gridColumn6.DisplayFormat.FormatString = "n0";
             this.gridColumn6.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn6.FieldName = "IN_CNT";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
             this.gridColumn6.Width = 70;
-            // 
             // gridColumn7
-            // 
             this.gridColumn7.Caption = "자사처리금액";
             this.gridColumn7.DisplayFormat.FormatString = "n0";
             this.gridColumn7.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn7.FieldName = "IN_AMT";
-            this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
             this.gridColumn7.Width = 90;
-            // 
             // frmShareOrderDayList
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 600);

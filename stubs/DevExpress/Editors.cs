@@ -172,6 +172,15 @@ namespace DevExpress.XtraEditors
             c.MouseUp += (s, e) => OnMouseUp(e);
             c.MouseWheel += (s, e) => OnMouseWheel(e);
             c.Validating += (s, e) => fProperties.RaiseValidating(this, e);
+            // The focused editor takes AppearanceFocused's colours while it has the focus.
+            Color back = Color.Empty, fore = Color.Empty;
+            c.Enter += (s, e) =>
+            {
+                back = c.BackColor; fore = c.ForeColor;
+                if (!fProperties.AppearanceFocused.BackColor.IsEmpty) c.BackColor = fProperties.AppearanceFocused.BackColor;
+                if (!fProperties.AppearanceFocused.ForeColor.IsEmpty) c.ForeColor = fProperties.AppearanceFocused.ForeColor;
+            };
+            c.Leave += (s, e) => { if (!back.IsEmpty) { c.BackColor = back; c.ForeColor = fore; } };
         }
     }
 

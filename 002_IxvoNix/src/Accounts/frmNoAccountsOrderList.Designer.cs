@@ -48,9 +48,7 @@ namespace Accounts
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labDate);
             this.panSearch.Controls.Add(this.daeFrDate);
             this.panSearch.Controls.Add(this.labTilde);
@@ -63,60 +61,44 @@ namespace Accounts
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(1000, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labDate
-            // 
             this.labDate.Location = new System.Drawing.Point(12, 16);
             this.labDate.Name = "labDate";
             this.labDate.Size = new System.Drawing.Size(60, 14);
             this.labDate.Text = "조회기간";
-            // 
             // daeFrDate
-            // 
             this.daeFrDate.Location = new System.Drawing.Point(78, 12);
             this.daeFrDate.Name = "daeFrDate";
             this.daeFrDate.Size = new System.Drawing.Size(110, 25);
             this.daeFrDate.TabIndex = 1;
-            // 
             // labTilde
-            // 
             this.labTilde.Location = new System.Drawing.Point(194, 16);
             this.labTilde.Name = "labTilde";
             this.labTilde.Size = new System.Drawing.Size(10, 14);
             this.labTilde.Text = "~";
-            // 
             // daeToDate
-            // 
             this.daeToDate.Location = new System.Drawing.Point(210, 12);
             this.daeToDate.Name = "daeToDate";
             this.daeToDate.Size = new System.Drawing.Size(110, 25);
             this.daeToDate.TabIndex = 2;
-            // 
             // labDriver
-            // 
             this.labDriver.Location = new System.Drawing.Point(326, 16);
             this.labDriver.Name = "labDriver";
             this.labDriver.Size = new System.Drawing.Size(40, 14);
             this.labDriver.Text = "기사명";
-            // 
             // txtDriver
-            // 
             this.txtDriver.Location = new System.Drawing.Point(372, 12);
             this.txtDriver.Name = "txtDriver";
             this.txtDriver.Size = new System.Drawing.Size(90, 25);
             this.txtDriver.TabIndex = 3;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(468, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 4;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -125,9 +107,7 @@ namespace Accounts
             this.grcList.TabIndex = 5;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -147,132 +127,91 @@ namespace Accounts
             this.grdList.OptionsBehavior.Editable = false;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "오더번호";
             this.gridColumn2.FieldName = "ORDER_SEQ";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 70;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "접수일자";
             this.gridColumn3.FieldName = "ORDER_DATE";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 80;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "상태";
             this.gridColumn4.FieldName = "STATUS_NAME";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 50;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "화주";
             this.gridColumn5.FieldName = "ORDER_CUST_NAME";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 110;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "상차지";
             this.gridColumn6.FieldName = "START_NAME";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
             this.gridColumn6.Width = 130;
-            // 
             // gridColumn7
-            // 
             this.gridColumn7.Caption = "하차지";
             this.gridColumn7.FieldName = "DEST_NAME";
-            this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
             this.gridColumn7.Width = 130;
-            // 
             // gridColumn8
-            // 
             this.gridColumn8.Caption = "차량번호";
             this.gridColumn8.FieldName = "CAR_NO";
-            this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.Visible = true;
             this.gridColumn8.VisibleIndex = 7;
             this.gridColumn8.Width = 100;
-            // 
             // gridColumn9
-            // 
             this.gridColumn9.Caption = "기사명";
             this.gridColumn9.FieldName = "DRIVER";
-            this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.Visible = true;
             this.gridColumn9.VisibleIndex = 8;
             this.gridColumn9.Width = 70;
-            // 
             // gridColumn10
-            // 
             this.gridColumn10.Caption = "결제구분";
             this.gridColumn10.FieldName = "PAY_NAME";
-            this.gridColumn10.Name = "gridColumn10";
             this.gridColumn10.Visible = true;
             this.gridColumn10.VisibleIndex = 9;
             this.gridColumn10.Width = 60;
-            // 
             // gridColumn11
-            // 
             this.gridColumn11.Caption = "운송료";
             this.gridColumn11.DisplayFormat.FormatString = "n0";
             this.gridColumn11.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn11.FieldName = "CHARGE_AMT";
-            this.gridColumn11.Name = "gridColumn11";
             this.gridColumn11.Visible = true;
             this.gridColumn11.VisibleIndex = 10;
             this.gridColumn11.Width = 80;
-            // 
             // gridColumn12
-            // 
             this.gridColumn12.Caption = "수수료";
             this.gridColumn12.DisplayFormat.FormatString = "n0";
             this.gridColumn12.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn12.FieldName = "TAKE_AMT";
-            this.gridColumn12.Name = "gridColumn12";
             this.gridColumn12.Visible = true;
             this.gridColumn12.VisibleIndex = 11;
             this.gridColumn12.Width = 70;
-            // 
             // gridColumn13
-            // 
             this.gridColumn13.Caption = "기사지급액";
             this.gridColumn13.DisplayFormat.FormatString = "n0";
             this.gridColumn13.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn13.FieldName = "CAR_AMT";
-            this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.Visible = true;
             this.gridColumn13.VisibleIndex = 12;
             this.gridColumn13.Width = 80;
-            // 
             // frmNoAccountsOrderList
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 600);

@@ -39,9 +39,7 @@ namespace Employee
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labPgmId);
             this.panSearch.Controls.Add(this.txtPgmId);
             this.panSearch.Controls.Add(this.btnSearch);
@@ -50,32 +48,24 @@ namespace Employee
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(900, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labPgmId
-            // 
             this.labPgmId.Location = new System.Drawing.Point(12, 16);
             this.labPgmId.Name = "labPgmId";
             this.labPgmId.Size = new System.Drawing.Size(60, 14);
             this.labPgmId.Text = "프로그램ID";
-            // 
             // txtPgmId
-            // 
             this.txtPgmId.Location = new System.Drawing.Point(78, 12);
             this.txtPgmId.Name = "txtPgmId";
             this.txtPgmId.Size = new System.Drawing.Size(90, 25);
             this.txtPgmId.TabIndex = 1;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(174, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 2;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -84,9 +74,7 @@ namespace Employee
             this.grcList.TabIndex = 3;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -103,99 +91,67 @@ namespace Employee
             this.grdList.OptionsBehavior.Editable = false;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "프로그램ID";
             this.gridColumn2.FieldName = "PGM_ID";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 80;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "프로그램명";
             this.gridColumn3.FieldName = "PGM_NM";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 140;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "아이디";
             this.gridColumn4.FieldName = "USER_ID";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 90;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "이름";
             this.gridColumn5.FieldName = "USER_NAME";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 90;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "조회";
             this.gridColumn6.FieldName = "SELECT_AUTH";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
             this.gridColumn6.Width = 50;
-            // 
             // gridColumn7
-            // 
             this.gridColumn7.Caption = "입력";
             this.gridColumn7.FieldName = "INSERT_AUTH";
-            this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
             this.gridColumn7.Width = 50;
-            // 
             // gridColumn8
-            // 
             this.gridColumn8.Caption = "저장";
             this.gridColumn8.FieldName = "SAVE_AUTH";
-            this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.Visible = true;
             this.gridColumn8.VisibleIndex = 7;
             this.gridColumn8.Width = 50;
-            // 
             // gridColumn9
-            // 
             this.gridColumn9.Caption = "삭제";
             this.gridColumn9.FieldName = "DELETE_AUTH";
-            this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.Visible = true;
             this.gridColumn9.VisibleIndex = 8;
             this.gridColumn9.Width = 50;
-            // 
             // gridColumn10
-            // 
             this.gridColumn10.Caption = "출력";
             this.gridColumn10.FieldName = "PRINT_AUTH";
-            this.gridColumn10.Name = "gridColumn10";
             this.gridColumn10.Visible = true;
             this.gridColumn10.VisibleIndex = 9;
             this.gridColumn10.Width = 50;
-            // 
             // frmAuthorizationManagement
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 600);

@@ -37,9 +37,7 @@ namespace Employee
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labUserId);
             this.panSearch.Controls.Add(this.txtUserId);
             this.panSearch.Controls.Add(this.btnSearch);
@@ -48,32 +46,24 @@ namespace Employee
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(900, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labUserId
-            // 
             this.labUserId.Location = new System.Drawing.Point(12, 16);
             this.labUserId.Name = "labUserId";
             this.labUserId.Size = new System.Drawing.Size(40, 14);
             this.labUserId.Text = "아이디";
-            // 
             // txtUserId
-            // 
             this.txtUserId.Location = new System.Drawing.Point(58, 12);
             this.txtUserId.Name = "txtUserId";
             this.txtUserId.Size = new System.Drawing.Size(110, 25);
             this.txtUserId.TabIndex = 1;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(174, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 2;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -82,9 +72,7 @@ namespace Employee
             this.grcList.TabIndex = 3;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -99,81 +87,55 @@ namespace Employee
             this.grdList.OptionsBehavior.Editable = false;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "아이디";
             this.gridColumn2.FieldName = "USER_ID";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 90;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "이름";
             this.gridColumn3.FieldName = "USER_NAME";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 90;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "소속";
             this.gridColumn4.FieldName = "CCNAME";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 90;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "사용자구분";
             this.gridColumn5.FieldName = "LEVEL_NAME";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 80;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "재직";
             this.gridColumn6.FieldName = "WORKING";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
             this.gridColumn6.Width = 50;
-            // 
             // gridColumn7
-            // 
             this.gridColumn7.Caption = "전화번호";
             this.gridColumn7.FieldName = "TELNO";
-            this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
             this.gridColumn7.Width = 100;
-            // 
             // gridColumn8
-            // 
             this.gridColumn8.Caption = "휴대폰";
             this.gridColumn8.FieldName = "MOBILE";
-            this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.Visible = true;
             this.gridColumn8.VisibleIndex = 7;
             this.gridColumn8.Width = 100;
-            // 
             // frmUserManagement
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 600);

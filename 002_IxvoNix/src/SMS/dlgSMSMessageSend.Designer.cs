@@ -48,9 +48,7 @@ namespace SMS
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labCarNo);
             this.panSearch.Controls.Add(this.txtCarNo);
             this.panSearch.Controls.Add(this.btnSearch);
@@ -61,46 +59,34 @@ namespace SMS
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(760, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labCarNo
-            // 
             this.labCarNo.Location = new System.Drawing.Point(12, 16);
             this.labCarNo.Name = "labCarNo";
             this.labCarNo.Size = new System.Drawing.Size(50, 14);
             this.labCarNo.Text = "차량번호";
-            // 
             // txtCarNo
-            // 
             this.txtCarNo.Location = new System.Drawing.Point(68, 12);
             this.txtCarNo.Name = "txtCarNo";
             this.txtCarNo.Size = new System.Drawing.Size(110, 25);
             this.txtCarNo.TabIndex = 1;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(184, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 2;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // labRemain
-            // 
             this.labRemain.Location = new System.Drawing.Point(260, 16);
             this.labRemain.Name = "labRemain";
             this.labRemain.Size = new System.Drawing.Size(50, 14);
             this.labRemain.Text = "잔여 SMS";
-            // 
             // labRemainSms
-            // 
             this.labRemainSms.Location = new System.Drawing.Point(316, 16);
             this.labRemainSms.Name = "labRemainSms";
             this.labRemainSms.Size = new System.Drawing.Size(80, 14);
             this.labRemainSms.Text = "";
-            // 
             // panBottom
-            // 
             this.panBottom.Controls.Add(this.labMsg);
             this.panBottom.Controls.Add(this.txtMsg);
             this.panBottom.Controls.Add(this.labCallback);
@@ -111,47 +97,35 @@ namespace SMS
             this.panBottom.Name = "panBottom";
             this.panBottom.Size = new System.Drawing.Size(760, 78);
             this.panBottom.TabIndex = 3;
-            // 
             // labMsg
-            // 
             this.labMsg.Location = new System.Drawing.Point(12, 16);
             this.labMsg.Name = "labMsg";
             this.labMsg.Size = new System.Drawing.Size(40, 14);
             this.labMsg.Text = "메시지";
-            // 
             // txtMsg
-            // 
             this.txtMsg.Location = new System.Drawing.Point(58, 12);
             this.txtMsg.Name = "txtMsg";
             this.txtMsg.Properties.MaxLength = 80;
             this.txtMsg.Size = new System.Drawing.Size(360, 54);
             this.txtMsg.TabIndex = 4;
-            // 
             // labCallback
-            // 
             this.labCallback.Location = new System.Drawing.Point(424, 16);
             this.labCallback.Name = "labCallback";
             this.labCallback.Size = new System.Drawing.Size(50, 14);
             this.labCallback.Text = "회신번호";
-            // 
             // txtCallback
-            // 
             this.txtCallback.Location = new System.Drawing.Point(480, 12);
             this.txtCallback.Name = "txtCallback";
             this.txtCallback.Size = new System.Drawing.Size(110, 25);
             this.txtCallback.TabIndex = 5;
-            // 
             // btnSend
-            // 
             this.btnSend.Location = new System.Drawing.Point(596, 12);
             this.btnSend.Name = "btnSend";
             this.btnSend.Size = new System.Drawing.Size(70, 25);
             this.btnSend.TabIndex = 6;
             this.btnSend.Text = "전송";
             this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -160,9 +134,7 @@ namespace SMS
             this.grcList.TabIndex = 7;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -178,72 +150,49 @@ namespace SMS
             this.grdList.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "회원ID";
             this.gridColumn2.FieldName = "TRS_NO";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 70;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "차량번호";
             this.gridColumn3.FieldName = "CAR_NO";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 100;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "기사명";
             this.gridColumn4.FieldName = "DRIVER_NAME";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 80;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "휴대폰";
             this.gridColumn5.FieldName = "MOBILE";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 100;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "차종";
             this.gridColumn6.FieldName = "CAR_TYPE_NAME";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
             this.gridColumn6.Width = 60;
-            // 
             // gridColumn7
-            // 
             this.gridColumn7.Caption = "톤수";
             this.gridColumn7.FieldName = "CAR_WEIGHT";
-            this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
             this.gridColumn7.Width = 50;
-            // 
             // dlgSMSMessageSend
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 560);

@@ -41,9 +41,7 @@ namespace Stats
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labDate);
             this.panSearch.Controls.Add(this.daeFrDate);
             this.panSearch.Controls.Add(this.labTilde);
@@ -54,46 +52,34 @@ namespace Stats
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(900, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labDate
-            // 
             this.labDate.Location = new System.Drawing.Point(12, 16);
             this.labDate.Name = "labDate";
             this.labDate.Size = new System.Drawing.Size(60, 14);
             this.labDate.Text = "조회기간";
-            // 
             // daeFrDate
-            // 
             this.daeFrDate.Location = new System.Drawing.Point(78, 12);
             this.daeFrDate.Name = "daeFrDate";
             this.daeFrDate.Size = new System.Drawing.Size(110, 25);
             this.daeFrDate.TabIndex = 1;
-            // 
             // labTilde
-            // 
             this.labTilde.Location = new System.Drawing.Point(194, 16);
             this.labTilde.Name = "labTilde";
             this.labTilde.Size = new System.Drawing.Size(10, 14);
             this.labTilde.Text = "~";
-            // 
             // daeToDate
-            // 
             this.daeToDate.Location = new System.Drawing.Point(210, 12);
             this.daeToDate.Name = "daeToDate";
             this.daeToDate.Size = new System.Drawing.Size(110, 25);
             this.daeToDate.TabIndex = 2;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(326, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 3;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -102,9 +88,7 @@ namespace Stats
             this.grcList.TabIndex = 4;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -120,102 +104,73 @@ namespace Stats
             this.grdList.OptionsBehavior.Editable = false;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "차량번호";
             this.gridColumn2.FieldName = "CAR_NO";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 100;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "기사명";
             this.gridColumn3.FieldName = "DRIVER";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 80;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "배차건수";
             this.gridColumn4.DisplayFormat.FormatString = "n0";
             this.gridColumn4.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn4.FieldName = "ORDER_CNT";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 70;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "완료건수";
             this.gridColumn5.DisplayFormat.FormatString = "n0";
             this.gridColumn5.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn5.FieldName = "COMP_CNT";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 70;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "취소건수";
             this.gridColumn6.DisplayFormat.FormatString = "n0";
             this.gridColumn6.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn6.FieldName = "CANCEL_CNT";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
             this.gridColumn6.Width = 70;
-            // 
             // gridColumn7
-            // 
             this.gridColumn7.Caption = "운송료";
             this.gridColumn7.DisplayFormat.FormatString = "n0";
             this.gridColumn7.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn7.FieldName = "CHARGE_AMT";
-            this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
             this.gridColumn7.Width = 90;
-            // 
             // gridColumn8
-            // 
             this.gridColumn8.Caption = "수수료";
             this.gridColumn8.DisplayFormat.FormatString = "n0";
             this.gridColumn8.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn8.FieldName = "TAKE_AMT";
-            this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.Visible = true;
             this.gridColumn8.VisibleIndex = 7;
             this.gridColumn8.Width = 90;
-            // 
             // gridColumn9
-            // 
             this.gridColumn9.Caption = "기사지급액";
             this.gridColumn9.DisplayFormat.FormatString = "n0";
             this.gridColumn9.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn9.FieldName = "CAR_AMT";
-            this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.Visible = true;
             this.gridColumn9.VisibleIndex = 8;
             this.gridColumn9.Width = 90;
-            // 
             // frmCarStats
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 600);

@@ -35,9 +35,7 @@ namespace SystemInfo
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labPgmNm);
             this.panSearch.Controls.Add(this.txtPgmNm);
             this.panSearch.Controls.Add(this.btnSearch);
@@ -46,32 +44,24 @@ namespace SystemInfo
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(900, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labPgmNm
-            // 
             this.labPgmNm.Location = new System.Drawing.Point(12, 16);
             this.labPgmNm.Name = "labPgmNm";
             this.labPgmNm.Size = new System.Drawing.Size(60, 14);
             this.labPgmNm.Text = "프로그램명";
-            // 
             // txtPgmNm
-            // 
             this.txtPgmNm.Location = new System.Drawing.Point(78, 12);
             this.txtPgmNm.Name = "txtPgmNm";
             this.txtPgmNm.Size = new System.Drawing.Size(120, 25);
             this.txtPgmNm.TabIndex = 1;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(204, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 2;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -80,9 +70,7 @@ namespace SystemInfo
             this.grcList.TabIndex = 3;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -95,63 +83,43 @@ namespace SystemInfo
             this.grdList.OptionsBehavior.Editable = false;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "시스템";
             this.gridColumn2.FieldName = "SYS_CD";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 80;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "프로그램ID";
             this.gridColumn3.FieldName = "PGM_ID";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 80;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "프로그램명";
             this.gridColumn4.FieldName = "PGM_NM";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 160;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "사용";
             this.gridColumn5.FieldName = "PGM_STATE";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 50;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "사용레벨";
             this.gridColumn6.FieldName = "USER_LEVEL";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
             this.gridColumn6.Width = 70;
-            // 
             // frmProgramManage
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 600);

@@ -36,9 +36,7 @@ namespace SystemInfo
             ((System.ComponentModel.ISupportInitialize)(this.grcList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.SuspendLayout();
-            // 
             // panSearch
-            // 
             this.panSearch.Controls.Add(this.labFileName);
             this.panSearch.Controls.Add(this.txtFileName);
             this.panSearch.Controls.Add(this.btnSearch);
@@ -47,32 +45,24 @@ namespace SystemInfo
             this.panSearch.Name = "panSearch";
             this.panSearch.Size = new System.Drawing.Size(900, 45);
             this.panSearch.TabIndex = 0;
-            // 
             // labFileName
-            // 
             this.labFileName.Location = new System.Drawing.Point(12, 16);
             this.labFileName.Name = "labFileName";
             this.labFileName.Size = new System.Drawing.Size(40, 14);
             this.labFileName.Text = "파일명";
-            // 
             // txtFileName
-            // 
             this.txtFileName.Location = new System.Drawing.Point(58, 12);
             this.txtFileName.Name = "txtFileName";
             this.txtFileName.Size = new System.Drawing.Size(120, 25);
             this.txtFileName.TabIndex = 1;
-            // 
             // btnSearch
-            // 
             this.btnSearch.Location = new System.Drawing.Point(184, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(70, 25);
             this.btnSearch.TabIndex = 2;
             this.btnSearch.Text = "조회";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // grcList
-            // 
             this.grcList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grcList.Location = new System.Drawing.Point(0, 45);
             this.grcList.MainView = this.grdList;
@@ -81,9 +71,7 @@ namespace SystemInfo
             this.grcList.TabIndex = 3;
             this.grcList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grdList});
-            // 
             // grdList
-            // 
             this.grdList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gridColumn1,
             this.gridColumn2,
@@ -97,72 +85,49 @@ namespace SystemInfo
             this.grdList.OptionsBehavior.Editable = false;
             this.grdList.OptionsView.ColumnAutoWidth = false;
             this.grdList.OptionsView.ShowGroupPanel = false;
-            // 
             // gridColumn1
-            // 
             this.gridColumn1.Caption = "No.";
             this.gridColumn1.FieldName = "NO";
-            this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 40;
-            // 
             // gridColumn2
-            // 
             this.gridColumn2.Caption = "파일명";
             this.gridColumn2.FieldName = "FILE_NAME";
-            this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 140;
-            // 
             // gridColumn3
-            // 
             this.gridColumn3.Caption = "구분";
             this.gridColumn3.FieldName = "FILE_GBN";
-            this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;
             this.gridColumn3.Width = 60;
-            // 
             // gridColumn4
-            // 
             this.gridColumn4.Caption = "버전";
             this.gridColumn4.FieldName = "FILE_VERSION";
-            this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 3;
             this.gridColumn4.Width = 90;
-            // 
             // gridColumn5
-            // 
             this.gridColumn5.Caption = "배포일자";
             this.gridColumn5.FieldName = "VERSION_DT";
-            this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
             this.gridColumn5.Width = 90;
-            // 
             // gridColumn6
-            // 
             this.gridColumn6.Caption = "다운로드 경로";
             this.gridColumn6.FieldName = "DOWN_PATH";
-            this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 5;
             this.gridColumn6.Width = 220;
-            // 
             // gridColumn7
-            // 
             this.gridColumn7.Caption = "메모";
             this.gridColumn7.FieldName = "MEMO";
-            this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 6;
             this.gridColumn7.Width = 160;
-            // 
             // frmVersionMgr
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 600);
