@@ -31,7 +31,14 @@ namespace Tests
 
         public ServerFixture()
         {
-            int port = FreePort(), svcPort = FreePort();
+            // two free ports, held together so that they differ
+            var l1 = new TcpListener(IPAddress.Loopback, 0);
+            var l2 = new TcpListener(IPAddress.Loopback, 0);
+            l1.Start();
+            l2.Start();
+            int port = ((IPEndPoint)l1.LocalEndpoint).Port, svcPort = ((IPEndPoint)l2.LocalEndpoint).Port;
+            l1.Stop();
+            l2.Stop();
             mDir = Path.Combine(Path.GetTempPath(), "truckserver-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(mDir);
             string exeDir = AppDomain.CurrentDomain.BaseDirectory;
@@ -72,16 +79,27 @@ namespace Tests
             Proxy_Singleton.GetInstance().InitProxy();
 
             LoginAs("admin");
+
+            // A message box no test answers (a push error shown by a window an earlier test left
+            // open) would block the whole run: one still open after five seconds is closed.
+            var seen = new System.Collections.Generic.Dictionary<System.Windows.Forms.Form, DateTime>();
+            mBoxWatch = new Timer(_ =>
+            {
+                try
+                {
+                    foreach (var f in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    {
+                        var box = (System.Windows.Forms.Form)f;
+                        if (box.GetType().Name != "MessageBoxForm") continue;
+                        if (!seen.ContainsKey(box)) seen[box] = DateTime.Now;
+                        else if ((DateTime.Now - seen[box]).TotalSeconds > 5) box.BeginInvoke((Action)box.Close);
+                    }
+                }
+                catch (Exception) { }
+            }, null, 1000, 1000);
         }
 
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
+        readonly Timer mBoxWatch;
 
         /// <summary>
         /// Logs in through Proxy_Singleton as the program does and waits for OnLoginResult;

@@ -3,6 +3,9 @@
 // goes to the connected clients, and every line a client sends (its registration, CMD_MAKECALL)
 // is printed. A client registers with "CMD_REGIST|ext|kind|user" (kind T or TRS): lines starting
 // with "TRS_" go to TRS clients, all other lines to telephone clients.
+// A call is "CMD_RECEIVE|ext|line|" + 17 TAB fields: 0 caller, 1 time yyyyMMddHHmmss, 3 type, 8 car no,
+// 9 driver, 10 car type, 12 memo, 13 radio no, 14 SEQNO (the call's TEL_LOG number), 15 weight, 16 place.
+// As the CTI server does, a call typed with fewer fields, no time or no SEQNO gets them (now, 0 = not logged).
 // Usage: mono TelServer.exe [--port 18702] [--file lines.txt]
 using System;
 using System.Collections.Generic;
@@ -80,6 +83,15 @@ namespace TelServer
         static void Send(string line)
         {
             if (line.Length == 0) return;
+            string[] p = line.Split(new[] { '|' }, 4);
+            if (p[0] == "CMD_RECEIVE" && p.Length == 4)
+            {
+                string[] f = p[3].Split('\t');
+                Array.Resize(ref f, Math.Max(f.Length, 17));
+                if (string.IsNullOrEmpty(f[1])) f[1] = DateTime.Now.ToString("yyyyMMddHHmmss");
+                if (string.IsNullOrEmpty(f[14])) f[14] = "0";
+                line = p[0] + "|" + p[1] + "|" + p[2] + "|" + string.Join("\t", f);
+            }
             bool trs = line.StartsWith("TRS_");
             lock (mClients)
             {

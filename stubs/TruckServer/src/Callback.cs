@@ -65,6 +65,10 @@ namespace TruckServer
         /// <summary>parts: name, type, value, name, type, value, ...</summary>
         void Send(string op, params object[] parts)
         {
+            // one table goes to many sessions at once, and writing a DataTable puts it in a DataSet for the
+            // time of the write: each session writes its own copy
+            for (int i = 2; i < parts.Length; i += 3)
+                if (parts[i] is DataTable t) lock (t) parts[i] = t.Copy();
             Message m = Message.CreateMessage(mChannel.GetProperty<MessageVersion>() ?? MessageVersion.Soap12WSAddressing10,
                 Ns + "ITruck/" + op, new Body(op, parts));
             m.Headers.MessageId = new UniqueId();
