@@ -143,5 +143,25 @@ namespace Tests
             mMain.GetType().GetMethod("repositoryItemButtonEdit1_Click", All).Invoke(mMain, new object[] { null, EventArgs.Empty });
             Until(() => TelOut.Contains("<< CMD_MAKECALL|101 (SLT)|9" + telno));
         }
+
+        [Fact]
+        public void ReceivedRadioListHandsItsRowBackToThePanel()
+        {
+            Send("TRS_RECEIVE|1001");
+            var bars = F<ucrCallBarItem[]>(mMain, "mCallBar");
+            Until(() => bars.Any(b => b.Visible && b.trs_no == "1001"));
+            mMain.GetType().GetMethod("btnTRSList_Click", All).Invoke(mMain, new object[] { null, EventArgs.Empty });
+            var dlg = F<Order.dlgTRSList>(mMain, "mdlgTRSList");
+            var grd = F<DevExpress.XtraGrid.Views.Grid.GridView>(dlg, "grdTRSList");
+            Until(() => grd.RowCount > 0);
+            for (int i = 0; i < grd.RowCount; i++)
+                if (grd.GetDataRow(i)["TRS_NO"].ToString() == "1001") grd.FocusedRowHandle = i;
+
+            dlg.GetType().GetMethod("btnCust_Click", All).Invoke(dlg, new object[] { null, EventArgs.Empty });
+            Assert.Equal("01033334444", F<DevExpress.XtraEditors.TextEdit>(mMain, "txtCustTel").Text.Replace("-", ""));
+            dlg.GetType().GetMethod("btnDriver_Click", All).Invoke(dlg, new object[] { null, EventArgs.Empty });
+            Assert.Equal("김기사", F<DevExpress.XtraEditors.TextEdit>(mMain, "txtDriverName").Text);
+            dlg.Close();
+        }
     }
 }

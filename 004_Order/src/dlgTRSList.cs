@@ -13,7 +13,7 @@ namespace Order
     public partial class dlgTRSList : UtilsClass.dlgBase
     {
         #region 변수 선언
-        //intType 0: 거래처, 1: 기사, 3: 기사 ID
+        //intType 0: 거래처(strTRSNo 에 전화번호), 1: 기사, 3: 기사 ID
         public delegate object SelectEventHandler(int intType, string strTRSNo, DataRow r);
         public event SelectEventHandler SelectEvent;
 
@@ -81,7 +81,8 @@ namespace Order
             if (r == null || SelectEvent == null)
                 return;
 
-            SelectEvent(intType, r["TRS_NO"].ToString(), r);
+            // 거래처는 전화번호를, 기사는 무전번호(기사 ID)를 넘긴다
+            SelectEvent(intType, r[intType == 0 ? "MOBILE" : "TRS_NO"].ToString(), r);
         }
 
         protected override void Dispose(bool disposing)

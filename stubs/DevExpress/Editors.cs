@@ -382,7 +382,7 @@ namespace DevExpress.XtraEditors
         public object GetColumnValue(string fieldName) { return Properties.GetDataSourceValue(fieldName, ItemIndex); }
         public object GetColumnValue(LookUpColumnInfo column) { return GetColumnValue(column.FieldName); }
         public object GetSelectedDataRow() { int i = ItemIndex; return i < 0 ? null : Properties.GetRows()[i]; }
-        public override string Text { get => Properties.GetDisplayText(EditValue); set => EditValue = Properties.GetKeyValueByDisplayText(value); }
+        public override string Text { get => Inner == null ? "" : Properties.GetDisplayText(EditValue); set => EditValue = Properties.GetKeyValueByDisplayText(value); }
     }
 
     public partial class LookUpEdit : LookUpEditBase
@@ -641,8 +641,18 @@ namespace DevExpress.XtraEditors
             }
         }
         public decimal Value { get => EditValue is decimal d ? d : 0m; set => EditValue = value; }
-        protected override void UpdateInnerCore() { decimal v = Value; Num.Value = Math.Max(Num.Minimum, Math.Min(Num.Maximum, v)); }
+        // Reading Num.Value first takes in the typed text, which Mono's NumericUpDown would otherwise put back over the new value.
+        protected override void UpdateInnerCore() { decimal v = Value; _ = Num.Value; Num.Value = Math.Max(Num.Minimum, Math.Min(Num.Maximum, v)); }
         public override string Text { get => Num == null ? "" : Num.Text; set => EditValue = value; }
+        public override void SelectAll() { Num?.Select(0, Num.Text.Length); }
+        // Mono's NumericUpDown raises no Click for a click in its text box: the editor raises it.
+        // Entering the editor selects its text, as the real editor does.
+        protected override void HookInner(Control c)
+        {
+            base.HookInner(c);
+            c.Enter += (s, e) => SelectAll();
+            foreach (Control t in c.Controls) if (t is TextBox) t.Click += (s, e) => { OnClick(e); Properties.RaiseClick(this); };
+        }
     }
 
     public partial class CalcEdit : SpinEdit { }
@@ -677,7 +687,7 @@ namespace DevExpress.XtraEditors
             set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked;
         }
         public CheckState CheckState { get => Checked ? CheckState.Checked : CheckState.Unchecked; set => Checked = value == CheckState.Checked; }
-        public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
+        public override string Text { get => Inner == null ? "" : Properties.Caption; set => Properties.Caption = value; }
     }
 
     /// <summary>Radio buttons of Properties.Items; EditValue is the checked item's Value. The checked
