@@ -207,6 +207,17 @@ namespace Tests
                 Assert.Equal(500, Int(dt.Rows[0], "QTY"));
                 Assert.Equal(string.Format("충전 합계 {0:n0}건", dt.Rows.Cast<DataRow>().Sum(r => Int(r, "QTY"))), Text(f, "labCount"));
                 Assert.Empty(Search(f, Day, Day).Rows);
+
+                // SMS credit bought from the reserve in 지사 관리 (dlgSMSCharge, 20원 a message) is listed
+                using (var d = new CallCenter.dlgSMSCharge(100000, "100", "101"))
+                {
+                    d.Show();
+                    Application.DoEvents();
+                    Get<DevExpress.XtraEditors.SpinEdit>(d, "speChargeAmount").EditValue = 2000;
+                    Click(d, "btnOK_Click");
+                }
+                DataRow r = Search(f, today, today).Rows.Cast<DataRow>().Last();
+                Assert.Equal(new[] { 2000, 100 }, new[] { Int(r, "AMT"), Int(r, "QTY") });
             }
         }
 

@@ -377,8 +377,6 @@ namespace Order
 
         private void getOrderList()
         {
-            proxy.ProxyEvent -= new Proxy_Singleton.ProxyEventHandler(ProxySingleton_ProxyEvent);
-
             if (!utils.setDayRangeNinetyThree(daeSearchFrom.DateTime, daeSearchTo.DateTime)) return;
 
             if (ragStatus.SelectedIndex > 0 && cbSearchType.SelectedIndex != 1)
@@ -404,6 +402,8 @@ namespace Order
 
                 return;
             }
+
+            proxy.ProxyEvent -= new Proxy_Singleton.ProxyEventHandler(ProxySingleton_ProxyEvent);
 
             Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
