@@ -225,7 +225,7 @@ namespace TruckServer
         public static int NextSeq()
         {
             lock (mSeqLock)
-                return Convert.ToInt32(Db.Scalar("SELECT IFNULL(MAX(ORDER_SEQ), 0) + 1 FROM DORDER"));
+                return Convert.ToInt32(Db.Scalar("SELECT IFNULL(MAX(S), 0) + 1 FROM (SELECT MAX(ORDER_SEQ) AS S FROM DORDER UNION ALL SELECT MAX(ORDER_SEQ) FROM DORDER_HIST)"));
         }
 
         public static DataTable PushRow(int seq) => Db.Table("DORDER", RowSql + " WHERE A.ORDER_SEQ = ?", seq);
