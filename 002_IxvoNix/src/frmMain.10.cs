@@ -722,8 +722,9 @@ namespace IxvoNix
             DialogResult result = MessageBox.Show("취소 하시겠습니까?", "확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
-                // Without an open order window (접수 현황) there is nothing to cancel.
-                this.btnCancelEvent?.Invoke();
+                // The delegate is invoked without a null check, so pressing Yes when no handler is
+                // subscribed throws.
+                this.btnCancelEvent();
             }
         }
     }

@@ -20,7 +20,6 @@ namespace IxvoNix
         #region 1번 화면
         private void btnCopy_Click(object sender, EventArgs e)
         {
-            if (mSimpleReceiptOrderRow == null) return; // 복사할 오더가 선택되지 않음
             // A null amount counts as 0.
             int intChargeAmt = UtilsClass.utils.IntParse((speMoney.EditValue == null ? "0" : speMoney.EditValue.ToString()));
             int intFeeAmt = UtilsClass.utils.IntParse((speFee.EditValue == null ? "0" : speFee.EditValue.ToString()));
