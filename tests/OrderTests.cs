@@ -90,8 +90,8 @@ namespace Tests
             public void Dispose() { mTimer.Stop(); mTimer.Dispose(); }
         }
 
-        /// <summary>Types a new order into the panel and saves it with the panel's save (F1) code; returns its list row.</summary>
-        DataRow SaveNewOrder(string phone)
+        /// <summary>Types a new order into the panel (then runs fill) and saves it with the panel's save (F1) code; returns its list row.</summary>
+        DataRow SaveNewOrder(string phone, Action fill = null)
         {
             Call(sMain, "clearTrsInfo");
             Set("txtCustTel", phone);
@@ -100,6 +100,7 @@ namespace Tests
             Set("txtDest", "경기 평택시 포승읍");
             Set("speMoney", 200000);
             Set("speFee", 20000);
+            fill?.Invoke();
             Call(sMain, "btnSave_Click", null, EventArgs.Empty);
             Assert.True(Pump(() => ListRow(phone) != null), "the new order did not reach the 접수 현황 list");
             return ListRow(phone);
@@ -139,6 +140,37 @@ namespace Tests
             // the unknown phone was registered as a customer and the order carries it
             DataTable cust = proxy.channelSvc.GetCidMemberList("1", proxy.MCode, "%", phone, ref ok);
             Assert.Equal(cust.Rows[0]["CAR_CODE"].ToString(), detail.Rows[0]["ORDER_CUST"].ToString());
+        }
+
+        [Fact]
+        public void PopupPickersShowTheirListAndFillTheOrder()
+        {
+            DataRow row = SaveNewOrder(NewPhone(), () =>
+            {
+                // 차종: the list lies inside its drop-down and takes the keys; a clicked row fills the box
+                var grid = F<DevExpress.XtraGrid.GridControl>(sMain, "grcCarType");
+                F<UtilsClass.MyPopupContainerEdit>(sMain, "pceCarType").ShowPopup();
+                Pump(() => grid.ContainsFocus, 3000);
+                Control drop = F<Control>(sMain, "pccCarType").Parent;
+                Assert.True(drop.RectangleToScreen(drop.ClientRectangle).Contains(grid.RectangleToScreen(grid.ClientRectangle)), "the 차종 list lies outside its drop-down");
+                Assert.True(grid.ContainsFocus, "the 차종 list does not take the keys");
+                var view = F<DevExpress.XtraGrid.Views.Grid.GridView>(sMain, "grdCarType");
+                view.FocusedRowHandle = 1;
+                Call(sMain, "grdCarType_RowClick", view, null);
+
+                // 지급 구분: 3 and Enter typed in its list pick the third row (5.월말) and close it
+                var payGbn = F<UtilsClass.MyPopupContainerEdit>(sMain, "pcePayGbn");
+                payGbn.ShowPopup();
+                Assert.True(Pump(() => F<Control>(sMain, "grcPayGbn").ContainsFocus, 3000), "the 지급 구분 list does not take the keys");
+                var payView = F<DevExpress.XtraGrid.Views.Grid.GridView>(sMain, "grdPayGbn");
+                Call(sMain, "grdPayGbn_KeyPress", payView, new KeyPressEventArgs('3'));
+                Call(sMain, "grdPayGbn_KeyPress", payView, new KeyPressEventArgs('\r'));
+                Assert.False(payGbn.IsPopupOpen);
+            });
+            string ok = string.Empty;
+            DataTable detail = proxy.channelSvc.GetOrderDetailInfo("1", proxy.MCode, (int)row["ORDER_SEQ"], ref ok);
+            Assert.Equal("02", detail.Rows[0]["CAR_TYPE"].ToString());
+            Assert.Equal("5", detail.Rows[0]["PAY_GBN"].ToString());
         }
 
         [Fact]

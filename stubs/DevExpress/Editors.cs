@@ -518,11 +518,14 @@ namespace DevExpress.XtraEditors
             pc.OwnerEdit = this;
             pc.Parent?.Controls.Remove(pc);
             pc.Visible = true;
-            fDrop = new ToolStripDropDown { Padding = Padding.Empty };
+            // The drop-down holds the control at its origin, no narrower than the editor or PopupFormMinSize.
+            pc.Bounds = new Rectangle(Point.Empty, new Size(Math.Max(Math.Max(pc.Width, Width), Properties.PopupFormMinSize.Width), Math.Max(pc.Height, Properties.PopupFormMinSize.Height)));
+            fDrop = new KeyPassingDropDown { Padding = Padding.Empty };
             fDrop.Items.Add(new ToolStripControlHost(pc) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = pc.Size });
             fDrop.Closed += (s, e) => { if (IsPopupOpen) DoClosePopup(true); };
             fDrop.Show(this, new Point(0, Height));
-            Box.Focus();
+            // The popup's control takes the keys while it is open (frmMain's pickers handle digits and Enter in their grids).
+            pc.SelectNextControl(null, true, true, true, false);
         }
         protected override void DoClosePopup(bool accept)
         {
@@ -530,12 +533,20 @@ namespace DevExpress.XtraEditors
             object v = accept ? Properties.RaiseQueryResultValue(this, EditValue) : EditValue;
             var e = new CloseUpEventArgs(v, accept);
             Properties.RaiseCloseUp(this, e);
+            if (Properties.PopupControl != null && Properties.PopupControl.ContainsFocus) Box.Focus();
             if (fDrop != null) { var d = fDrop; fDrop = null; d.Close(); }
             if (accept && e.AcceptValue) SetEditValueCore(e.Value, true);
             UpdateInner();
         }
         protected override void UpdateInnerCore() { Box.Text = Properties.RaiseQueryDisplayText(this, EditValue, Properties.GetDisplayText(EditValue)); }
         protected override void OnInnerTextChanged() { if (Properties.TextEditStyle == TextEditStyles.Standard) base.OnInnerTextChanged(); }
+    }
+
+    /// <summary>A drop-down that leaves the keys to the control it hosts (Mono's would take them all); Escape still closes it.</summary>
+    sealed class KeyPassingDropDown : ToolStripDropDown
+    {
+        protected override bool ProcessCmdKey(ref Message m, Keys keyData) => false;
+        protected override bool ProcessDialogKey(Keys keyData) => (keyData & Keys.KeyCode) == Keys.Escape && base.ProcessDialogKey(keyData);
     }
 
     public partial class PopupContainerControl : Panel, ISupportInitialize

@@ -47,7 +47,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Dgv = new DataGridView
+            Dgv = new GridDataGridView
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
@@ -56,7 +56,9 @@ namespace DevExpress.XtraGrid
             Dgv.RowTemplate.Height = 20;
             Controls.Add(Dgv);
             Controls.Add(Footer);
-            Dgv.KeyDown += (s, e) => { OnKeyDown(e); (fMainView as ColumnView)?.RaiseKeyDown(e); };
+            KeyEventHandler keyDown = (s, e) => { OnKeyDown(e); (fMainView as ColumnView)?.RaiseKeyDown(e); };
+            Dgv.KeyDown += keyDown;
+            ((GridDataGridView)Dgv).EnterDown = e => keyDown(Dgv, e);
             Dgv.KeyPress += (s, e) => { OnKeyPress(e); (fMainView as ColumnView)?.RaiseKeyPress(e); };
             Dgv.KeyUp += (s, e) => { OnKeyUp(e); (fMainView as ColumnView)?.RaiseKeyUp(e); };
             Dgv.MouseDown += (s, e) => { OnMouseDown(e); (fMainView as ColumnView)?.RaiseMouseDown(e); };
@@ -97,6 +99,7 @@ namespace DevExpress.XtraGrid
         public object ToolTipController { get; set; }
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public new bool Focus() { return Dgv.Focus(); }
+        protected override void Select(bool directed, bool forward) { Dgv.Focus(); }
         public void RefreshDataSource() { (fMainView as ColumnView)?.Rebind(); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
@@ -106,6 +109,13 @@ namespace DevExpress.XtraGrid
         public void ShowPrintPreview() { (fMainView as ColumnView)?.ShowPrintPreview(); }
         public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
         public void Print() { }
+    }
+
+    /// <summary>Enter stays on the focused row and reaches KeyDown/KeyPress, as in a DevExpress grid (a DataGridView moves down).</summary>
+    sealed class GridDataGridView : DataGridView
+    {
+        internal Action<KeyEventArgs> EnterDown;
+        protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter) EnterDown(e); else base.OnKeyDown(e); }
     }
 
     public partial class ViewRepositoryCollection : System.Collections.ObjectModel.Collection<BaseView>
