@@ -186,6 +186,7 @@ namespace Tests
                     Get<RadioGroup>(f, "rdoCashGiveGbn").EditValue = "N";
                     Get<RadioGroup>(f, "rdoStockAttendGbn").EditValue = "Y";
                     SetText(f, "txtStockCnt", "7");
+                    Get<LookUpEdit>(f, "lueBank").EditValue = "20";
                     Click(f, "btnSave_Click");
                     Assert.Single(mine());
                     Assert.Equal(35000, Convert.ToInt32(mine()[0]["STOCK_AMT"]));
@@ -201,6 +202,8 @@ namespace Tests
                     DataTable one = proxy.channelSvc.GetCallcenterStockList("2", proxy.MCode, proxy.CCCode, "%", "%", "%", "%", "%", "%", "%", seq, ref ret);
                     Assert.Equal(9, Convert.ToInt32(one.Rows[0]["STOCK_CNT"]));
                     Assert.Equal(45000, Convert.ToInt32(one.Rows[0]["STOCK_AMT"]));
+                    // the bank, left as it was, stays
+                    Assert.Equal("우리은행", one.Rows[0]["STOCK_BANK_CODE"].ToString());
 
                     Click(f, "btnDelete_Click");
                     Assert.Empty(Rows(f, "grdStockList").Select("STOCK_SEQ = " + seq));

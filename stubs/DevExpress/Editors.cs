@@ -346,6 +346,14 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
+        protected override Control CreateInner()
+        {
+            // The list draws its items and its box, so that a null value shows NullText.
+            var c = (ComboBox)base.CreateInner();
+            c.DrawMode = DrawMode.OwnerDrawFixed;
+            c.DrawItem += (s, e) => { e.DrawBackground(); TextRenderer.DrawText(e.Graphics, e.Index < 0 ? Properties.NullText : Convert.ToString(c.Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter); };
+            return c;
+        }
         internal override void OnPropertiesChanged()
         {
             if (Combo != null && Properties is RepositoryItemLookUpEditBase p)
@@ -367,6 +375,7 @@ namespace DevExpress.XtraEditors
             int i = Properties.GetIndexByKeyValue(EditValue);
             if (Combo.Items.Count != Properties.RowCount) { OnPropertiesChanged(); return; }
             Combo.SelectedIndex = EditValue == null || EditValue is DBNull ? -1 : i;
+            Combo.Invalidate();
         }
         protected override void OnComboSelected()
         {

@@ -315,7 +315,7 @@ namespace DevExpress.XtraEditors.Repository
         public object GetKeyValueByDisplayValue(object displayValue) { return GetKeyValueByDisplayText(Convert.ToString(displayValue)); }
         protected override string FormatValue(FormatInfo format, object editValue)
         {
-            if (editValue == null || editValue is DBNull) return "";
+            if (editValue == null || editValue is DBNull) return NullText;
             int i = GetIndexByKeyValue(editValue);
             return i < 0 ? "" : Convert.ToString(GetField(GetRows()[i], DisplayMember));
         }
