@@ -174,6 +174,15 @@ namespace Tests
         }
 
         [Fact]
+        public void TelephoneLogIsNewestFirst()
+        {
+            var log = F<DevExpress.XtraGrid.Views.Grid.GridView>(sMain, "grdTel");
+            Assert.True(Pump(() => log.RowCount > 1), "the telephone log shows no calls");
+            var times = Enumerable.Range(0, log.RowCount).Select(i => log.GetRowCellValue(i, "수신시간").ToString()).ToList();
+            Assert.Equal(times.OrderByDescending(t => t, StringComparer.Ordinal), times);
+        }
+
+        [Fact]
         public void UpdateDispatchesAndCancelCancels()
         {
             DataRow row = SaveNewOrder(NewPhone());

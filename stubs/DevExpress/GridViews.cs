@@ -175,6 +175,19 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public partial class ColumnViewOptionsFind { public bool AlwaysVisible { get; set; } }
 
+    /// <summary>A DataView's rows in another order, showing the view's columns.</summary>
+    sealed class SortedRows : List<DataRowView>, ITypedList
+    {
+        /// <summary>Nulls first, then values of one kind compared, others by their text.</summary>
+        internal static readonly IComparer<object> Order = Comparer<object>.Create((a, b) =>
+            a == null || a is DBNull ? (b == null || b is DBNull ? 0 : -1) : b == null || b is DBNull ? 1
+            : a.GetType() == b.GetType() && a is IComparable c ? c.CompareTo(b) : string.CompareOrdinal(a.ToString(), b.ToString()));
+        readonly ITypedList fView;
+        public SortedRows(DataView view, IEnumerable<DataRowView> rows) : base(rows) { fView = view; }
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) => fView.GetItemProperties(listAccessors);
+        public string GetListName(PropertyDescriptor[] listAccessors) => fView.GetListName(listAccessors);
+    }
+
     /// <summary>Rows and columns: binding, focus, cell access, formatting and export.</summary>
     public partial class ColumnView : BaseView
     {
@@ -239,6 +252,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object src = Source;
             fView = src as DataView;
             fRows = fView ?? (src as IList) ?? (src as IListSource)?.GetList() ?? new object[0];
+            ApplySort();
             if (fView != null)
             {
                 fView.ListChanged += View_ListChanged;
@@ -329,16 +343,17 @@ namespace DevExpress.XtraGrid.Views.Base
                     {
                         Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name, HeaderText = col.Caption, Width = Math.Max(5, col.Width), Tag = col,
                         FillWeight = Math.Max(1, Math.Min(1000, col.Width)),
-                        SortMode = col.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable,
                         ReadOnly = !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly
                     };
                     if (table != null && table.Columns.Contains(col.FieldName) && string.IsNullOrEmpty(col.UnboundExpression)) dc.DataPropertyName = table.Columns[col.FieldName].ColumnName;
+                    // A header click sorts the DataView: columns it cannot sort on are not sortable.
+                    dc.SortMode = col.OptionsColumn.AllowSort != DefaultBoolean.False && fRows is DataView && dc.DataPropertyName != "" ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                     dc.DefaultCellStyle.Alignment = Align(col.AppearanceCell.TextOptions.HAlignment);
                     dc.HeaderCell.Style.Alignment = Align(col.AppearanceHeader.TextOptions.HAlignment);
                     dgv.Columns.Add(dc);
                 }
                 ApplyOptions();
-                dgv.DataSource = (object)fView ?? fRows;
+                dgv.DataSource = fRows;
                 fDirty = false;
                 SyncCurrentCell();
             }
@@ -364,8 +379,21 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void ApplySort()
         {
             if (fView == null || SortInfo.Count == 0) return;
-            fView.Sort = string.Join(",", SortInfo.Where(s => s.Column != null && fView.Table.Columns.Contains(s.Column.FieldName))
-                .Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? " DESC" : "")));
+            var sorts = SortInfo.Where(s => s.Column != null).ToList();
+            if (sorts.All(s => string.IsNullOrEmpty(s.Column.UnboundExpression)))
+            {
+                fView.Sort = string.Join(",", sorts.Where(s => fView.Table.Columns.Contains(s.Column.FieldName))
+                    .Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? " DESC" : "")));
+                return;
+            }
+            // A DataView sorts on table columns only: with an unbound sort column the rows are ordered by the columns' values.
+            IOrderedEnumerable<DataRowView> rows = fView.Cast<DataRowView>().OrderBy(r => 0);
+            foreach (var s in sorts)
+            {
+                Func<DataRowView, object> value = r => string.IsNullOrEmpty(s.Column.UnboundExpression) ? FieldValue(r, s.Column.FieldName) : CriteriaEval.Eval(s.Column.UnboundExpression, f => FieldValue(r, f));
+                rows = s.SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? rows.ThenByDescending(value, SortedRows.Order) : rows.ThenBy(value, SortedRows.Order);
+            }
+            fRows = new SortedRows(fView, rows);
         }
         void EnsureBuilt() { if (fDirty && fInit) Rebuild(); }
         #endregion
@@ -387,7 +415,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (fView == null) return dataSourceIndex;
             if (dataSourceIndex < 0 || dataSourceIndex >= fView.Table.Rows.Count) return GridControl.InvalidRowHandle;
             var row = fView.Table.Rows[dataSourceIndex];
-            for (int i = 0; i < fView.Count; i++) if (fView[i].Row == row) return i;
+            for (int i = 0; i < RowCount; i++) if (GetDataRow(i) == row) return i;
             return GridControl.InvalidRowHandle;
         }
         public int GetVisibleIndex(int rowHandle) => rowHandle;
