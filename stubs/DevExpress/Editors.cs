@@ -7,6 +7,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -257,7 +258,7 @@ namespace DevExpress.XtraEditors
                 foreach (EditorButton eb in Properties.Buttons)
                 {
                     if (!eb.Visible || (OwnsDropDownButton && (eb.Kind == ButtonPredefines.Combo || eb.Kind == ButtonPredefines.Down || eb.Kind == ButtonPredefines.DropDown))) continue;
-                    var b = new Button { Text = eb.GlyphText, Image = eb.Image, Enabled = eb.Enabled, Width = eb.Width > 0 ? eb.Width : 20, Dock = DockStyle.Right, Margin = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.Flat };
+                    var b = new SimpleButton { Text = eb.GlyphText, Image = eb.Image, Enabled = eb.Enabled, Width = eb.Width > 0 ? eb.Width : 20, Dock = DockStyle.Right, Margin = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.Flat };
                     b.Height = Math.Max(18, Height);
                     var item = eb;
                     b.Click += (s, e) => PerformClick(item);
@@ -567,19 +568,12 @@ namespace DevExpress.XtraEditors
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
-    /// <summary>Date editor on a DateTimePicker; EditValue is a DateTime or null.</summary>
+    /// <summary>Date editor: a text box whose typed date is taken on Enter or on leaving it, and a calendar drop-down; EditValue is a DateTime or null.</summary>
     public partial class DateEdit : PopupBaseEdit
     {
+        ToolStripDropDown fDrop;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
-        protected override bool OwnsDropDownButton => true;
-        DateTimePicker Picker => Inner as DateTimePicker;
-        protected override Control CreateInner()
-        {
-            var p = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = " " };
-            p.ValueChanged += (s, e) => { if (fLock == 0) SetEditValueCore(HasTime ? p.Value : p.Value.Date, true); UpdateInner(); };
-            return p;
-        }
         string Fmt
         {
             get
@@ -603,13 +597,37 @@ namespace DevExpress.XtraEditors
             }
         }
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
-        protected override void UpdateInnerCore()
-        {
-            if (EditValue is DateTime d && d >= Picker.MinDate && d <= Picker.MaxDate) { Picker.Value = d; Picker.CustomFormat = Fmt; }
-            else Picker.CustomFormat = " ";
-        }
+        protected override void UpdateInnerCore() { Box.Text = EditValue is DateTime d ? d.ToString(Fmt) : ""; }
         public override string Text { get => EditValue is DateTime d ? d.ToString(Fmt) : ""; set => EditValue = value; }
-        protected override void DoShowPopup() { IsPopupOpen = false; Picker.Focus(); SendKeys.Send("%{DOWN}"); }
+        protected override void OnInnerTextChanged() { }
+        protected override void HookInner(Control c) { base.HookInner(c); c.Leave += (s, e) => TakeTypedDate(); }
+        protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter) TakeTypedDate(); base.OnKeyDown(e); }
+        /// <summary>The box's text as a date, its digits read in the format's order ("20261201", "2026-12-01"); other text goes back to the value.</summary>
+        void TakeTypedDate()
+        {
+            string digits = new string(Box.Text.Where(char.IsDigit).ToArray()), order = new string(Fmt.Where(char.IsLetter).ToArray());
+            if (DateTime.TryParseExact(digits, order, null, System.Globalization.DateTimeStyles.None, out DateTime d) || DateTime.TryParse(Box.Text, out d))
+                SetEditValueCore(d, true);
+            UpdateInner();
+        }
+        protected override void DoShowPopup()
+        {
+            var cal = new MonthCalendar { MaxSelectionCount = 1, Font = CalendarFont(Font) };
+            if (EditValue is DateTime d) cal.SetDate(d);
+            cal.DateSelected += (s, e) => { fDrop.Close(); SetEditValueCore(HasTime ? e.Start + DateTime.TimeOfDay : e.Start, true); UpdateInner(); Box.Focus(); };
+            fDrop = new KeyPassingDropDown { Padding = Padding.Empty };
+            fDrop.Items.Add(new ToolStripControlHost(cal) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = cal.Size });
+            fDrop.Closed += (s, e) => IsPopupOpen = false;
+            fDrop.Show(this, new Point(0, Height));
+            cal.Focus();
+        }
+        /// <summary>Mono's calendar draws a day only where its line fits a cell Font.Height tall: the nearest size from the editor's where it does.</summary>
+        static Font CalendarFont(Font f)
+        {
+            using (var g = Graphics.FromImage(new Bitmap(1, 1)))
+                while (g.MeasureString("30", f, PointF.Empty, StringFormat.GenericTypographic).Height > f.Height) f = new Font(f.FontFamily, f.Size + 0.25f, f.Style);
+            return f;
+        }
     }
 
     public partial class TimeEdit : ButtonEdit
@@ -884,6 +902,15 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
         public object MenuManager { get; set; }
+        // Mono draws no caption whose line is taller than the button's text area (its client area less 4 pixels
+        // a side), where Windows draws it clipped: the text area is lent what the line lacks.
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            int lack = (TextRenderer.MeasureText(Text, Font).Height - (Height - 8) + 1) / 2;
+            Padding = lack > 0 ? new Padding(0, -lack, 0, -lack) : Padding.Empty;
+            base.OnLayout(e);
+        }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); PerformLayout(); }
     }
 
     public partial class DropDownButton : SimpleButton
