@@ -99,5 +99,33 @@ namespace Tests
             proxy.channel.UpdateDOrderEtc("02", Convert.ToInt32(copy["ORDER_SEQ"]), proxy.GroupID, proxy.MCode, proxy.CCCode, 0, "", "10", proxy.UCode, proxy.UserName);
             Until(() => Rows.Length == before);
         }
+
+        [Fact]
+        public void DeleteDropsTheRowAndLoadsTheOneInItsPlace()
+        {
+            Call("btnSearch_Click");
+            var grd = F<DevExpress.XtraGrid.Views.Grid.GridView>(mBoard, "grdOrder");
+            int max = Rows.Max(r => Convert.ToInt32(r["ORDER_SEQ"]));
+            Func<int, int> handle = seq => Enumerable.Range(0, grd.RowCount).First(i => Convert.ToInt32(grd.GetDataRow(i)["ORDER_SEQ"]) == seq);
+            for (int n = 1; n <= 2; n++)
+            {
+                grd.FocusedRowHandle = handle(1001);
+                Call("tsmiCopy10_Click");
+                Until(() => Rows.Count(r => Convert.ToInt32(r["ORDER_SEQ"]) > max) == n);
+            }
+            Call("btnSearch_Click");   // both copies as the server returns them
+            int[] copies = Rows.Select(r => Convert.ToInt32(r["ORDER_SEQ"])).Where(seq => seq > max).OrderBy(seq => seq).ToArray();
+
+            // the older copy sits below the newer one: after 삭제 the row in its place is loaded
+            grd.FocusedRowHandle = handle(copies[0]);
+            int place = grd.FocusedRowHandle;
+            Call("tsmiDelete_Click");
+            Assert.DoesNotContain(Rows, r => Convert.ToInt32(r["ORDER_SEQ"]) == copies[0]);
+            Assert.Equal(place, grd.FocusedRowHandle);
+            Assert.Equal(Convert.ToInt32(grd.GetDataRow(place)["ORDER_SEQ"]), F<int>(mMain, "mSimpleReceiptOrderSeqNo"));
+
+            proxy.channel.UpdateDOrderEtc("02", copies[1], proxy.GroupID, proxy.MCode, proxy.CCCode, 0, "", "10", proxy.UCode, proxy.UserName);
+            Until(() => !Rows.Any(r => Convert.ToInt32(r["ORDER_SEQ"]) == copies[1]));
+        }
     }
 }

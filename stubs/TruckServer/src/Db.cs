@@ -63,7 +63,8 @@ namespace TruckServer
         /// <summary>
         /// The rows of a SELECT as a DataTable named tableName (WCF needs the name). Column types:
         /// INT columns and integer values come as Int32, TEXT as String, NUMERIC as Decimal;
-        /// no constraints, so the client may write into the table.
+        /// no constraints, so the client may write into the table. Its rows are Unchanged, as a data
+        /// adapter's fill leaves them.
         /// </summary>
         public static DataTable Table(string tableName, string sql, params object[] args)
         {
@@ -87,6 +88,7 @@ namespace TruckServer
                                 row[i] = r.IsDBNull(i) ? DBNull.Value : Convert.ChangeType(r.GetValue(i), dt.Columns[i].DataType);
                             dt.Rows.Add(row);
                         }
+                        dt.AcceptChanges();
                         return dt;
                     }
                 }

@@ -34,6 +34,7 @@ namespace TruckServer
                 nc.ColumnName = c;
                 nc.SetOrdinal(ord);
             }
+            dt.AcceptChanges();
             return dt;
         }
 
@@ -216,6 +217,7 @@ namespace TruckServer
                         cnt++;
                 r["DEFAULT_CNT"] = cnt;
             }
+            dt.AcceptChanges();
             return dt;
         }
 
