@@ -27,6 +27,7 @@ namespace Tests
         readonly Process mServer;
         readonly string mDir;
         public string Output => mOutput.ToString();
+        public string DbPath => Path.Combine(mDir, "truck.db");
         readonly System.Text.StringBuilder mOutput = new System.Text.StringBuilder();
 
         public ServerFixture()
@@ -49,7 +50,7 @@ namespace Tests
             mServer = new Process
             {
                 StartInfo = new ProcessStartInfo("mono", string.Format("TruckServer.exe --port {0} --svc-port {1} --db \"{2}\" --watch-stdin",
-                    port, svcPort, Path.Combine(mDir, "truck.db")))
+                    port, svcPort, DbPath))
                 {
                     WorkingDirectory = exeDir, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true
                 }

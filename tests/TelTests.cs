@@ -17,7 +17,8 @@ namespace Tests
 {
     /// <summary>
     /// Caller ID and the radio call bar (issue 10): the main window's sockets against the
-    /// stubs/TelServer stand-in, with an IxvoNix.ini that points both at it.
+    /// stubs/TelServer stand-in, which logs calls in the server stand-in's db, with an IxvoNix.ini
+    /// that points both at it.
     /// </summary>
     [Collection("Server")]
     public class TelTests : IDisposable
@@ -29,7 +30,7 @@ namespace Tests
         readonly IxvoNix.frmMain mMain;
         readonly string mSavedPath = utils.path;
 
-        public TelTests()
+        public TelTests(ServerFixture server)
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
@@ -41,7 +42,7 @@ namespace Tests
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
             mTel = new Process
             {
-                StartInfo = new ProcessStartInfo("mono", Path.Combine(dir, "stubs/TelServer/bin/Debug/TelServer.exe") + " --port " + port)
+                StartInfo = new ProcessStartInfo("mono", Path.Combine(dir, "stubs/TelServer/bin/Debug/TelServer.exe") + " --port " + port + " --db \"" + server.DbPath + "\"")
                 { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true }
             };
             mTel.OutputDataReceived += (s, e) => { lock (mTelOut) mTelOut.AppendLine(e.Data); };
@@ -103,17 +104,16 @@ namespace Tests
         public void ReceivedCallIsLoggedAndPickupFillsTheCaller()
         {
             Send("CMD_RECEIVE|101|07012340000|" + Fields("01011112222", DateTime.Now.ToString("yyyyMMddHHmmss"), "", "1",
-                "", "", "", "", "", "", "", "", "수신 메모", "C001", "1", "", "강남"));
-            DataTable log = null;
-            Until(() => (log = F<DataTable>(mMain, "mTelLog")).Select("MEMO = '수신 메모'").Length == 1);
+                "", "", "", "", "", "", "", "", "수신 메모", "C001", "", "", "강남"));
+            Until(() => F<DataTable>(mMain, "mTelLog").Select("MEMO = '수신 메모'").Length == 1);
 
             Send("CMD_PICKUP|203|07012340000|01011112222");
             Until(() => F<DevExpress.XtraEditors.TextEdit>(mMain, "txtCustName").Text == "한빛상사");
             Assert.Equal("C001", F<DevExpress.XtraEditors.TextEdit>(mMain, "txtCustId").Text);
 
-            string ok = string.Empty;
-            DataTable server = proxy.channelSvc.GetTelnoTodayList("1", proxy.MCode, "%", DateTime.Now.ToString("yyyyMMdd"), ref ok);
-            Assert.Equal("203", server.Select("SEQNO = 1")[0]["EXTENSION_NUMBER"]);
+            // 갱신 reads the server's log: the call is there, with the extension that picked it up
+            mMain.GetType().GetMethod("btnSearchTel_Click", All).Invoke(mMain, new object[] { null, EventArgs.Empty });
+            Assert.Equal("203", F<DataTable>(mMain, "mTelLog").Select("MEMO = '수신 메모'").Single()["EXTENSION_NUMBER"]);
         }
 
         [Fact]
