@@ -1,3 +1,5 @@
+// Stands in for the program's server: how its ITruck pushes (ITruckCallback) reach the client, written
+// as one-way messages on the client's session channel.
 using System;
 using System.Data;
 using System.Reflection;

@@ -1,3 +1,4 @@
+// Stands in for the program's server's database: the SQLite file made from db/*.sql at every start.
 using System;
 using System.Data;
 using System.IO;

@@ -1,3 +1,5 @@
+// Stands in for the program's server: the logged-in ITruck sessions, and the callbacks (pushes) queued
+// to them in order, per session.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,5 @@
+// Stands in for the program's server: the ITruckSvc operations of 오더 처리 현황 and 운반비 조회,
+// with the board's Oracle SQL run on SQLite.
 using System.Data;
 using System.Text.RegularExpressions;
 

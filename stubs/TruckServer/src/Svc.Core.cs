@@ -1,3 +1,5 @@
+// Stands in for the program's server: ITruckSvc's common operations (time, login and error logs,
+// rights, users, code lists, call centres and their credit, today's telephone log).
 using System;
 using System.Data;
 using System.ServiceModel;

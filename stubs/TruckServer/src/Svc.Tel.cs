@@ -1,3 +1,5 @@
+// Stands in for the program's server: the ITruckSvc operations of the telephone log and the radio (TRS)
+// calls.
 using System;
 using System.Data;
 

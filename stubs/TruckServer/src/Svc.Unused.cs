@@ -1,6 +1,5 @@
-// Operations of TruckComm.ITruckSvc not implemented yet, one line each.
-// Convention: implement an operation in your own partial file (Svc.<Area>.cs, same signature) and
-// DELETE its line here in the same edit; the project must keep compiling.
+// Stands in for the program's server: the operations of TruckComm.ITruckSvc that the program never
+// calls, one line each; each throws NotSupportedException.
 using System;
 using System.Data;
 

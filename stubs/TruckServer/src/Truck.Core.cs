@@ -1,3 +1,5 @@
+// Stands in for the program's server: ITruck's login, keep-alive (Echo) and disconnect, answered
+// by callbacks.
 using System;
 using System.Data;
 using System.Linq;

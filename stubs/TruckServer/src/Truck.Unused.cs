@@ -1,4 +1,5 @@
-// Operations of TruckComm.ITruck not implemented yet, one line each (see Svc.Unused.cs).
+// Stands in for the program's server: the operations of TruckComm.ITruck that the program never calls,
+// one line each; each throws NotSupportedException.
 using System;
 using System.Data;
 
