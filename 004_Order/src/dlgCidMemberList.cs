@@ -15,12 +15,12 @@ namespace Order
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraGrid.GridControl grcList;
-        private DevExpress.XtraGrid.Views.Grid.GridView grdList;
-        private DevExpress.XtraGrid.Columns.GridColumn col0;
-        private DevExpress.XtraGrid.Columns.GridColumn col1;
-        private DevExpress.XtraGrid.Columns.GridColumn col2;
-        private DevExpress.XtraGrid.Columns.GridColumn col3;
-        private DevExpress.XtraGrid.Columns.GridColumn col4;
+        protected DevExpress.XtraGrid.Views.Grid.GridView grdList;
+        protected DevExpress.XtraGrid.Columns.GridColumn col0;
+        protected DevExpress.XtraGrid.Columns.GridColumn col1;
+        protected DevExpress.XtraGrid.Columns.GridColumn col2;
+        protected DevExpress.XtraGrid.Columns.GridColumn col3;
+        protected DevExpress.XtraGrid.Columns.GridColumn col4;
 
         public dlgCidMemberList(DataTable dtList)
         {

@@ -176,11 +176,11 @@ namespace Order
 
         private DevExpress.XtraEditors.PanelControl panSearch;
         private DevExpress.XtraEditors.LabelControl labDate;
-        private DevExpress.XtraEditors.DateEdit daeFrDate;
+        protected DevExpress.XtraEditors.DateEdit daeFrDate;
         private DevExpress.XtraEditors.LabelControl labTilde;
-        private DevExpress.XtraEditors.DateEdit daeToDate;
+        protected DevExpress.XtraEditors.DateEdit daeToDate;
         private DevExpress.XtraEditors.SimpleButton btnSearch;
-        private DevExpress.XtraGrid.GridControl grcList;
+        protected DevExpress.XtraGrid.GridControl grcList;
         private DevExpress.XtraGrid.Views.Grid.GridView grdList;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;

@@ -13,7 +13,7 @@ namespace Order
     {
         private ProxySingleton.Proxy_Singleton proxy;
         private string _ProxyReturn;
-        private string PROGRAM_ID = "OR231";
+        protected string PROGRAM_ID = "OR231";
 
         public frmShareOrderDayList()
         {
@@ -37,7 +37,7 @@ namespace Order
             grdList.Columns["ORDER_DATE"].DisplayFormat.Format = new clsDateTimeFormatter();    //년월일
         }
 
-        private void btnSearch_Click(object sender, EventArgs e)
+        protected void btnSearch_Click(object sender, EventArgs e)
         {
             DataTable dt = null;
 
