@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -150,20 +151,42 @@ namespace Tests
         }
 
         [Fact]
-        public void MemoIsSavedAndListed()
+        public void MemoBesideMemberInfoTakesInputAndIsSaved()
         {
             string memo = "야간 상차 가능 " + DateTime.Now.ToString("HHmmss");
-            var dlg = Open(new dlgMemberMemo { mCarCode = 1001 });
+            // whether the window takes input: Mono disables the other windows natively for a modal loop
+            Func<Form, bool> takesInput = f => (bool)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI")
+                .GetMethod("IsEnabled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, new object[] { f.Handle });
+            var mgr = Open(new frmMemberMgr());
+            bool usable = false;
+            DataRow[] rows = null;
+            string left = null;
+            DateTime start = DateTime.Now;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                // 회원 정보 (modal, as the member list opens it) shows the member's memo window beside it
+                var dlg = mgr.OwnedForms.OfType<dlgMemberMgr>().FirstOrDefault(d => d.Visible);
+                var memoForm = dlg?.OwnedForms.OfType<dlgMemberMemo>().FirstOrDefault(m => m.Visible);
+                if (memoForm == null || !takesInput(memoForm) && (DateTime.Now - start).TotalSeconds < 5) return;
+                timer.Stop();
+                usable = takesInput(memoForm);
+                SetText(memoForm, "mmeMemo", memo);
+                Click(memoForm, "btnSave_Click");
+                rows = Rows(memoForm, "grdMemoList").Select("MEMO = '" + memo + "'");
+                left = Get<MemoEdit>(memoForm, "mmeMemo").Text;
+                dlg.Close();
+            };
             try
             {
-                SetText(dlg, "mmeMemo", memo);
-                Click(dlg, "btnSave_Click");
-                DataRow[] rows = Rows(dlg, "grdMemoList").Select("MEMO = '" + memo + "'");
-                Assert.Single(rows);
-                Assert.Equal(Proxy_Singleton.GetInstance().UserName, rows[0]["ISRT_NAME"]);
-                Assert.Equal("", Get<MemoEdit>(dlg, "mmeMemo").Text);
+                timer.Start();
+                Call(mgr, "showMember", 1001);
             }
-            finally { dlg.Close(); dlg.Dispose(); }
+            finally { timer.Dispose(); mgr.Close(); mgr.Dispose(); }
+            Assert.True(usable, "the memo window takes no input while 회원 정보 is open");
+            Assert.Single(rows);
+            Assert.Equal(Proxy_Singleton.GetInstance().UserName, rows[0]["ISRT_NAME"]);
+            Assert.Equal("", left);
         }
 
         [Fact]

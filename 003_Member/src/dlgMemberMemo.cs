@@ -32,6 +32,8 @@ namespace Member
             // 회원 정보 창과 함께 닫힘 (Mono는 Owner가 닫혀도 소유한 폼을 닫지 않음)
             if (this.Owner != null)
                 this.Owner.FormClosed += (s, ev) => this.Close();
+            // 회원 정보 창의 모달 루프는 Mono에서 이 창을 띄운 Load 뒤에 시작되어 이 창도 막음 (Windows는 Load 전): 루프가 돈 뒤 다시 살림
+            BeginInvoke((Action)(() => { this.Enabled = false; this.Enabled = true; }));
             grdMemoList.Columns["MEMO_DATE"].DisplayFormat.Format = new clsDateTimeFormatter();
             getMemoList();
         }
