@@ -115,7 +115,18 @@ namespace DevExpress.XtraGrid
     sealed class GridDataGridView : DataGridView
     {
         internal Action<KeyEventArgs> EnterDown;
-        protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter) EnterDown(e); else base.OnKeyDown(e); }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) { EnterDown(e); return; }
+            // Where no whole row is displayed, Mono's scroll to the new current row throws after the row has
+            // moved, before CurrentCellChanged: the grid is scrolled to it and the change raised here.
+            try { base.OnKeyDown(e); }
+            catch (ArgumentOutOfRangeException) when (DisplayedRowCount(false) == 0 && CurrentCell != null)
+            {
+                FirstDisplayedScrollingRowIndex = CurrentCell.RowIndex;
+                OnCurrentCellChanged(EventArgs.Empty);
+            }
+        }
     }
 
     public partial class ViewRepositoryCollection : System.Collections.ObjectModel.Collection<BaseView>
