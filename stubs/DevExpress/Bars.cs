@@ -12,8 +12,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemVisibility { Always, Never, OnlyInRuntime }
+    public enum BarItemLinkAlignment { Default, Right }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 

@@ -20,7 +20,6 @@ namespace DevExpress.XtraBars.Docking
 
     public partial class DockManager : Component, ISupportInitialize
     {
-        public DockManager() { }
         public DockManager(IContainer container) { container?.Add(this); }
 
         public AutoHideContainerCollection AutoHideContainers { get; } = new AutoHideContainerCollection();
@@ -71,7 +70,6 @@ namespace DevExpress.XtraBars.Docking
         public int SavedIndex { get; set; }
         public DockVisibility Visibility { get => mVisibility; set { mVisibility = value; ApplyVisibility(); } }
 
-        public new void Show() { Visibility = DockVisibility.Visible; }
         public new void Hide() { Visibility = DockVisibility.Hidden; }
 
         /// <summary>Hides the panel at once: an auto-hidden panel slides back to its tab, another one becomes hidden.</summary>

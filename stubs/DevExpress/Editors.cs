@@ -15,33 +15,12 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum LabelAutoSizeMode { Default, None }
+    public enum ImageLocation { Default, TopCenter, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter }
 
     public partial class XtraForm : Form
     {
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool AllowFormSkin { get; set; } = true;
-        public DefaultBoolean FormBorderEffect { get; set; }
-    }
-
-    public partial class XtraUserControl : UserControl
-    {
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
-
-    public static partial class XtraMessageBox
-    {
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
-        public static DialogResult Show(IWin32Window owner, string text) => MessageBox.Show(owner, text);
-        public static DialogResult Show(IWin32Window owner, string text, string caption) => MessageBox.Show(owner, text, caption);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
     }
 
     /// <summary>Applies the colours and font of an AppearanceObject to a control when they change.</summary>
@@ -62,11 +41,7 @@ namespace DevExpress.XtraEditors
 
     public partial class BaseControl : Control
     {
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public object MenuManager { get; set; }
-        public string ToolTip { get; set; }
-        public ToolTipController ToolTipController { get; set; }
-        public SuperToolTip SuperTip { get; set; }
     }
 
     /// <summary>Base of all editors: EditValue, Properties, events forwarded from the hosted control.</summary>
@@ -103,7 +78,6 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
         public bool IsModified { get; set; }
         public string ErrorText { get; set; }
-        public bool InplaceType => false;
         public new bool TabStop { get => Inner.TabStop; set => Inner.TabStop = value; }
         public override bool Focused => base.Focused || (Inner != null && Inner.Focused);
         public new bool Focus() { return Inner.Focus(); }
@@ -148,10 +122,7 @@ namespace DevExpress.XtraEditors
         internal virtual void OnPropertiesChanged() { if (Inner != null) UpdateInner(); }
 
         public override string Text { get => Inner == null ? "" : Inner.Text; set => EditValue = value; }
-        public virtual string DisplayText => fProperties.GetDisplayText(fEditValue);
-        public virtual void Reset() { EditValue = null; }
         public virtual void SelectAll() { if (Inner is TextBoxBase t) t.SelectAll(); }
-        public virtual bool DoValidate() { return true; }
         public virtual void ShowPopup() { }
         public virtual void ClosePopup() { }
 
@@ -209,15 +180,6 @@ namespace DevExpress.XtraEditors
             }
             base.OnPropertiesChanged();
         }
-        public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
-        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
-        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
-        public void DeselectAll() { Box?.DeselectAll(); }
-        public void Select(int start, int length) { Box?.Select(start, length); }
-        public void ScrollToCaret() { Box?.ScrollToCaret(); }
-        public void Paste(string text) { if (Box != null) Box.SelectedText = text; }
-        public bool IsEditorActive => Focused;
-        public int MaxLength { get => Properties.MaxLength; set => Properties.MaxLength = value; }
     }
 
     public partial class MemoEdit : TextEdit
@@ -236,7 +198,6 @@ namespace DevExpress.XtraEditors
             if (Box != null) { Box.ScrollBars = Properties.ScrollBars; Box.WordWrap = Properties.WordWrap; Box.AcceptsTab = Properties.AcceptsTab; }
             base.OnPropertiesChanged();
         }
-        public string[] Lines { get => Box.Lines; set => Box.Lines = value; }
     }
 
     /// <summary>A text editor with its editor buttons drawn as small buttons on the right.</summary>
@@ -278,21 +239,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class HyperLinkEdit : ButtonEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemHyperLinkEdit();
-        public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
-    }
-
     public partial class PopupBaseEdit : ButtonEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public bool IsPopupOpen { get; protected set; }
-        public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
-        public event CancelEventHandler QueryPopUp { add { Properties.QueryPopUp += value; } remove { Properties.QueryPopUp -= value; } }
-        public event CloseUpEventHandler CloseUp { add { Properties.CloseUp += value; } remove { Properties.CloseUp -= value; } }
-        public event EventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
         public override void ShowPopup()
         {
             if (IsPopupOpen || (Properties.ReadOnly && Properties.AllowDropDownWhenReadOnly != DefaultBoolean.True) || !Properties.RaiseQueryPopUp(this)) return;
@@ -301,7 +252,6 @@ namespace DevExpress.XtraEditors
             Properties.RaisePopup(this);
         }
         public override void ClosePopup() { if (IsPopupOpen) DoClosePopup(true); }
-        public void CancelPopup() { if (IsPopupOpen) DoClosePopup(false); }
         protected virtual void DoShowPopup() { }
         protected virtual void DoClosePopup(bool accept)
         {
@@ -389,9 +339,6 @@ namespace DevExpress.XtraEditors
             get => Properties.GetIndexByKeyValue(EditValue);
             set => EditValue = value < 0 ? null : Properties.GetDataSourceValue(Properties.ValueMember, value);
         }
-        public object GetColumnValue(string fieldName) { return Properties.GetDataSourceValue(fieldName, ItemIndex); }
-        public object GetColumnValue(LookUpColumnInfo column) { return GetColumnValue(column.FieldName); }
-        public object GetSelectedDataRow() { int i = ItemIndex; return i < 0 ? null : Properties.GetRows()[i]; }
         public override string Text { get => Inner == null ? "" : Properties.GetDisplayText(EditValue); set => EditValue = Properties.GetKeyValueByDisplayText(value); }
     }
 
@@ -400,19 +347,11 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
     }
 
-    public partial class GridLookUpEdit : LookUpEditBase
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEdit();
-        public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)base.Properties;
-    }
-
     /// <summary>Combo of Properties.Items; EditValue is the selected item (or the typed text).</summary>
     public partial class ComboBoxEdit : ComboBoxEditBase
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
-        public event EventHandler SelectedIndexChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
-        public event EventHandler SelectedValueChanged { add { Properties.SelectedValueChanged += value; } remove { Properties.SelectedValueChanged -= value; } }
         internal override void OnPropertiesChanged()
         {
             if (Combo != null)
@@ -446,11 +385,8 @@ namespace DevExpress.XtraEditors
             get => IndexOf(EditValue);
             set { object v = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; if (!Equals(v, EditValue)) { EditValue = v; Properties.RaiseSelectedIndexChanged(this); } }
         }
-        public object SelectedItem { get => SelectedIndex < 0 ? null : Properties.Items[SelectedIndex]; set => SelectedIndex = IndexOf(value); }
         public override string Text { get => Inner == null ? "" : Inner.Text; set => EditValue = value; }
     }
-
-    public partial class ImageComboBoxEdit : ComboBoxEdit { }
 
     /// <summary>Checked list in a drop-down; EditValue is the checked values joined by ", ".</summary>
     public partial class CheckedComboBoxEdit : PopupBaseEdit
@@ -474,7 +410,6 @@ namespace DevExpress.XtraEditors
             SetEditValueCore(string.Join(Sep, parts), true);
             UpdateInner();
         }
-        public void SetEditValue(object value) { EditValue = value; }
         public override object EditValue
         {
             get => base.EditValue;
@@ -487,7 +422,6 @@ namespace DevExpress.XtraEditors
             }
         }
         public void CheckAll() { foreach (CheckedListBoxItem i in Properties.Items) i.CheckState = CheckState.Checked; RefreshEditValue(); }
-        public void UnCheckAll() { foreach (CheckedListBoxItem i in Properties.Items) i.CheckState = CheckState.Unchecked; RefreshEditValue(); }
         protected override void UpdateInnerCore() { Box.Text = Properties.GetDisplayText(EditValue); }
         protected override void DoShowPopup()
         {
@@ -565,7 +499,6 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
         public PopupContainerEdit OwnerEdit { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
     /// <summary>Date editor: a text box whose typed date is taken on Enter or on leaving it, and a calendar drop-down; EditValue is a DateTime or null.</summary>
@@ -630,13 +563,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class TimeEdit : ButtonEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTimeEdit();
-        public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
-        public DateTime Time { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
-    }
-
     /// <summary>Number editor on a NumericUpDown; EditValue is a decimal.</summary>
     public partial class SpinEdit : ButtonEdit
     {
@@ -693,8 +619,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class CalcEdit : SpinEdit { }
-
     /// <summary>Check box; EditValue is ValueChecked or ValueUnchecked.</summary>
     public partial class CheckEdit : BaseEdit
     {
@@ -724,7 +648,6 @@ namespace DevExpress.XtraEditors
             get => RepositoryItemLookUpEditBase.SameValue(EditValue, Properties.ValueChecked);
             set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked;
         }
-        public CheckState CheckState { get => Checked ? CheckState.Checked : CheckState.Unchecked; set => Checked = value == CheckState.Checked; }
         public override string Text { get => Inner == null ? "" : Properties.Caption; set => Properties.Caption = value; }
     }
 
@@ -812,37 +735,6 @@ namespace DevExpress.XtraEditors
         public override string Text { get => fIndex >= 0 && fIndex < Properties.Items.Count ? Properties.Items[fIndex].Description : ""; set { } }
     }
 
-    public partial class PictureEdit : BaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPictureEdit();
-        public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
-        protected override Control CreateInner() => new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
-        public Image Image { get => EditValue as Image; set => EditValue = value; }
-        protected override void UpdateInnerCore() { ((PictureBox)Inner).Image = EditValue as Image; }
-    }
-
-    public partial class ProgressBarControl : BaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemProgressBar();
-        public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
-        protected override Control CreateInner() => new ProgressBar();
-        protected override void UpdateInnerCore()
-        {
-            var b = (ProgressBar)Inner; b.Minimum = Properties.Minimum; b.Maximum = Properties.Maximum;
-            int.TryParse(Convert.ToString(EditValue), out int v); b.Value = Math.Max(b.Minimum, Math.Min(b.Maximum, v));
-        }
-        public int Position { get => int.TryParse(Convert.ToString(EditValue), out int v) ? v : 0; set => EditValue = value; }
-        public void PerformStep() { Position += Properties.Step; }
-    }
-
-    public partial class MarqueeProgressBarControl : BaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMarqueeProgressBar();
-        public new RepositoryItemMarqueeProgressBar Properties => (RepositoryItemMarqueeProgressBar)base.Properties;
-        protected override Control CreateInner() => new ProgressBar { Style = ProgressBarStyle.Marquee };
-        protected override void UpdateInnerCore() { }
-    }
-
     public partial class LabelControl : Label
     {
         LabelAutoSizeMode fMode;
@@ -851,22 +743,11 @@ namespace DevExpress.XtraEditors
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public LabelAutoSizeMode AutoSizeMode { get => fMode; set { fMode = value; AutoSize = value != LabelAutoSizeMode.None; } }
         public new BorderStyles BorderStyle { get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple; set => base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
-        public DevExpress.XtraEditors.LabelLineOrientation LineOrientation { get; set; }
-        public bool LineVisible { get; set; }
-        public bool AllowHtmlString { get; set; }
-        public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
-        public new ImageAlignToText ImageAlignToText { get; set; }
-        public object MenuManager { get; set; }
     }
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
-    public partial class LabelControlImageOptions { public Image Image { get; set; } }
 
     public partial class SimpleButtonImageOptions
     {
         internal SimpleButton Owner;
-        public Image Image { get => Owner.Image; set => Owner.Image = value; }
-        public ImageLocation Location { get => Owner.ImageLocation; set => Owner.ImageLocation = value; }
     }
 
     public partial class SimpleButton : Button
@@ -874,10 +755,6 @@ namespace DevExpress.XtraEditors
         ImageLocation fLocation;
         public SimpleButton() { AppearanceBinder.Bind(Appearance, this); ImageOptions = new SimpleButtonImageOptions { Owner = this }; UseVisualStyleBackColor = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public SimpleButtonImageOptions ImageOptions { get; }
         public ImageLocation ImageLocation
         {
@@ -895,13 +772,7 @@ namespace DevExpress.XtraEditors
                 }
             }
         }
-        public object ImageList { get; set; }
-        public int ImageIndex { get; set; } = -1;
         public bool AllowFocus { get => TabStop; set => TabStop = value; }
-        public bool AllowHtmlDraw { get; set; }
-        public BorderStyles ButtonStyle { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
-        public object MenuManager { get; set; }
         // Mono draws no caption whose line is taller than the button's text area (its client area less 4 pixels
         // a side), where Windows draws it clipped: the text area is lent what the line lacks.
         protected override void OnLayout(LayoutEventArgs e)
@@ -911,11 +782,6 @@ namespace DevExpress.XtraEditors
             base.OnLayout(e);
         }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); PerformLayout(); }
-    }
-
-    public partial class DropDownButton : SimpleButton
-    {
-        public object DropDownControl { get; set; }
     }
 
     public partial class PanelControl : Panel, ISupportInitialize
@@ -930,8 +796,6 @@ namespace DevExpress.XtraEditors
             get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple;
             set => base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
         }
-        public object ContentImage { get; set; }
-        public bool AlwaysScrollActiveControlIntoView { get; set; }
     }
 
     /// <summary>A panel with its caption (Text) drawn in a band at the top.</summary>
@@ -942,7 +806,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public bool ShowCaption { get; set; } = true;
         public Locations CaptionLocation { get; set; }
-        public GroupControlImageOptions CaptionImageOptions { get; } = new GroupControlImageOptions();
         public override Rectangle DisplayRectangle
         {
             get { var r = base.DisplayRectangle; if (ShowCaption) { r.Y += CaptionHeight; r.Height -= CaptionHeight; } return r; }
@@ -958,26 +821,14 @@ namespace DevExpress.XtraEditors
                 AppearanceCaption.ForeColor.IsEmpty ? ForeColor : AppearanceCaption.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
     }
-    public partial class GroupControlImageOptions { public Image Image { get; set; } }
 
     public partial class XtraScrollableControl : Panel
     {
         public XtraScrollableControl() { AutoScroll = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool FireScrollEventOnMouseWheel { get; set; }
     }
 
-    public partial class SplitterControl : Splitter
-    {
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
-
-    public partial class ListBoxControl : ListBox
-    {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
+    public partial class SplitterControl : Splitter { }
 }
 
 namespace DevExpress.XtraEditors.ViewInfo { public partial class BaseEditViewInfo { } }

@@ -15,7 +15,6 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -25,7 +24,6 @@ namespace DevExpress.Utils
     public partial class DXMouseEventArgs : MouseEventArgs
     {
         public DXMouseEventArgs(MouseButtons b, int clicks, int x, int y, int delta) : base(b, clicks, x, y, delta) { }
-        public bool Handled { get; set; }
         public static DXMouseEventArgs GetMouseArgs(EventArgs e) => e as DXMouseEventArgs ?? (e is MouseEventArgs m ? new DXMouseEventArgs(m.Button, m.Clicks, m.X, m.Y, m.Delta) : null);
     }
 }
@@ -37,8 +35,6 @@ namespace DevExpress.XtraGrid
     public partial class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = -2147483648;
-        public const int AutoFilterRowHandle = -2147483646;
-        public const int NewItemRowHandle = -2147483647;
         object fDataSource;
         BaseView fMainView;
         internal readonly DataGridView Dgv;
@@ -70,7 +66,6 @@ namespace DevExpress.XtraGrid
         }
         public void BeginInit() { }
         public void EndInit() { (fMainView as ColumnView)?.Rebuild(); }
-        public DataGridView InnerGrid => Dgv;
         public override ContextMenuStrip ContextMenuStrip { get => base.ContextMenuStrip; set { base.ContextMenuStrip = value; Dgv.ContextMenuStrip = value; } }
 
         public object DataSource { get => fDataSource; set { fDataSource = value; (fMainView as ColumnView)?.Rebind(); OnDataSourceChanged(EventArgs.Empty); } }
@@ -86,29 +81,14 @@ namespace DevExpress.XtraGrid
                 if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); (value as ColumnView)?.Rebind(); }
             }
         }
-        public BaseView DefaultView => fMainView;
-        public BaseView FocusedView { get => fMainView; set { } }
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
-        public ViewRepositoryCollection Views => ViewCollection;
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public object MenuManager { get; set; }
-        public bool UseEmbeddedNavigator { get; set; }
         public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
-        public object ExternalRepository { get; set; }
-        public object ToolTipController { get; set; }
-        public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public new bool Focus() { return Dgv.Focus(); }
         protected override void Select(bool directed, bool forward) { Dgv.Focus(); }
         public void RefreshDataSource() { (fMainView as ColumnView)?.Rebind(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
-        public void ForceInitialize() { (fMainView as ColumnView)?.Rebuild(); }
-        public void ExportToXlsx(string path) { (fMainView as ColumnView)?.ExportToXlsx(path); }
-        public void ExportToXls(string path) { (fMainView as ColumnView)?.ExportToXls(path); }
-        public void ShowPrintPreview() { (fMainView as ColumnView)?.ShowPrintPreview(); }
-        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
-        public void Print() { }
     }
 
     /// <summary>Enter stays on the focused row and reaches KeyDown/KeyPress, as in a DevExpress grid (a DataGridView moves down).</summary>
@@ -133,37 +113,20 @@ namespace DevExpress.XtraGrid
     {
         public void AddRange(BaseView[] views) { foreach (var v in views) if (!Contains(v)) Add(v); }
     }
-    public partial class EmbeddedNavigator { public bool Enabled { get; set; } = true; public bool Visible { get; set; } }
-    public partial class GridLevelNode { public string RelationName { get; set; } public BaseView LevelTemplate { get; set; } public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection(); }
-    public partial class GridLevelTree : GridLevelNode { }
-    public partial class GridLevelNodeCollection : System.Collections.ObjectModel.Collection<GridLevelNode> { public void AddRange(GridLevelNode[] n) { foreach (var x in n) Add(x); } }
+    public partial class EmbeddedNavigator { public bool Enabled { get; set; } = true; }
 
     public partial class GridSummaryItem
     {
-        public GridSummaryItem() { }
         public GridSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, string displayFormat) { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
         public DevExpress.Data.SummaryItemType SummaryType { get; set; }
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
-        public object Tag { get; set; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
     }
     public partial class GridColumnSummaryItem : GridSummaryItem
     {
-        public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, string displayFormat) : base(type, fieldName, displayFormat) { }
-        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type) { SummaryType = type; }
-    }
-    public partial class GridGroupSummaryItem : GridSummaryItem
-    {
-        public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, GridColumn showIn, string displayFormat) : base(type, fieldName, displayFormat) { }
     }
     public partial class GridColumnSummaryItemCollection : System.Collections.ObjectModel.Collection<GridSummaryItem>
-    {
-        public void AddRange(GridSummaryItem[] items) { foreach (var i in items) Add(i); }
-    }
-    public partial class GridGroupSummaryItemCollection : System.Collections.ObjectModel.Collection<GridSummaryItem>
     {
         public void AddRange(GridSummaryItem[] items) { foreach (var i in items) Add(i); }
     }
@@ -273,8 +236,7 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith }
-    public enum FixedStyle { None, Left, Right }
+    public enum AutoFilterCondition { Default, Contains }
 
     public partial class OptionsColumn
     {
@@ -283,21 +245,10 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get => fAllowEdit; set { fAllowEdit = value; Owner?.Changed(); } }
         public bool ReadOnly { get => fReadOnly; set { fReadOnly = value; Owner?.Changed(); } }
         public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean AllowMerge { get; set; }
     }
     public partial class OptionsColumnFilter
     {
         public AutoFilterCondition AutoFilterCondition { get; set; }
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean ImmediateUpdateAutoFilter { get; set; }
     }
 
     /// <summary>One column of a view: what it shows (FieldName or UnboundExpression), where and how.</summary>
@@ -312,15 +263,12 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public string FieldName { get => fField; set { fField = value ?? ""; Changed(); } }
         public string Caption { get => fCaption ?? fField; set { fCaption = value; Changed(); } }
-        public string CustomizationCaption { get; set; }
         public bool Visible { get => fVisible; set { fVisible = value; if (value && fVisibleIndex < 0 && View != null) fVisibleIndex = View.Columns.Count(c => c.fVisibleIndex >= 0); if (!value) fVisibleIndex = -1; Changed(); } }
         public int VisibleIndex { get => fVisibleIndex; set { fVisibleIndex = value; fVisible = value >= 0; Changed(); } }
         public int Width { get => fWidth; set { fWidth = value; Changed(); } }
         public int MinWidth { get; set; } = 20;
-        public int MaxWidth { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public RepositoryItem ColumnEdit { get => fEdit; set { fEdit = value; Changed(); } }
-        public RepositoryItem RealColumnEdit => fEdit;
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get => fUnbound; set { fUnbound = value ?? ""; Changed(); } }
         public OptionsColumn OptionsColumn { get; }
@@ -328,18 +276,8 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
-        public GridSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public ColumnFilterMode FilterMode { get; set; }
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
-        public FixedStyle Fixed { get; set; }
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
         public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
-        public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
-        public ColumnView ViewBase => View;
-        public void BestFit() { }
         public override string ToString() => Caption;
     }
 
@@ -350,9 +288,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
         public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
         protected override void InsertItem(int index, GridColumn item) { item.View = View; base.InsertItem(index, item); View?.ColumnsChanged(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); View?.ColumnsChanged(); }
         protected override void ClearItems() { base.ClearItems(); View?.ColumnsChanged(); }
@@ -360,7 +295,6 @@ namespace DevExpress.XtraGrid.Columns
 
     public partial class GridColumnSortInfo
     {
-        public GridColumnSortInfo() { }
         public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
         public GridColumn Column { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
@@ -369,6 +303,5 @@ namespace DevExpress.XtraGrid.Columns
     {
         internal ColumnView View;
         public void AddRange(GridColumnSortInfo[] items) { foreach (var i in items) Add(i); View?.ApplySort(); }
-        public void ClearAndAddRange(GridColumnSortInfo[] items) { Clear(); AddRange(items); }
     }
 }

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -18,7 +17,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+    public enum ShowButtonModeEnum { Default, ShowAlways }
 
     public partial class FocusedRowChangedEventArgs : EventArgs
     {
@@ -59,8 +58,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public virtual GridControl GridControl { get; set; }
         public string Name { get; set; }
-        public object Tag { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
         public event EventHandler Click;
@@ -70,9 +67,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event KeyPressEventHandler KeyPress;
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
-        public event MouseEventHandler MouseMove;
-        public event EventHandler GotFocus;
-        public event EventHandler LostFocus;
         internal void RaiseClick(EventArgs e) { Click?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e) ?? e); }
         internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e) ?? e); }
         internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
@@ -80,16 +74,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
         internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e)); }
         internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e)); }
-        internal void RaiseMouseMove(MouseEventArgs e) { MouseMove?.Invoke(this, e); }
-        public bool IsFocusedView => GridControl != null && GridControl.ContainsFocus;
         public virtual void Focus() { GridControl?.Focus(); }
-        public virtual void LayoutChanged() { }
         public virtual void RefreshData() { }
-        public virtual void BeginUpdate() { }
-        public virtual void EndUpdate() { }
-        public virtual void BeginDataUpdate() { }
-        public virtual void EndDataUpdate() { }
-        public void Invalidate() { GridControl?.Invalidate(true); }
     }
 
     public partial class ColumnViewOptionsBehavior
@@ -99,15 +85,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable { get => fEditable; set { fEditable = value; Owner?.ApplyOptions(); } }
         public bool ReadOnly { get => fReadOnly; set { fReadOnly = value; Owner?.ApplyOptions(); } }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; }
-        public bool FocusLeaveOnTab { get; set; }
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public DevExpress.XtraGrid.Views.Grid.EditorShowMode EditorShowMode { get; set; }
-        public bool AllowFixedGroups { get; set; }
-        public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
     }
     public partial class ColumnViewOptionsSelection
     {
@@ -115,11 +92,7 @@ namespace DevExpress.XtraGrid.Views.Base
         bool fMulti;
         public bool MultiSelect { get => fMulti; set { fMulti = value; Owner?.ApplyOptions(); } }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
-        public bool InvertSelection { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
-        public bool UseIndicatorForSelection { get; set; } = true;
     }
     public partial class ColumnViewOptionsView
     {
@@ -133,24 +106,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowFooter { get; set; }
         public bool ShowAutoFilterRow { get; set; }
         public bool RowAutoHeight { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public bool ShowViewCaption { get; set; }
-        public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowButtonMode { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GroupDrawMode GroupDrawMode { get; set; }
-        public DevExpress.XtraGrid.Views.Grid.NewItemRowPosition NewItemRowPosition { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowFilterPanelMode { get; set; }
-        public bool AllowCellMerge { get; set; }
     }
     public partial class ColumnViewOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
         public bool EnableFooterMenu { get; set; } = true;
         public bool EnableGroupPanelMenu { get; set; } = true;
-        public bool ShowAutoFilterRowItem { get; set; } = true;
     }
     public partial class ColumnViewOptionsPrint
     {
@@ -158,22 +120,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool PrintHeader { get; set; } = true;
         public bool PrintFooter { get; set; } = true;
         public bool PrintGroupFooter { get; set; } = true;
-        public bool PrintHorzLines { get; set; } = true;
-        public bool PrintVertLines { get; set; } = true;
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool UsePrintStyles { get; set; } = true;
-        public bool ExpandAllDetails { get; set; }
     }
     public partial class ColumnViewOptionsCustomization
     {
         public bool AllowFilter { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
     }
-    public partial class ColumnViewOptionsFind { public bool AlwaysVisible { get; set; } }
 
     /// <summary>A DataView's rows in another order, showing the view's columns.</summary>
     sealed class SortedRows : List<DataRowView>, ITypedList
@@ -212,20 +163,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsMenu OptionsMenu { get; } = new ColumnViewOptionsMenu();
         public ColumnViewOptionsPrint OptionsPrint { get; } = new ColumnViewOptionsPrint();
         public ColumnViewOptionsCustomization OptionsCustomization { get; } = new ColumnViewOptionsCustomization();
-        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
-        public string ActiveFilterString { get; set; } = "";
-        public bool ActiveFilterEnabled { get; set; } = true;
         public string ViewCaption { get; set; }
-        public object Images { get; set; }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event EventHandler EndSorting;
         public event EventHandler StartSorting;
-        public event EventHandler ColumnFilterChanged;
         public event EventHandler DataSourceChanged;
         public event CancelEventHandler ShowingEditor;
 
@@ -395,31 +340,15 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             fRows = new SortedRows(fView, rows);
         }
-        void EnsureBuilt() { if (fDirty && fInit) Rebuild(); }
         #endregion
 
         #region rows and cells
         public int RowCount => fRows.Count;
-        public int DataRowCount => fRows.Count;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
-        public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);
-        public bool IsGroupRow(int rowHandle) => false;
-        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
         public object GetRow(int rowHandle) => IsDataRow(rowHandle) ? fRows[rowHandle] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
         public DataRow GetFocusedDataRow() => GetDataRow(fFocused);
-        public object GetFocusedRow() => GetRow(fFocused);
         public int GetDataSourceRowIndex(int rowHandle) { var r = GetDataRow(rowHandle); return r != null ? r.Table.Rows.IndexOf(r) : IsDataRow(rowHandle) ? rowHandle : -1; }
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            if (fView == null) return dataSourceIndex;
-            if (dataSourceIndex < 0 || dataSourceIndex >= fView.Table.Rows.Count) return GridControl.InvalidRowHandle;
-            var row = fView.Table.Rows[dataSourceIndex];
-            for (int i = 0; i < RowCount; i++) if (GetDataRow(i) == row) return i;
-            return GridControl.InvalidRowHandle;
-        }
-        public int GetVisibleIndex(int rowHandle) => rowHandle;
-        public int GetVisibleRowHandle(int visibleIndex) => visibleIndex;
         object FieldValue(object row, string field)
         {
             if (row == null) return null;
@@ -440,17 +369,11 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => DisplayText(column, GetRowCellValue(rowHandle, column), rowHandle);
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c == null ? Convert.ToString(GetRowCellValue(rowHandle, fieldName)) : GetRowCellDisplayText(rowHandle, c); }
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(fFocused, column);
-        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(fFocused, fieldName);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(fFocused, column);
-        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(fFocused, fieldName);
-        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => fView != null && listSourceRowIndex >= 0 && listSourceRowIndex < fView.Table.Rows.Count ? fView.Table.Rows[listSourceRowIndex][fieldName] : null;
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null) return;
             SetRowCellValue(rowHandle, column.FieldName, value, column);
         }
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, fieldName, value, Columns.ColumnByFieldName(fieldName)); }
         void SetRowCellValue(int rowHandle, string fieldName, object value, GridColumn column)
         {
             object row = GetRow(rowHandle);
@@ -460,11 +383,6 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             Dgv?.Invalidate();
         }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(fFocused, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(fFocused, fieldName, value); }
-        public void DeleteRow(int rowHandle) { if (GetRow(rowHandle) is DataRowView rv) rv.Row.Delete(); }
-        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(x => x)) DeleteRow(h); }
-        public void AddNewRow() { if (fView != null) { fView.Table.Rows.Add(fView.Table.NewRow()); FocusedRowHandle = RowCount - 1; } }
         #endregion
 
         #region focus and selection
@@ -525,39 +443,19 @@ namespace DevExpress.XtraGrid.Views.Base
             if (OptionsSelection.MultiSelect && dgv != null && dgv.SelectedRows.Count > 0) return dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
             return IsDataRow(fFocused) ? new[] { fFocused } : new int[0];
         }
-        public int SelectedRowsCount => GetSelectedRows().Length;
         public void SelectRow(int rowHandle) { if (Dgv != null && rowHandle >= 0 && rowHandle < Dgv.Rows.Count) Dgv.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (Dgv != null && rowHandle >= 0 && rowHandle < Dgv.Rows.Count) Dgv.Rows[rowHandle].Selected = false; }
-        public void SelectAll() { Dgv?.SelectAll(); }
         public void ClearSelection() { Dgv?.ClearSelection(); }
-        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
         public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
-        public void MoveNext() { FocusedRowHandle = fFocused + 1; }
-        public void MovePrev() { FocusedRowHandle = fFocused - 1; }
         public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(RowCount - 1, fFocused + delta)); }
         public int TopRowIndex
         {
             get => Dgv?.FirstDisplayedScrollingRowIndex ?? 0;
             set { if (Dgv != null && value >= 0 && value < Dgv.Rows.Count) try { Dgv.FirstDisplayedScrollingRowIndex = value; } catch (InvalidOperationException) { } }
         }
-        public void MakeRowVisible(int rowHandle) { TopRowIndex = rowHandle; }
         public override void Focus() { Dgv?.Focus(); }
-        public bool IsEditing => Dgv?.IsCurrentCellInEditMode ?? false;
-        public void ShowEditor() { Dgv?.BeginEdit(true); }
-        public void HideEditor() { Dgv?.EndEdit(); }
         public void CloseEditor() { Dgv?.EndEdit(); }
-        public bool PostEditor() { Dgv?.EndEdit(); return true; }
-        public bool UpdateCurrentRow() { PostEditor(); return true; }
         public override void RefreshData() { Dgv?.Invalidate(); }
-        public void RefreshRow(int rowHandle) { Dgv?.InvalidateRow(Math.Max(0, rowHandle)); }
-        public void ClearSorting() { SortInfo.Clear(); if (fView != null) fView.Sort = ""; }
-        public void ClearColumnsFilter() { ActiveFilterString = ""; }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
         public IList<GridColumn> VisibleColumns => Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList();
-        public int FindRow(object row) { for (int i = 0; i < RowCount; i++) if (Equals(fRows[i], row) || (fRows[i] as DataRowView)?.Row == row) return i; return GridControl.InvalidRowHandle; }
-        public int LocateByValue(string fieldName, object value) { for (int i = 0; i < RowCount; i++) if (RepositoryItemLookUpEditBase.SameValue(GetRowCellValue(i, fieldName), value)) return i; return GridControl.InvalidRowHandle; }
         #endregion
 
         #region display
@@ -629,22 +527,16 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToXlsx(string path, DevExpress.XtraPrinting.XlsxExportOptions options) { ExportToXlsx(path); }
         public void ExportToXls(string path) { GridExport.WriteXls(path, GetExportRows()); }
         public void ExportToXls(string path, DevExpress.XtraPrinting.XlsExportOptions options) { ExportToXls(path); }
-        public void ExportToCsv(string path) { File.WriteAllLines(path, GetExportRows().Select(r => string.Join(",", r.Select(v => "\"" + v.Replace("\"", "\"\"") + "\""))), new System.Text.UTF8Encoding(true)); }
         public void ShowPrintPreview() { DevExpress.XtraPrinting.PreviewForm.ShowTable(ViewCaption ?? GridControl?.FindForm()?.Text ?? "", GetExportRows()); }
-        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
-        public void Print() { }
-        public void PrintDialog() { }
         #endregion
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GroupDrawMode { Default, Standard, Office2003, Office }
-    public enum NewItemRowPosition { None, Top, Bottom }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum DrawFocusRectStyle { None, RowFocus }
+    public enum GroupDrawMode { Default, Standard }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
 
     public partial class RowClickEventArgs : DXMouseEventArgs
     {
@@ -658,7 +550,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -675,35 +566,16 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridViewAppearances
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
     }
 
     public partial class GridView : DevExpress.XtraGrid.Views.Base.ColumnView
     {
         public GridView() { }
-        public GridView(IContainer container) { container?.Add(this); }
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
-        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
-        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int RowHeight { get; set; } = -1;
-        public int ColumnPanelRowHeight { get; set; } = -1;
-        public int IndicatorWidth { get; set; } = -1;
         public int BestFitMaxRowCount { get; set; } = -1;
         public string GroupFormat { get; set; }
-        public int GroupCount => 0;
-        public GridView ParentView => null;
 
         public event RowClickEventHandler RowClick;
         public event RowStyleEventHandler RowStyle;
@@ -740,36 +612,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             return hi;
         }
-        public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
         public void BestFitColumns()
         {
             var dgv = GridControl?.Dgv;
             if (dgv == null || OptionsView.ColumnAutoWidth) return;
             try { dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); } catch (InvalidOperationException) { }
         }
-        public void BestFitColumns(bool onlyVisible) { BestFitColumns(); }
-        public void ShowCustomization() { }
-        public void SelectRange(int start, int end) { for (int i = Math.Min(start, end); i <= Math.Max(start, end); i++) SelectRow(i); }
     }
-
-    public partial class BandedGridView : GridView { }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnEdge, ColumnPanel, EmptyRow, GroupPanel, Footer, RowFooter, VScrollBar, HScrollBar }
+    public enum GridHitTest { None, RowCell, RowIndicator, Column, EmptyRow }
     public partial class GridHitInfo
     {
         public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; set; }
         public GridHitTest HitTest { get; set; }
         public Point HitPoint { get; set; }
-        public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row;
-        public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
-        public bool InDataRow => InRow && RowHandle >= 0;
-        public bool IsValid => true;
     }
 }
 

@@ -3,7 +3,6 @@
 // float bounds in hundredths of an inch. The preview draws every visible control's text, borders,
 // lines and pictures onto a page image (DevExpress.XtraPrinting.PreviewForm).
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -12,8 +11,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraReports.UI
 {
-    public enum LineDirection { Horizontal, Vertical, Slant, BackSlant }
-    public enum ImageSizeMode { Normal, StretchImage, AutoSize, ZoomImage, Squeeze, Tile, Cover }
+    public enum LineDirection { Horizontal, Vertical }
+    public enum ImageSizeMode { Normal, ZoomImage }
 
     public partial class XRControlCollection : System.Collections.ObjectModel.Collection<XRControl>
     {
@@ -21,27 +20,6 @@ namespace DevExpress.XtraReports.UI
         public XRControl this[string name] => this.FirstOrDefault(c => c.Name == name);
         public void AddRange(XRControl[] controls) { foreach (var c in controls) Add(c); }
         protected override void InsertItem(int index, XRControl item) { item.Parent = Owner; base.InsertItem(index, item); Owner?.OnChildrenChanged(); }
-    }
-
-    public partial class XRControlStyle
-    {
-        public Font Font { get; set; }
-        public Color ForeColor { get; set; }
-        public Color BackColor { get; set; }
-        public BorderSide Borders { get; set; }
-        public TextAlignment TextAlignment { get; set; }
-    }
-    public partial class StylePriority
-    {
-        public bool UseFont { get; set; } = true;
-        public bool UseForeColor { get; set; } = true;
-        public bool UseBackColor { get; set; } = true;
-        public bool UseBorders { get; set; } = true;
-        public bool UseBorderColor { get; set; } = true;
-        public bool UseBorderWidth { get; set; } = true;
-        public bool UseTextAlignment { get; set; } = true;
-        public bool UsePadding { get; set; } = true;
-        public bool UseBorderDashStyle { get; set; } = true;
     }
 
     public partial class XRControl : Component, ISupportInitialize
@@ -53,7 +31,6 @@ namespace DevExpress.XtraReports.UI
         public string Name { get; set; }
         public virtual string Text { get; set; } = "";
         public bool Visible { get; set; } = true;
-        public object Tag { get; set; }
         public XRControl Parent { get; internal set; }
         public XRControlCollection Controls { get; }
         internal virtual void OnChildrenChanged() { }
@@ -64,8 +41,6 @@ namespace DevExpress.XtraReports.UI
         public float LeftF { get => fLoc.X; set => fLoc.X = value; }
         public float WidthF { get => SizeF.Width; set => SizeF = new SizeF(value, SizeF.Height); }
         public float HeightF { get => SizeF.Height; set => SizeF = new SizeF(SizeF.Width, value); }
-        public float BottomF => fLoc.Y + SizeF.Height;
-        public float RightF => fLoc.X + SizeF.Width;
         public Font Font { get; set; }
         public Color ForeColor { get; set; } = Color.Empty;
         public Color BackColor { get; set; } = Color.Empty;
@@ -74,41 +49,12 @@ namespace DevExpress.XtraReports.UI
         BorderSide? fBorders; TextAlignment? fAlign;
         /// <summary>Borders and alignment not set on a control come from its parent (a cell from its row and table).</summary>
         public BorderSide Borders { get => fBorders ?? (Parent is Band || Parent == null ? BorderSide.None : Parent.Borders); set => fBorders = value; }
-        public BorderDashStyle BorderDashStyle { get; set; }
         public TextAlignment TextAlignment { get => fAlign ?? (Parent is Band || Parent == null ? TextAlignment.TopLeft : Parent.TextAlignment); set => fAlign = value; }
-        public PaddingInfo Padding { get; set; }
-        public StylePriority StylePriority { get; } = new StylePriority();
         public bool Multiline { get; set; }
         public bool WordWrap { get; set; } = true;
-        public bool CanGrow { get; set; } = true;
-        public bool CanShrink { get; set; }
-        public bool KeepTogether { get; set; }
-        public string StyleName { get; set; }
-        public string NavigateUrl { get; set; }
-        public string TextFormatString { get; set; }
-        public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
-        public XRSummary Summary { get; set; }
-        public ExpressionBinding[] ExpressionBindings { get; set; }
-        /// <summary>Font of this control or the nearest parent that has one.</summary>
-        public Font EffectiveFont => Font ?? Parent?.EffectiveFont;
-        public Color EffectiveForeColor => !ForeColor.IsEmpty ? ForeColor : Parent?.EffectiveForeColor ?? Color.Black;
-        public virtual IEnumerable<XRControl> AllControls() { foreach (var c in Controls) { yield return c; foreach (var d in c.AllControls()) yield return d; } }
     }
 
-    public partial class XRBinding
-    {
-        public XRBinding(string propertyName, object dataSource, string dataMember) { PropertyName = propertyName; DataMember = dataMember; }
-        public XRBinding(string propertyName, object dataSource, string dataMember, string formatString) : this(propertyName, dataSource, dataMember) { FormatString = formatString; }
-        public string PropertyName { get; } public string DataMember { get; } public string FormatString { get; }
-    }
-    public partial class XRBindingCollection : System.Collections.ObjectModel.Collection<XRBinding> { public void AddRange(XRBinding[] b) { foreach (var x in b) Add(x); } }
-    public partial class ExpressionBinding { public ExpressionBinding(string eventName, string propertyName, string expression) { } }
-    public partial class XRSummary { }
-
-    public partial class XRLabel : XRControl { public bool AutoWidth { get; set; } public float Angle { get; set; } }
-    public partial class XRRichText : XRLabel { }
-    public partial class XRPageInfo : XRLabel { public PageInfo PageInfo { get; set; } public string Format { get; set; } }
-    public enum PageInfo { None, Number, NumberOfTotal, RomNumber, DateTime, UserName, Total }
+    public partial class XRLabel : XRControl { }
 
     public partial class XRLine : XRControl
     {
@@ -121,21 +67,13 @@ namespace DevExpress.XtraReports.UI
     {
         public Image Image { get; set; }
         public ImageSizeMode Sizing { get; set; }
-        public string ImageUrl { get; set; }
-        public ImageAlignment ImageAlignment { get; set; }
     }
-    public enum ImageAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
-
-    public partial class XRPanel : XRControl { }
 
     /// <summary>A table: its Rows (also its Controls) stack down its height, each row's cells share the width by Weight.</summary>
     public partial class XRTable : XRControl
     {
         public XRTableRowCollection Rows => new XRTableRowCollection(Controls);
-        public void BeginInit2() { }
-        public void AdjustSize() { }
         internal override void OnChildrenChanged() { }
-        public void BeginInit(bool b) { }
         /// <summary>Lays the rows and cells out inside the table's bounds.</summary>
         public void Arrange()
         {
@@ -163,9 +101,6 @@ namespace DevExpress.XtraReports.UI
     {
         readonly XRControlCollection fControls;
         internal XRTableRowCollection(XRControlCollection c) { fControls = c; }
-        public XRTableRow this[int index] => (XRTableRow)fControls[index];
-        public int Count => fControls.Count;
-        public void Add(XRTableRow row) { fControls.Add(row); }
         public void AddRange(XRTableRow[] rows) { foreach (var r in rows) fControls.Add(r); }
     }
     public partial class XRTableRow : XRControl
@@ -177,18 +112,14 @@ namespace DevExpress.XtraReports.UI
     {
         readonly XRControlCollection fControls;
         internal XRTableCellCollection(XRControlCollection c) { fControls = c; }
-        public XRTableCell this[int index] => (XRTableCell)fControls[index];
-        public int Count => fControls.Count;
-        public void Add(XRTableCell cell) { fControls.Add(cell); }
         public void AddRange(XRTableCell[] cells) { foreach (var c in cells) fControls.Add(c); }
     }
     public partial class XRTableCell : XRLabel
     {
         public double Weight { get; set; } = 1;
-        public int RowSpan { get; set; } = 1;
     }
 
-    public enum BandKind { Detail, TopMargin, BottomMargin, PageHeader, PageFooter, ReportHeader, ReportFooter, GroupHeader, GroupFooter }
+    public enum BandKind { Detail, TopMargin, BottomMargin, PageHeader, PageFooter, ReportHeader, ReportFooter }
     public partial class Band : XRControl
     {
         public virtual BandKind Kind => BandKind.Detail;
@@ -197,14 +128,9 @@ namespace DevExpress.XtraReports.UI
     public partial class DetailBand : Band { }
     public partial class TopMarginBand : Band { public override BandKind Kind => BandKind.TopMargin; }
     public partial class BottomMarginBand : Band { public override BandKind Kind => BandKind.BottomMargin; }
-    public partial class PageHeaderBand : Band { public override BandKind Kind => BandKind.PageHeader; }
-    public partial class PageFooterBand : Band { public override BandKind Kind => BandKind.PageFooter; }
-    public partial class ReportHeaderBand : Band { public override BandKind Kind => BandKind.ReportHeader; }
-    public partial class ReportFooterBand : Band { public override BandKind Kind => BandKind.ReportFooter; }
     public partial class BandCollection : System.Collections.ObjectModel.Collection<Band>
     {
         public void AddRange(Band[] bands) { foreach (var b in bands) Add(b); }
-        public Band this[BandKind kind] => this.FirstOrDefault(b => b.Kind == kind);
     }
 
     /// <summary>The report: bands stacked top to bottom on a page of PageWidth x PageHeight (1/100 inch).</summary>
@@ -217,24 +143,11 @@ namespace DevExpress.XtraReports.UI
         public System.Drawing.Printing.PaperKind PaperKind { get; set; } = System.Drawing.Printing.PaperKind.A4;
         public int PageWidth { get; set; } = 827;
         public int PageHeight { get; set; } = 1169;
-        public bool Landscape { get; set; }
-        public string Version { get; set; }
         public string Name { get; set; }
         public string DisplayName { get; set; }
         public Font Font { get; set; } = new Font("굴림", 9.75f);
         public Color ForeColor { get; set; } = Color.Black;
-        public object DataSource { get; set; }
-        public string DataMember { get; set; }
-        public ReportUnit ReportUnit { get; set; }
-        public bool ShowPrintMarginsWarning { get; set; } = true;
-        public bool ShowPrintStatusDialog { get; set; } = true;
-        public XRControlStyleSheet StyleSheet { get; } = new XRControlStyleSheet();
-        public PrintingSystemBase PrintingSystem { get; } = new PrintingSystemBase();
 
-        /// <summary>Every control of every band.</summary>
-        public IEnumerable<XRControl> AllControls() => Bands.SelectMany(b => new XRControl[] { b }.Concat(b.AllControls()));
-        public void CreateDocument() { }
-        public void CreateDocument(bool buildPagesInBackground) { }
         /// <summary>Draws the report's page: band by band, each control at its bounds.</summary>
         public Bitmap RenderPage(float scale = 1f)
         {
@@ -255,17 +168,9 @@ namespace DevExpress.XtraReports.UI
             }
             return bmp;
         }
-        public void ShowPreview() { PreviewForm.ShowReport(this, false); }
         public void ShowPreviewDialog() { PreviewForm.ShowReport(this, true); }
-        public void ShowRibbonPreview() { ShowPreview(); }
         public void ShowRibbonPreviewDialog() { ShowPreviewDialog(); }
-        public void Print() { }
-        public void Print(string printerName) { }
-        public System.Windows.Forms.DialogResult PrintDialog() { return System.Windows.Forms.DialogResult.Cancel; }
-        public void ExportToImage(string path) { using (var b = RenderPage()) b.Save(path, System.Drawing.Imaging.ImageFormat.Png); }
     }
-    public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Pixels }
-    public partial class XRControlStyleSheet : System.Collections.ObjectModel.Collection<XRControlStyle> { public void AddRange(XRControlStyle[] s) { foreach (var x in s) Add(x); } }
 
     /// <summary>Draws one control (and its children) of a report page.</summary>
     internal static class PreviewPainter

@@ -20,11 +20,8 @@ namespace DevExpress.XtraEditors.Repository
         internal void Changed() { OwnerEdit?.OnPropertiesChanged(); }
         public void BeginInit() { }
         public void EndInit() { Changed(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { Changed(); }
         public bool ReadOnly { get => fReadOnly; set { fReadOnly = value; Changed(); } }
         public bool AutoHeight { get; set; } = true;
-        public bool AllowFocused { get; set; } = true;
         public object Tag { get; set; }
         public string Name { get; set; }
         public BorderStyles BorderStyle { get; set; }
@@ -32,12 +29,10 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
         public string NullText { get; set; } = "";
 
         public event EventHandler EditValueChanged;
@@ -79,16 +74,13 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get => fCasing; set { fCasing = value; Changed(); } }
         public char PasswordChar { get; set; }
         public bool UseSystemPasswordChar { get; set; }
-        public bool HideSelection { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
-        public HorizontalAlignment TextAlignment { get; set; }
     }
 
     public partial class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
-        public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
     }
 
@@ -104,13 +96,7 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); ButtonClick?.Invoke(sender, e); }
     }
 
-    public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
-    {
-        public string Caption { get; set; }
-        public bool SingleClick { get; set; }
-        public Color LinkColor { get; set; }
-        public event DevExpress.XtraEditors.Controls.OpenLinkEventHandler OpenLink;
-    }
+    public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit { }
 
     public partial class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
@@ -118,12 +104,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool PopupSizeable { get; set; } = true;
         public bool ShowPopupCloseButton { get; set; } = true;
         public Size PopupFormMinSize { get; set; }
-        public Size PopupFormSize { get; set; }
-        public int PopupWidth { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public ShowDropDown ShowDropDown { get; set; }
-        public PopupBorderStyles PopupBorderStyle { get; set; }
         public event EventHandler Popup;
         public event CancelEventHandler QueryPopUp;
         public event CloseUpEventHandler CloseUp;
@@ -137,7 +118,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.XtraEditors.PopupContainerControl PopupControl { get; set; }
         public bool UsePopupControlMinSize { get; set; }
-        public bool ShowPopupShadow { get; set; }
         public event QueryResultValueEventHandler QueryResultValue;
         public event QueryDisplayTextEventHandler QueryDisplayText;
         internal object RaiseQueryResultValue(object s, object value)
@@ -156,17 +136,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => Changed(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public bool Sorted { get; set; }
-        public bool ImmediatePopup { get; set; }
-        public bool CycleOnDblClick { get; set; } = true;
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
         internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); SelectedValueChanged?.Invoke(s, EventArgs.Empty); }
-    }
-
-    public partial class RepositoryItemImageComboBox : RepositoryItemComboBox
-    {
-        public object SmallImages { get; set; }
     }
 
     public partial class RepositoryItemDateEdit : RepositoryItemPopupBase
@@ -174,13 +146,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemDateEdit() { DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "yyyy-MM-dd"; EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "yyyy-MM-dd"; }
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
         public DateTime MinValue { get; set; } = DateTime.MinValue;
-        public DateTime MaxValue { get; set; } = DateTime.MinValue;
-        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
-        public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
-        public bool ShowToday { get; set; } = true;
-        public bool ShowClear { get; set; } = true;
-        public DateTime NullDate { get; set; } = DateTime.MinValue;
     }
 
     public partial class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -195,7 +160,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get => fMax; set { fMax = value; Changed(); } }
         public decimal Increment { get => fInc; set { fInc = value; Changed(); } }
         public bool IsFloatValue { get => fFloat; set { fFloat = value; Changed(); } }
-        public bool AllowMouseWheel { get; set; } = true;
     }
 
     public partial class RepositoryItemCheckEdit : RepositoryItem
@@ -205,12 +169,8 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get => fCaption; set { fCaption = value; Changed(); } }
         public object ValueChecked { get => fChecked; set { fChecked = value; Changed(); } }
         public object ValueUnchecked { get => fUnchecked; set { fUnchecked = value; Changed(); } }
-        public object ValueGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public CheckStyles CheckStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public bool AllowGrayed { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object s) { CheckedChanged?.Invoke(s, EventArgs.Empty); }
     }
@@ -221,8 +181,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => Changed(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get => fColumns; set { fColumns = value; Changed(); } }
-        public bool EnableFocusRect { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); }
         protected override string FormatValue(FormatInfo format, object editValue)
@@ -255,10 +213,6 @@ namespace DevExpress.XtraEditors.Repository
         public BestFitMode BestFitMode { get; set; }
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
-        public bool CaseSensitiveSearch { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowNullInputEx { get; set; }
-        public void ForceInitialize() { }
 
         /// <summary>The rows of DataSource (DataTable, DataView, DataSet's first table or a list).</summary>
         public IList GetRows()
@@ -289,17 +243,11 @@ namespace DevExpress.XtraEditors.Repository
             IList rows = GetRows();
             return rowIndex >= 0 && rowIndex < rows.Count ? GetField(rows[rowIndex], fieldName) : null;
         }
-        public object GetDataSourceValue(DevExpress.XtraEditors.Controls.LookUpColumnInfo column, int rowIndex) { return GetDataSourceValue(column.FieldName, rowIndex); }
         public int GetIndexByKeyValue(object keyValue)
         {
             IList rows = GetRows();
             for (int i = 0; i < rows.Count; i++) if (SameValue(GetField(rows[i], ValueMember), keyValue)) return i;
             return -1;
-        }
-        public object GetDataSourceRowByKeyValue(object keyValue)
-        {
-            int i = GetIndexByKeyValue(keyValue);
-            return i < 0 ? null : GetRows()[i] is DataRowView rv ? rv.Row : GetRows()[i];
         }
         public object GetDisplayValueByKeyValue(object keyValue)
         {
@@ -312,7 +260,6 @@ namespace DevExpress.XtraEditors.Repository
             for (int i = 0; i < rows.Count; i++) if (Convert.ToString(GetField(rows[i], DisplayMember)) == displayText) return GetField(rows[i], ValueMember);
             return null;
         }
-        public object GetKeyValueByDisplayValue(object displayValue) { return GetKeyValueByDisplayText(Convert.ToString(displayValue)); }
         protected override string FormatValue(FormatInfo format, object editValue)
         {
             if (editValue == null || editValue is DBNull) return NullText;
@@ -325,14 +272,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemLookUpEdit() { Columns.CollectionChanged += (s, e) => Changed(); }
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool AutoSearchColumnIndex { get; set; }
-        public int DropDownItemHeight { get; set; }
-        public void PopulateColumns() { }
-    }
-
-    public partial class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
-    {
-        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridView();
     }
 
     /// <summary>Checked items: Items, or the rows of DataSource (ValueMember / DisplayMember) when it is set.</summary>
@@ -349,7 +288,6 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get => fDataSource; set { fDataSource = value; LoadItems(); } }
         public string DisplayMember { get => fDisplay; set { fDisplay = value ?? ""; LoadItems(); } }
         public string ValueMember { get => fValue; set { fValue = value ?? ""; LoadItems(); } }
-        public bool SynchronizeEditValueWithCheckedItems { get; set; } = true;
         void LoadItems()
         {
             if (fDataSource == null) return;
@@ -368,42 +306,14 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public partial class RepositoryItemMemoExEdit : RepositoryItemMemoEdit { }
-    public partial class RepositoryItemPictureEdit : RepositoryItem
-    {
-        public PictureBoxSizeMode SizeMode { get; set; }
-        public bool ShowMenu { get; set; } = true;
-    }
-    public partial class RepositoryItemProgressBar : RepositoryItem
-    {
-        public int Minimum { get; set; }
-        public int Maximum { get; set; } = 100;
-        public int Step { get; set; } = 10;
-        public bool ShowTitle { get; set; }
-    }
-    public partial class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar { }
-
     public partial class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
     {
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
-    }
-    public partial class PersistentRepository : Component
-    {
-        public PersistentRepository() { }
-        public PersistentRepository(IContainer c) { c?.Add(this); }
-        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
     }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public partial class OpenLinkEventArgs : EventArgs
-    {
-        public OpenLinkEventArgs(object editValue) { EditValue = editValue; }
-        public object EditValue { get; set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
     public partial class QueryResultValueEventArgs : EventArgs { public object Value { get; set; } }
     public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
     public partial class QueryDisplayTextEventArgs : EventArgs

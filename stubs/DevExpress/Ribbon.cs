@@ -10,8 +10,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, TabletOffice, OfficeUniversal }
-    public enum ShowPageHeadersMode { Default, Show, ShowOnMultiplePages, Hide }
+    public enum RibbonControlStyle { Default, Office2013 }
+    public enum ShowPageHeadersMode { Default, Show }
 
     public partial class RibbonForm : DevExpress.XtraEditors.XtraForm
     {

@@ -1,7 +1,6 @@
 // Stands in for DevExpress WinForms (DevExpress.XtraTab, DevExpress.XtraWaitForm): not the real library.
-// XtraTabControl is a TabControl whose pages are XtraTabPages; PageVisible hides a page's tab.
+// XtraTabControl is a TabControl whose pages are XtraTabPages.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,9 +8,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabPageImagePosition { None, Near, Center, Far }
-
     public partial class TabPageChangedEventArgs : EventArgs
     {
         public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
@@ -30,20 +26,11 @@ namespace DevExpress.XtraTab
     public partial class XtraTabControl : TabControl, ISupportInitialize
     {
         XtraTabPage fPrev;
-        readonly List<XtraTabPage> fHidden = new List<XtraTabPage>();
         public void BeginInit() { }
         public void EndInit() { }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePage { get; } = new AppearanceObject();
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public TabHeaderLocation HeaderLocation { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set { if (value != null && TabPages.Contains(value)) SelectedTab = value; } }
-        public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
             base.OnSelecting(e);
@@ -58,30 +45,13 @@ namespace DevExpress.XtraTab
             SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(fPrev, page));
             fPrev = page;
         }
-        internal void SetPageVisible(XtraTabPage page, bool visible)
-        {
-            if (visible && fHidden.Remove(page)) TabPages.Add(page);
-            else if (!visible && TabPages.Contains(page)) { fHidden.Add(page); TabPages.Remove(page); }
-        }
     }
 
     public partial class XtraTabPage : TabPage
     {
-        bool fVisible = true;
         public XtraTabPage() { UseVisualStyleBackColor = true; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool PageVisible
-        {
-            get => fVisible;
-            set { fVisible = value; ((Parent as XtraTabControl) ?? fOwner)?.SetPageVisible(this, value); }
-        }
         XtraTabControl fOwner;
         protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (Parent is XtraTabControl t) fOwner = t; }
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
-        public Image Image { get; set; }
-        public string Tooltip { get; set; }
-        public DefaultBoolean ShowCloseButton { get; set; }
-        public object TabControl => Parent;
     }
 }
 
@@ -98,16 +68,5 @@ namespace DevExpress.XtraWaitForm
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
-        public int AnimationToTextDistance { get; set; }
-        public new BorderStyle BorderStyle { get => base.BorderStyle; set => base.BorderStyle = value; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyleEx { get; set; }
-        public ImageHorzAlignment ImageHorzOffset { get; set; }
-        public int BarAnimationElementThickness { get; set; }
-        public ProgressPanelWaitAnimationType WaitAnimationType { get; set; }
     }
-    public enum ImageHorzAlignment { Default }
-    public enum ProgressPanelWaitAnimationType { Default, Bar, Line, Ring }
 }

@@ -10,7 +10,7 @@ using DevExpress.XtraTab;
 
 namespace DevExpress.XtraTab
 {
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InTabControlHeader, InAllTabPagesAndTabControlHeader, InActiveTabPageAndTabControlHeader, InActiveTabPageHeaderAndOnMouseHover }
+    public enum ClosePageButtonShowMode { Default, InAllTabPageHeaders, InAllTabPagesAndTabControlHeader, InActiveTabPageAndTabControlHeader }
 }
 
 namespace DevExpress.XtraTabbedMdi
@@ -29,7 +29,6 @@ namespace DevExpress.XtraTabbedMdi
         Form mMdiParent;
         XtraMdiTabPage mSelectedPage;
 
-        public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
 
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }

@@ -1,7 +1,7 @@
 // Stands in for DevExpress WinForms (DevExpress.Utils, DevExpress.Data, LookAndFeel, Skins): not the real library.
 // Only the members this repository's files use; appearance and skin settings are plain properties.
+// DevExpress.Skins holds one plain type: the files only name that namespace in usings.
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 
@@ -9,18 +9,15 @@ namespace DevExpress.Utils
 {
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { True, False }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum Locations { Default, Left, Top, Right, Bottom }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum WordWrap { Default, NoWrap, Wrap }
+    public enum Locations { Default, Left }
+    public enum Trimming { Default, None }
 
     public partial class KeyShortcut
     {
-        public KeyShortcut() { }
         public KeyShortcut(System.Windows.Forms.Keys key) { Key = key; }
         public System.Windows.Forms.Keys Key { get; set; }
-        public static readonly KeyShortcut Empty = new KeyShortcut();
     }
 
     /// <summary>Formats a value for display: a custom formatter, or FormatString by FormatType.</summary>
@@ -54,7 +51,6 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public partial class TextOptions
@@ -63,7 +59,6 @@ namespace DevExpress.Utils
         HorzAlignment fH; VertAlignment fV;
         public HorzAlignment HAlignment { get => fH; set { fH = value; Owner?.OnChanged(); } }
         public VertAlignment VAlignment { get => fV; set { fV = value; Owner?.OnChanged(); } }
-        public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
     }
 
@@ -76,18 +71,11 @@ namespace DevExpress.Utils
         public event EventHandler Changed;
         internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public Color BackColor { get => fBack; set { fBack = value; Options.UseBackColor = true; OnChanged(); } }
-        public Color BackColor2 { get; set; }
         public Color ForeColor { get => fFore; set { fFore = value; Options.UseForeColor = true; OnChanged(); } }
         public Color BorderColor { get => fBorder; set { fBorder = value; OnChanged(); } }
         public Font Font { get => fFont; set { fFont = value; Options.UseFont = true; OnChanged(); } }
-        public Image Image { get; set; }
-        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; }
-        public void Reset() { fBack = fFore = fBorder = Color.Empty; fFont = null; OnChanged(); }
-        public System.Windows.Forms.HorizontalAlignment HAlign =>
-            TextOptions.HAlignment == HorzAlignment.Center ? System.Windows.Forms.HorizontalAlignment.Center :
-            TextOptions.HAlignment == HorzAlignment.Far ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
         public ContentAlignment ContentAlign
         {
             get
@@ -100,45 +88,29 @@ namespace DevExpress.Utils
     }
 
     public partial class SerializableAppearanceObject : AppearanceObject { }
-    public partial class AppearanceObjectEx : AppearanceObject { }
-
-    public partial class ToolTipController : Component
-    {
-        public ToolTipController() { }
-        public ToolTipController(IContainer container) { container?.Add(this); }
-    }
-    public partial class SuperToolTip { }
 }
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom }
+    public enum UnboundColumnType { Bound, String }
+    public enum ColumnSortOrder { None, Descending }
 }
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
     public partial class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; set; } = "";
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
-        public LookAndFeelStyle Style { get; set; }
         public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 }
 
 namespace DevExpress.Skins
 {
-    public partial class SkinManager
-    {
-        public static SkinManager Default { get; } = new SkinManager();
-        public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
-    }
+    public partial class SkinManager { }
 }
 
 namespace DevExpress.UserSkins
