@@ -97,7 +97,6 @@ namespace DevExpress.XtraEditors
             if (byUser)
             {
                 var e = new ChangingEventArgs(fEditValue, value);
-                fProperties.RaiseEditValueChanging(this, e);
                 EditValueChanging?.Invoke(this, e);
                 if (e.Cancel) { UpdateInner(); return false; }
                 value = e.NewValue;
@@ -111,7 +110,6 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnEditValueChanged()
         {
-            fProperties.RaiseEditValueChanged(this);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             OnTextChanged(EventArgs.Empty);
         }
@@ -135,7 +133,7 @@ namespace DevExpress.XtraEditors
                 if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Alt && !e.Control)
                     FindForm()?.SelectNextControl(c, !e.Shift, true, true, true);
             };
-            c.KeyPress += (s, e) => { OnKeyPress(e); fProperties.RaiseKeyPress(this, e); };
+            c.KeyPress += (s, e) => OnKeyPress(e);
             c.KeyUp += (s, e) => OnKeyUp(e);
             c.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
             c.Click += (s, e) => { OnClick(e); fProperties.RaiseClick(this); };
@@ -207,8 +205,6 @@ namespace DevExpress.XtraEditors
         public ButtonEdit() { Controls.Add(fButtons); fButtons.SendToBack(); Inner.BringToFront(); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
-        public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
         /// <summary>Buttons the hosted control already draws itself (a combo's arrow).</summary>
         protected virtual bool OwnsDropDownButton => false;
         internal override void OnPropertiesChanged()
@@ -231,10 +227,6 @@ namespace DevExpress.XtraEditors
         }
         public virtual void PerformClick(EditorButton button)
         {
-            var e = new ButtonPressedEventArgs(button);
-            Properties.RaiseButtonClick(this, e);
-            ButtonPressed?.Invoke(this, e);
-            ButtonClick?.Invoke(this, e);
             if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.Down || button.Kind == ButtonPredefines.DropDown) ShowPopup();
         }
     }
@@ -246,20 +238,13 @@ namespace DevExpress.XtraEditors
         public bool IsPopupOpen { get; protected set; }
         public override void ShowPopup()
         {
-            if (IsPopupOpen || (Properties.ReadOnly && Properties.AllowDropDownWhenReadOnly != DefaultBoolean.True) || !Properties.RaiseQueryPopUp(this)) return;
+            if (IsPopupOpen || (Properties.ReadOnly && Properties.AllowDropDownWhenReadOnly != DefaultBoolean.True)) return;
             IsPopupOpen = true;
             DoShowPopup();
-            Properties.RaisePopup(this);
         }
         public override void ClosePopup() { if (IsPopupOpen) DoClosePopup(true); }
         protected virtual void DoShowPopup() { }
-        protected virtual void DoClosePopup(bool accept)
-        {
-            IsPopupOpen = false;
-            var e = new CloseUpEventArgs(EditValue, accept);
-            Properties.RaiseCloseUp(this, e);
-            if (accept && e.AcceptValue && !Equals(e.Value, EditValue)) SetEditValueCore(e.Value, true);
-        }
+        protected virtual void DoClosePopup(bool accept) { IsPopupOpen = false; }
     }
 
     /// <summary>A popup editor whose drop-down is a ComboBox list.</summary>
@@ -272,8 +257,8 @@ namespace DevExpress.XtraEditors
             var c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, IntegralHeight = false };
             c.SelectedIndexChanged += (s, e) => { if (fLock == 0) OnComboSelected(); };
             c.TextChanged += (s, e) => { if (fLock == 0 && c.DropDownStyle == ComboBoxStyle.DropDown && c.SelectedIndex < 0) OnComboTyped(); };
-            c.DropDown += (s, e) => { IsPopupOpen = true; Properties.RaisePopup(this); };
-            c.DropDownClosed += (s, e) => { if (IsPopupOpen) { IsPopupOpen = false; Properties.RaiseCloseUp(this, new CloseUpEventArgs(EditValue)); } };
+            c.DropDown += (s, e) => IsPopupOpen = true;
+            c.DropDownClosed += (s, e) => IsPopupOpen = false;
             return c;
         }
         protected virtual void OnComboSelected() { }
@@ -377,13 +362,13 @@ namespace DevExpress.XtraEditors
         protected override void OnComboSelected()
         {
             if (Combo.SelectedIndex < 0) return;
-            if (SetEditValueCore(Properties.Items[Combo.SelectedIndex], true)) Properties.RaiseSelectedIndexChanged(this);
+            SetEditValueCore(Properties.Items[Combo.SelectedIndex], true);
         }
         protected override void OnComboTyped() { SetEditValueCore(Combo.Text, true); }
         public int SelectedIndex
         {
             get => IndexOf(EditValue);
-            set { object v = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; if (!Equals(v, EditValue)) { EditValue = v; Properties.RaiseSelectedIndexChanged(this); } }
+            set { object v = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; if (!Equals(v, EditValue)) EditValue = v; }
         }
         public override string Text { get => Inner == null ? "" : Inner.Text; set => EditValue = value; }
     }
@@ -445,10 +430,10 @@ namespace DevExpress.XtraEditors
             fDrop.Closed += (s, e) => { if (IsPopupOpen) DoClosePopup(true); };
             fDrop.Show(this, new Point(0, Height));
         }
-        protected override void DoClosePopup(bool accept) { IsPopupOpen = false; fDrop?.Close(); Properties.RaiseCloseUp(this, new CloseUpEventArgs(EditValue, accept)); }
+        protected override void DoClosePopup(bool accept) { IsPopupOpen = false; fDrop?.Close(); }
     }
 
-    /// <summary>Opens Properties.PopupControl under the editor; ClosePopup takes the QueryResultValue.</summary>
+    /// <summary>Opens Properties.PopupControl under the editor.</summary>
     public partial class PopupContainerEdit : PopupBaseEdit
     {
         ToolStripDropDown fDrop;
@@ -474,15 +459,11 @@ namespace DevExpress.XtraEditors
         protected override void DoClosePopup(bool accept)
         {
             IsPopupOpen = false;
-            object v = accept ? Properties.RaiseQueryResultValue(this, EditValue) : EditValue;
-            var e = new CloseUpEventArgs(v, accept);
-            Properties.RaiseCloseUp(this, e);
             if (Properties.PopupControl != null && Properties.PopupControl.ContainsFocus) Box.Focus();
             if (fDrop != null) { var d = fDrop; fDrop = null; d.Close(); }
-            if (accept && e.AcceptValue) SetEditValueCore(e.Value, true);
             UpdateInner();
         }
-        protected override void UpdateInnerCore() { Box.Text = Properties.RaiseQueryDisplayText(this, EditValue, Properties.GetDisplayText(EditValue)); }
+        protected override void UpdateInnerCore() { Box.Text = Properties.GetDisplayText(EditValue); }
         protected override void OnInnerTextChanged() { if (Properties.TextEditStyle == TextEditStyles.Standard) base.OnInnerTextChanged(); }
     }
 
@@ -633,13 +614,10 @@ namespace DevExpress.XtraEditors
         }
         public CheckEdit() { base.EditValue = false; Size = new Size(75, 19); }
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
-            Properties.RaiseCheckedChanged(this);
             CheckedChanged?.Invoke(this, EventArgs.Empty);
-            CheckStateChanged?.Invoke(this, EventArgs.Empty);
         }
         internal override void OnPropertiesChanged() { if (Box != null) { Box.Text = Properties.Caption; Box.Enabled = !Properties.ReadOnly; } base.OnPropertiesChanged(); }
         protected override void UpdateInnerCore() { Box.Checked = Checked; }
@@ -745,17 +723,11 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple; set => base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
     }
 
-    public partial class SimpleButtonImageOptions
-    {
-        internal SimpleButton Owner;
-    }
-
     public partial class SimpleButton : Button
     {
         ImageLocation fLocation;
-        public SimpleButton() { AppearanceBinder.Bind(Appearance, this); ImageOptions = new SimpleButtonImageOptions { Owner = this }; UseVisualStyleBackColor = true; }
+        public SimpleButton() { AppearanceBinder.Bind(Appearance, this); UseVisualStyleBackColor = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public SimpleButtonImageOptions ImageOptions { get; }
         public ImageLocation ImageLocation
         {
             get => fLocation;

@@ -52,13 +52,13 @@ namespace DevExpress.XtraGrid
             Dgv.RowTemplate.Height = 20;
             Controls.Add(Dgv);
             Controls.Add(Footer);
-            KeyEventHandler keyDown = (s, e) => { OnKeyDown(e); (fMainView as ColumnView)?.RaiseKeyDown(e); };
+            KeyEventHandler keyDown = (s, e) => OnKeyDown(e);
             Dgv.KeyDown += keyDown;
             ((GridDataGridView)Dgv).EnterDown = e => keyDown(Dgv, e);
             Dgv.KeyPress += (s, e) => { OnKeyPress(e); (fMainView as ColumnView)?.RaiseKeyPress(e); };
-            Dgv.KeyUp += (s, e) => { OnKeyUp(e); (fMainView as ColumnView)?.RaiseKeyUp(e); };
-            Dgv.MouseDown += (s, e) => { OnMouseDown(e); (fMainView as ColumnView)?.RaiseMouseDown(e); };
-            Dgv.MouseUp += (s, e) => { OnMouseUp(e); (fMainView as ColumnView)?.RaiseMouseUp(e); };
+            Dgv.KeyUp += (s, e) => OnKeyUp(e);
+            Dgv.MouseDown += (s, e) => OnMouseDown(e);
+            Dgv.MouseUp += (s, e) => OnMouseUp(e);
             Dgv.MouseWheel += (s, e) => OnMouseWheel(e);
             Dgv.Click += (s, e) => { OnClick(e); (fMainView as ColumnView)?.RaiseClick(e); };
             Dgv.DoubleClick += (s, e) => { OnDoubleClick(e); (fMainView as ColumnView)?.RaiseDoubleClick(e); };
@@ -68,10 +68,8 @@ namespace DevExpress.XtraGrid
         public void EndInit() { (fMainView as ColumnView)?.Rebuild(); }
         public override ContextMenuStrip ContextMenuStrip { get => base.ContextMenuStrip; set { base.ContextMenuStrip = value; Dgv.ContextMenuStrip = value; } }
 
-        public object DataSource { get => fDataSource; set { fDataSource = value; (fMainView as ColumnView)?.Rebind(); OnDataSourceChanged(EventArgs.Empty); } }
+        public object DataSource { get => fDataSource; set { fDataSource = value; (fMainView as ColumnView)?.Rebind(); } }
         public string DataMember { get; set; }
-        public event EventHandler DataSourceChanged;
-        protected virtual void OnDataSourceChanged(EventArgs e) { DataSourceChanged?.Invoke(this, e); }
         public BaseView MainView
         {
             get => fMainView;

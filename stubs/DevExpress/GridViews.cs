@@ -27,33 +27,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public partial class CellValueChangedEventArgs : EventArgs
-    {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object Value { get; }
-    }
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
-
-    public partial class CustomColumnDisplayTextEventArgs : EventArgs
-    {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex) { Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; }
-        public GridColumn Column { get; }
-        public object Value { get; }
-        public string DisplayText { get; set; }
-        public int ListSourceRowIndex { get; }
-    }
-    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
-
-    public partial class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(GridColumn prev, GridColumn focused) { PrevFocusedColumn = prev; FocusedColumn = focused; }
-        public GridColumn PrevFocusedColumn { get; }
-        public GridColumn FocusedColumn { get; }
-    }
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
-
     public partial class BaseView : Component, ISupportInitialize
     {
         public virtual GridControl GridControl { get; set; }
@@ -62,18 +35,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void EndInit() { }
         public event EventHandler Click;
         public event EventHandler DoubleClick;
-        public event KeyEventHandler KeyDown;
-        public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
-        public event MouseEventHandler MouseDown;
-        public event MouseEventHandler MouseUp;
         internal void RaiseClick(EventArgs e) { Click?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e) ?? e); }
         internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e) ?? e); }
-        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
-        internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
         internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
-        internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e)); }
-        internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, DXMouseEventArgs.GetMouseArgs(e)); }
         public virtual void Focus() { GridControl?.Focus(); }
         public virtual void RefreshData() { }
     }
@@ -166,13 +131,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public string ViewCaption { get; set; }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
-        public event CellValueChangedEventHandler CellValueChanged;
-        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event EventHandler EndSorting;
-        public event EventHandler StartSorting;
-        public event EventHandler DataSourceChanged;
-        public event CancelEventHandler ShowingEditor;
 
         DataGridView Dgv => GridControl?.Dgv;
         public override void BeginInit() { fInit = false; }
@@ -209,7 +168,6 @@ namespace DevExpress.XtraGrid.Views.Base
             fFocused = RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
             SyncCurrentCell();
             if (prev != fFocused || RowCount > 0) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, fFocused));
-            DataSourceChanged?.Invoke(this, EventArgs.Empty);
             UpdateFooter();
         }
         /// <summary>Shows the visible columns' summary items (Count, Sum, Average, Min, Max) in the footer.</summary>
@@ -276,8 +234,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 dgv.CellMouseClick -= Dgv_CellMouseClick; dgv.CellMouseClick += Dgv_CellMouseClick;
                 dgv.CellMouseDoubleClick -= Dgv_CellMouseDoubleClick; dgv.CellMouseDoubleClick += Dgv_CellMouseDoubleClick;
                 dgv.Sorted -= Dgv_Sorted; dgv.Sorted += Dgv_Sorted;
-                dgv.CellValueChanged -= Dgv_CellValueChanged; dgv.CellValueChanged += Dgv_CellValueChanged;
-                dgv.CellBeginEdit -= Dgv_CellBeginEdit; dgv.CellBeginEdit += Dgv_CellBeginEdit;
                 dgv.DataError -= Dgv_DataError; dgv.DataError += Dgv_DataError;
                 dgv.DataSource = null;
                 dgv.Columns.Clear();
@@ -348,7 +304,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRow(int rowHandle) => IsDataRow(rowHandle) ? fRows[rowHandle] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
         public DataRow GetFocusedDataRow() => GetDataRow(fFocused);
-        public int GetDataSourceRowIndex(int rowHandle) { var r = GetDataRow(rowHandle); return r != null ? r.Table.Rows.IndexOf(r) : IsDataRow(rowHandle) ? rowHandle : -1; }
         object FieldValue(object row, string field)
         {
             if (row == null) return null;
@@ -367,20 +322,19 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = Columns.ColumnByFieldName(fieldName);
             return col != null ? GetRowCellValue(rowHandle, col) : FieldValue(GetRow(rowHandle), fieldName);
         }
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => DisplayText(column, GetRowCellValue(rowHandle, column), rowHandle);
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => DisplayText(column, GetRowCellValue(rowHandle, column));
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c == null ? Convert.ToString(GetRowCellValue(rowHandle, fieldName)) : GetRowCellDisplayText(rowHandle, c); }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null) return;
-            SetRowCellValue(rowHandle, column.FieldName, value, column);
+            SetRowCellValue(rowHandle, column.FieldName, value);
         }
-        void SetRowCellValue(int rowHandle, string fieldName, object value, GridColumn column)
+        void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
             object row = GetRow(rowHandle);
             if (row is DataRowView rv) rv.Row[fieldName] = value ?? DBNull.Value;
             else if (row != null) TypeDescriptor.GetProperties(row)[fieldName]?.SetValue(row, value);
             else return;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             Dgv?.Invalidate();
         }
         #endregion
@@ -404,7 +358,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn FocusedColumn
         {
             get => fFocusedColumn ?? VisibleColumns.FirstOrDefault();
-            set { var prev = fFocusedColumn; fFocusedColumn = value; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value)); }
+            set { fFocusedColumn = value; }
         }
         void SyncCurrentCell()
         {
@@ -459,8 +413,8 @@ namespace DevExpress.XtraGrid.Views.Base
         #endregion
 
         #region display
-        /// <summary>The text a cell shows: lookup display member, display format, then CustomColumnDisplayText.</summary>
-        internal string DisplayText(GridColumn col, object value, int rowHandle)
+        /// <summary>The text a cell shows: lookup display member or display format.</summary>
+        internal string DisplayText(GridColumn col, object value)
         {
             string text;
             if (col.ColumnEdit is RepositoryItemLookUpEditBase lk) text = value == null || value is DBNull ? "" : Convert.ToString(lk.GetDisplayValueByKeyValue(value) ?? value);
@@ -468,38 +422,20 @@ namespace DevExpress.XtraGrid.Views.Base
                 text = string.Join(" ", be.Buttons.Where(b => b.Visible).Select(b => !string.IsNullOrEmpty(b.Caption) ? b.Caption : b.ToolTip ?? b.GlyphText));
             else if (col.ColumnEdit != null && col.DisplayFormat.FormatType == FormatType.None && col.DisplayFormat.Format == null) text = col.ColumnEdit.GetDisplayText(value);
             else text = col.DisplayFormat.GetDisplayText(value);
-            if (CustomColumnDisplayText != null)
-            {
-                var e = new CustomColumnDisplayTextEventArgs(col, value, text, GetDataSourceRowIndex(rowHandle));
-                CustomColumnDisplayText(this, e);
-                text = e.DisplayText;
-            }
             return text;
         }
         void Dgv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (GridControl.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Dgv.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
             object value = string.IsNullOrEmpty(Dgv.Columns[e.ColumnIndex].DataPropertyName) ? GetRowCellValue(e.RowIndex, col) : e.Value;
-            e.Value = DisplayText(col, value, e.RowIndex);
+            e.Value = DisplayText(col, value);
             e.FormattingApplied = true;
-            OnCellStyle(e.RowIndex, col, value, e.CellStyle);
+            OnCellStyle(e.RowIndex, e.CellStyle);
         }
-        internal virtual void OnCellStyle(int rowHandle, GridColumn col, object value, DataGridViewCellStyle style) { }
+        internal virtual void OnCellStyle(int rowHandle, DataGridViewCellStyle style) { }
         void Dgv_DataError(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
-        void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
-        {
-            if (fBuilding || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-            var col = Dgv.Columns[e.ColumnIndex].Tag as GridColumn;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, col == null ? null : GetRowCellValue(e.RowIndex, col)));
-        }
-        void Dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            if (ShowingEditor == null) return;
-            var c = new CancelEventArgs(); ShowingEditor(this, c); e.Cancel = c.Cancel;
-        }
         void Dgv_Sorted(object sender, EventArgs e)
         {
-            StartSorting?.Invoke(this, EventArgs.Empty);
             EndSorting?.Invoke(this, EventArgs.Empty);
             // The focused position now holds another record.
             if (IsDataRow(fFocused)) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(fFocused, fFocused));
@@ -553,16 +489,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
-    public partial class RowCellStyleEventArgs : EventArgs
-    {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; Appearance = appearance; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object CellValue { get; }
-        public AppearanceObject Appearance { get; }
-    }
-    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
-
     public partial class GridViewAppearances
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
@@ -579,18 +505,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowClickEventHandler RowClick;
         public event RowStyleEventHandler RowStyle;
-        public event RowCellStyleEventHandler RowCellStyle;
 
         internal override void OnRowClick(int rowHandle, MouseEventArgs e, int clicks)
         {
             RowClick?.Invoke(this, new RowClickEventArgs(new MouseEventArgs(e.Button, clicks, e.X, e.Y, e.Delta), rowHandle));
         }
-        internal override void OnCellStyle(int rowHandle, GridColumn col, object value, DataGridViewCellStyle style)
+        internal override void OnCellStyle(int rowHandle, DataGridViewCellStyle style)
         {
-            if (RowStyle == null && RowCellStyle == null) return;
+            if (RowStyle == null) return;
             var a = new AppearanceObject();
             RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, a));
-            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, col, value, a));
             if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;
             if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
             if (a.Font != null) style.Font = a.Font;

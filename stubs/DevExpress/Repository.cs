@@ -35,19 +35,13 @@ namespace DevExpress.XtraEditors.Repository
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public string NullText { get; set; } = "";
 
-        public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         public event CancelEventHandler Validating;
         public event CustomDisplayTextEventHandler CustomDisplayText;
-        public event KeyPressEventHandler KeyPress;
         public event KeyEventHandler KeyDown;
         /// <summary>Raised when the editor, or a grid cell edited by this item, is clicked.</summary>
         public event EventHandler Click;
         internal void RaiseClick(object sender) { Click?.Invoke(sender, EventArgs.Empty); }
-        internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
-        internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) { EditValueChanging?.Invoke(sender, e); }
         internal void RaiseValidating(object sender, CancelEventArgs e) { Validating?.Invoke(sender, e); }
-        internal void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
         internal void RaiseKeyDown(object sender, KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
 
         /// <summary>Display text of a value: DisplayFormat, then the CustomDisplayText handlers.</summary>
@@ -91,9 +85,6 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get => fStyle; set { fStyle = value; Changed(); } }
         public BorderStyles ButtonsStyle { get; set; }
-        public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
-        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); ButtonClick?.Invoke(sender, e); }
     }
 
     public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit { }
@@ -105,40 +96,18 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowPopupCloseButton { get; set; } = true;
         public Size PopupFormMinSize { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
-        public event EventHandler Popup;
-        public event CancelEventHandler QueryPopUp;
-        public event CloseUpEventHandler CloseUp;
-        public event EventHandler Closed;
-        internal void RaisePopup(object s) { Popup?.Invoke(s, EventArgs.Empty); }
-        internal bool RaiseQueryPopUp(object s) { var e = new CancelEventArgs(); QueryPopUp?.Invoke(s, e); return !e.Cancel; }
-        internal void RaiseCloseUp(object s, CloseUpEventArgs e) { CloseUp?.Invoke(s, e); Closed?.Invoke(s, EventArgs.Empty); }
     }
 
     public partial class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public DevExpress.XtraEditors.PopupContainerControl PopupControl { get; set; }
         public bool UsePopupControlMinSize { get; set; }
-        public event QueryResultValueEventHandler QueryResultValue;
-        public event QueryDisplayTextEventHandler QueryDisplayText;
-        internal object RaiseQueryResultValue(object s, object value)
-        {
-            if (QueryResultValue == null) return value;
-            var e = new QueryResultValueEventArgs { Value = value }; QueryResultValue(s, e); return e.Value;
-        }
-        internal string RaiseQueryDisplayText(object s, object value, string text)
-        {
-            if (QueryDisplayText == null) return text;
-            var e = new QueryDisplayTextEventArgs(value, text); QueryDisplayText(s, e); return e.DisplayText;
-        }
     }
 
     public partial class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => Changed(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
-        internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); SelectedValueChanged?.Invoke(s, EventArgs.Empty); }
     }
 
     public partial class RepositoryItemDateEdit : RepositoryItemPopupBase
@@ -171,8 +140,6 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get => fUnchecked; set { fUnchecked = value; Changed(); } }
         public StyleIndeterminate NullStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public event EventHandler CheckedChanged;
-        internal void RaiseCheckedChanged(object s) { CheckedChanged?.Invoke(s, EventArgs.Empty); }
     }
 
     public partial class RepositoryItemRadioGroup : RepositoryItem
@@ -310,17 +277,4 @@ namespace DevExpress.XtraEditors.Repository
     {
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
     }
-}
-
-namespace DevExpress.XtraEditors.Controls
-{
-    public partial class QueryResultValueEventArgs : EventArgs { public object Value { get; set; } }
-    public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
-    public partial class QueryDisplayTextEventArgs : EventArgs
-    {
-        public QueryDisplayTextEventArgs(object editValue, string text) { EditValue = editValue; DisplayText = text; }
-        public object EditValue { get; }
-        public string DisplayText { get; set; }
-    }
-    public delegate void QueryDisplayTextEventHandler(object sender, QueryDisplayTextEventArgs e);
 }
