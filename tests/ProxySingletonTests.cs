@@ -67,5 +67,25 @@ namespace Tests
             Assert.Null(e);
             Assert.True(proxy.CurrentDateTime > before);
         }
+
+        [Fact]
+        public void CallsMadeAtOnceFromTwoThreadsGetTheirOwnReplies()
+        {
+            Proxy_Singleton proxy = Proxy_Singleton.GetInstance();
+            string ok = string.Empty;
+            string today = proxy.channelSvc.GetToday("1", ref ok), sms = proxy.channelSvc.GetRemainAmt("3", "101", string.Empty, ref ok);
+            var wrong = new System.Collections.Concurrent.ConcurrentBag<string>();
+            var together = new System.Threading.Barrier(2);
+            System.Action<System.Func<string>, string> calls = (call, own) =>
+            {
+                for (int i = 0; i < 200; i++)
+                    try { together.SignalAndWait(); if (call() != own) wrong.Add("reply of another call"); }
+                    catch (System.Exception ex) { wrong.Add(ex.Message); }
+            };
+            System.Threading.Tasks.Task.WaitAll(
+                System.Threading.Tasks.Task.Run(() => calls(() => { string r = string.Empty; return proxy.channelSvc.GetToday("1", ref r); }, today)),
+                System.Threading.Tasks.Task.Run(() => calls(() => { string r = string.Empty; return proxy.channelSvc.GetRemainAmt("3", "101", string.Empty, ref r); }, sms)));
+            Assert.Empty(wrong);
+        }
     }
 }

@@ -119,7 +119,7 @@ namespace ProxySingleton
             cbindingSvc.MaxBufferSize = int.MaxValue;
             EndpointAddress cendpointSvc = new EndpointAddress(ConfigurationManager.AppSettings["NetTcpTruckSvc"]);
             factorySvc = new ChannelFactory<ITruckSvc>(cbindingSvc, cendpointSvc);
-            channelSvc = factorySvc.CreateChannel();
+            channelSvc = LockedChannel<ITruckSvc>.Create(factorySvc.CreateChannel());
         }
 
         private void MakeDirectory(string sPath)
