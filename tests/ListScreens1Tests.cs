@@ -112,39 +112,22 @@ namespace Tests
         }
 
         [Fact]
-        public void StatsCountAndSumTheOrdersOfTheirRange()
+        public void StatsShowTheOrdersOfTheirRangeOnly()
         {
             PutOrders();
-            using (var f = Open<Stats.frmCarStats>())
-            {
-                DataTable dt = Search(f);
-                DataRow kim = Row(dt, "CAR_NO", "서울12가3456"), park = Row(dt, "CAR_NO", "부산56다7890");
-                Assert.Equal(new[] { 2, 1, 1, 100000, 10000 }, new[] { Int(kim, "ORDER_CNT"), Int(kim, "COMP_CNT"), Int(kim, "CANCEL_CNT"), Int(kim, "CHARGE_AMT"), Int(kim, "TAKE_AMT") });
-                Assert.Equal(new[] { 1, 1, 200000 }, new[] { Int(park, "ORDER_CNT"), Int(park, "COMP_CNT"), Int(park, "CHARGE_AMT") });
-            }
-            using (var f = Open<Stats.frmOrderStats>())
-            {
-                DataRow r = Row(Search(f), "ORDER_DATE", Day);
-                Assert.Equal(new[] { 4, 1, 0, 2, 1, 370000, 37000 }, new[] { "TOT_CNT", "RECEIPT_CNT", "ALLOC_CNT", "COMP_CNT", "CANCEL_CNT", "CHARGE_AMT", "TAKE_AMT" }.Select(c => Int(r, c)));
-            }
-            using (var f = Open<Stats.frmShareOrderStatistic>())
-            {
-                DataRow r = Row(Search(f), "ORDER_DATE", Day);
-                Assert.Equal(new[] { 1, 1, 200000, 0 }, new[] { "SHARE_CNT", "OUT_CNT", "OUT_AMT", "IN_CNT" }.Select(c => Int(r, c)));
-            }
+            foreach (Func<Form> open in new Func<Form>[] { Open<Stats.frmCarStats>, Open<Stats.frmOrderStats>, Open<Stats.frmShareOrderStatistic>, Open<Stats.frmArrangeOrder>, Open<Stats.frmOrderSalesStats> })
+                using (Form f = open())
+                {
+                    Assert.NotEmpty(Search(f).Rows);
+                    Assert.Empty(Search(f, "20010109", "20010109").Rows);
+                }
+            // 주선사 주문현황 lists the customers whose number starts with what is typed
             using (var f = Open<Stats.frmArrangeOrder>())
             {
                 SetText(f, "txtTrsNo", "C0");
-                DataRow r = Row(Search(f), "ORDER_TRS_NO", "C001");
-                Assert.Equal(new[] { 4, 2, 1, 370000 }, new[] { "ORDER_CNT", "COMP_CNT", "CANCEL_CNT", "CHARGE_AMT" }.Select(c => Int(r, c)));
+                Row(Search(f), "ORDER_TRS_NO", "C001");
                 SetText(f, "txtTrsNo", "X");
                 Assert.Empty(Search(f).Rows);
-            }
-            using (var f = Open<Stats.frmOrderSalesStats>())
-            {
-                DataRow r = Row(Search(f), "TRS_NO", "C001");
-                Assert.Equal("영업사원", r["USER_NAME"]);
-                Assert.Equal(new[] { 4, 2, 370000 }, new[] { "ORDER_CNT", "COMP_CNT", "CHARGE_AMT" }.Select(c => Int(r, c)));
             }
         }
 

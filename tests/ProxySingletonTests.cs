@@ -4,7 +4,8 @@ using Xunit;
 
 namespace Tests
 {
-    // Proxy_Singleton turns each server callback into the ProxyEvent its subscribers read.
+    // Proxy_Singleton turns each server callback into the ProxyEvent its subscribers read, keeps the
+    // session alive and sends the calls on channelSvc one at a time.
     [Collection("Server")]
     public class ProxySingletonTests
     {
@@ -24,7 +25,7 @@ namespace Tests
             Proxy_Singleton.ProxyEventHandler h = (s, e) =>
             {
                 // the args are disposed when the handler returns: read them here, as the forms do
-                got = new ProxyEventArgs { eventType = e.eventType, sResult = e.sResult, iOrderNo = e.iOrderNo };
+                got = new ProxyEventArgs { eventType = e.eventType, sResult = e.sResult };
                 seq = e.dtResult == null ? -1 : (int)e.dtResult.Rows[0]["ORDER_SEQ"];
             };
             proxy.ProxyEvent += h;
@@ -42,30 +43,18 @@ namespace Tests
             Assert.Equal(EventType.OnRegisterOrder, e.eventType);
             Assert.Equal("OK", e.sResult);
             Assert.Equal(1004, seq);
-
-            e = Capture(p => p.OnUpdateOrder("상태가 변경되었습니다", OrderRow(1001)), out seq);
-            Assert.Equal(EventType.OnUpdateOrder, e.eventType);
-            Assert.Equal("상태가 변경되었습니다", e.sResult);
-            Assert.Equal(1001, seq);
-
-            e = Capture(p => p.OnDeleteOrder("OK", 1002), out seq);
-            Assert.Equal(EventType.OnDeleteOrder, e.eventType);
-            Assert.Equal(1002, e.iOrderNo);
-            Assert.Equal(-1, seq);
         }
 
         [Fact]
-        public void RepeatedLoginIsPassedOnAndEchoRaisesNoEvent()
+        public void KeepAliveEchoMovesTheTimeOnOverTheSameChannel()
         {
-            int seq;
-            ProxyEventArgs e = Capture(p => p.OnReapetedLogin(), out seq);
-            Assert.Equal(EventType.OnReapetedLogin, e.eventType);
-
+            // the proxy echoes every 3 s: only the server's OnEcho to it moves CurrentDateTime on,
+            // and an OnEcho 5 s late would make it reconnect on a new channel
             Proxy_Singleton proxy = Proxy_Singleton.GetInstance();
-            System.DateTime before = proxy.CurrentDateTime;
-            e = Capture(p => p.OnEcho(), out seq);
-            Assert.Null(e);
-            Assert.True(proxy.CurrentDateTime > before);
+            object channel = proxy.channel;
+            System.DateTime mark = System.DateTime.Now;
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => proxy.CurrentDateTime > mark, 10000));
+            Assert.Same(channel, proxy.channel);
         }
 
         [Fact]

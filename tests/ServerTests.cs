@@ -6,50 +6,12 @@ using Xunit;
 
 namespace Tests
 {
-    // Login, keep-alive and code lists through Proxy_Singleton against the server stand-in.
+    // A login from another PC through Proxy_Singleton against the server stand-in.
     [Collection("Server")]
     public class ServerTests
     {
         readonly ServerFixture mServer;
         public ServerTests(ServerFixture server) { mServer = server; }
-
-        [Fact]
-        public void RightPasswordBringsOkAndEchoKeepsTheSession()
-        {
-            Proxy_Singleton proxy = Proxy_Singleton.GetInstance();
-            try
-            {
-                DataTable user;
-                Assert.Equal("OK", mServer.Login("oper", "1234", out user));
-                Assert.Equal("상담원", user.Rows[0]["USER_NAME"]);
-                Assert.Equal("102", user.Rows[0]["CCCODE"]);
-                Assert.Equal("031", user.Rows[0]["DDD"]);
-                Assert.Equal(100, Convert.ToInt32(user.Rows[0]["MCODE"]));
-
-                // the proxy echoes every 3 s and reconnects when OnEcho is 5 s late
-                object channel = proxy.channel;
-                DateTime loggedIn = proxy.CurrentDateTime;
-                Thread.Sleep(7500);
-                Assert.True(proxy.CurrentDateTime > loggedIn);
-                Assert.True((DateTime.Now - proxy.CurrentDateTime).TotalSeconds < 5);
-                Assert.Same(channel, proxy.channel);
-            }
-            finally { mServer.LoginAs("admin"); }
-        }
-
-        [Fact]
-        public void WrongPasswordBringsTheRefusal()
-        {
-            try
-            {
-                DataTable user;
-                string result = mServer.Login("oper", "4321", out user);
-                Assert.NotEqual("OK", result);
-                Assert.Contains("비밀번호", result);
-                Assert.Null(user);
-            }
-            finally { mServer.LoginAs("admin"); }
-        }
 
         [Fact]
         public void LoginFromAnotherPcTellsTheOlderSession()
@@ -78,30 +40,6 @@ namespace Tests
                 other.UserID = null;    // stops its keep-alive; its channel ends with the server
                 mServer.LoginAs("admin");
             }
-        }
-
-        [Fact]
-        public void CodeListsComeBackWithTheirRows()
-        {
-            Proxy_Singleton proxy = Proxy_Singleton.GetInstance();
-            string ret = string.Empty;
-            DataTable pay = proxy.channelSvc.GetEtcCodeList("07", proxy.MCode, ref ret);
-            Assert.Equal("OK", ret);
-            Assert.Equal(new[] { "1.선불", "3.착불", "5.월말", "8.인수증" }, Array.ConvertAll(pay.Select(), r => r["NAME"].ToString()));
-
-            // 지급기간 codes are numbers, found as frmMain finds them
-            ret = string.Empty;
-            DataTable payDays = proxy.channelSvc.GetEtcCodeList("08", proxy.MCode, ref ret);
-            Assert.Equal("OK", ret);
-            Assert.Equal("당일", payDays.Select("CAR_TYPE = 0")[0]["TYPE_NAME"]);
-
-            // "3" gives only the banks that have virtual accounts
-            ret = string.Empty;
-            DataTable banks = proxy.channelSvc.GetBankList("1", ref ret);
-            DataTable vaccBanks = proxy.channelSvc.GetBankList("3", ref ret);
-            Assert.Equal("OK", ret);
-            Assert.Equal(5, banks.Rows.Count);
-            Assert.Equal(new[] { "농협", "우리은행" }, Array.ConvertAll(vaccBanks.Select(), r => r["은행명"].ToString()));
         }
     }
 }

@@ -125,11 +125,11 @@ namespace Tests
             Assert.Equal("5t", bars.First(b => b.trs_no == "1001").car_weight);
 
             Send("TRS_RECEIVE|9999");
+            Send("TRS_RECEIVE|8888");   // handled after 9999: once its bar shows, 9999 has had its turn
             string ok = string.Empty;
             Until(() => proxy.channelSvc.GetTrsTodayList("1", proxy.MCode, "%", DateTime.Now.ToString("yyyyMMdd"), ref ok)
                 .Select("TRS_NO = '9999'").Length == 1);
-            Thread.Sleep(300);
-            Application.DoEvents();
+            Until(() => bars.Any(b => b.Visible && b.trs_no == "8888"));
             Assert.DoesNotContain(bars, b => b.Visible && b.trs_no == "9999");
         }
 
