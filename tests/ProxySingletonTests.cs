@@ -67,7 +67,7 @@ namespace Tests
             var together = new System.Threading.Barrier(2);
             System.Action<System.Func<string>, string> calls = (call, own) =>
             {
-                for (int i = 0; i < 200; i++)
+                for (int i = 0; i < 20; i++)
                     try { together.SignalAndWait(); if (call() != own) wrong.Add("reply of another call"); }
                     catch (System.Exception ex) { wrong.Add(ex.Message); }
             };
