@@ -111,9 +111,9 @@ namespace Tests
             {
                 grd.FocusedRowHandle = handle(1001);
                 Call("tsmiCopy10_Click");
-                Until(() => Rows.Count(r => Convert.ToInt32(r["ORDER_SEQ"]) > max) == n);
+                // the copy is one-way and the board searches at once: search again until the server has it
+                Until(() => { Call("btnSearch_Click"); return Rows.Count(r => Convert.ToInt32(r["ORDER_SEQ"]) > max) == n; });
             }
-            Call("btnSearch_Click");   // both copies as the server returns them
             int[] copies = Rows.Select(r => Convert.ToInt32(r["ORDER_SEQ"])).Where(seq => seq > max).OrderBy(seq => seq).ToArray();
 
             // the older copy sits below the newer one: after 삭제 the row in its place is loaded
