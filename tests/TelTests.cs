@@ -131,6 +131,13 @@ namespace Tests
                 .Select("TRS_NO = '9999'").Length == 1);
             Until(() => bars.Any(b => b.Visible && b.trs_no == "8888"));
             Assert.DoesNotContain(bars, b => b.Visible && b.trs_no == "9999");
+
+            // a click on a bar takes its caller into the order panel
+            mMain.btnOrder_ItemClick(null, null);
+            Until(() => F<Control>(mMain, "sacBottomTRSInfo").Visible);
+            var bar = bars.First(b => b.trs_no == "1001");
+            bar.GetType().GetMethod("labTrsNo_Click", All).Invoke(bar, new object[] { null, EventArgs.Empty });
+            Assert.Equal("1001", F<DevExpress.XtraEditors.TextEdit>(mMain, "txtCustId").Text);
         }
 
         [Fact]
