@@ -539,7 +539,7 @@ namespace DevExpress.XtraEditors
         static Font CalendarFont(Font f)
         {
             using (var g = Graphics.FromImage(new Bitmap(1, 1)))
-                while (g.MeasureString("30", f, PointF.Empty, StringFormat.GenericTypographic).Height > f.Height) f = new Font(f.FontFamily, f.Size + 0.25f, f.Style);
+                while (g.MeasureString("30", f, PointF.Empty, StringFormat.GenericTypographic).Height > f.Height) f = new Font(f.Name, f.Size + 0.25f, f.Style);
             return f;
         }
     }
