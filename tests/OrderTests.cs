@@ -157,6 +157,8 @@ namespace Tests
                 var view = F<DevExpress.XtraGrid.Views.Grid.GridView>(sMain, "grdCarType");
                 view.FocusedRowHandle = 1;
                 Call(sMain, "grdCarType_RowClick", view, null);
+                // the keys are the program's again (Mono kept them on the closed drop-down: F1 and typing did nothing)
+                Assert.Null(typeof(Application).GetField("keyboard_capture", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
 
                 // 지급 구분: 3 and Enter typed in its list pick the third row (5.월말) and close it
                 var payGbn = F<UtilsClass.MyPopupContainerEdit>(sMain, "pcePayGbn");

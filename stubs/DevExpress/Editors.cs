@@ -436,7 +436,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Opens Properties.PopupControl under the editor.</summary>
     public partial class PopupContainerEdit : PopupBaseEdit
     {
-        ToolStripDropDown fDrop;
+        KeyPassingDropDown fDrop;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
         public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
         public PopupContainerEdit() { Box.Click += (s, e) => { if (Properties.TextEditStyle != TextEditStyles.Standard) ShowPopup(); }; }
@@ -459,8 +459,9 @@ namespace DevExpress.XtraEditors
         protected override void DoClosePopup(bool accept)
         {
             IsPopupOpen = false;
-            if (Properties.PopupControl != null && Properties.PopupControl.ContainsFocus) Box.Focus();
-            if (fDrop != null) { var d = fDrop; fDrop = null; d.Close(); }
+            bool hadFocus = Properties.PopupControl != null && Properties.PopupControl.ContainsFocus;
+            if (fDrop != null) { var d = fDrop; fDrop = null; d.Dismiss(); }
+            if (hadFocus) Box.Focus();
             UpdateInner();
         }
         protected override void UpdateInnerCore() { Box.Text = Properties.GetDisplayText(EditValue); }
@@ -472,6 +473,8 @@ namespace DevExpress.XtraEditors
     {
         protected override bool ProcessCmdKey(ref Message m, Keys keyData) => false;
         protected override bool ProcessDialogKey(Keys keyData) => (keyData & Keys.KeyCode) == Keys.Escape && base.ProcessDialogKey(keyData);
+        /// <summary>Closes the drop-down as its Escape key does: after Close() Mono leaves the keyboard with the closed drop-down.</summary>
+        public void Dismiss() => base.ProcessDialogKey(Keys.Escape);
     }
 
     public partial class PopupContainerControl : Panel, ISupportInitialize
@@ -485,7 +488,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Date editor: a text box whose typed date is taken on Enter or on leaving it, and a calendar drop-down; EditValue is a DateTime or null.</summary>
     public partial class DateEdit : PopupBaseEdit
     {
-        ToolStripDropDown fDrop;
+        KeyPassingDropDown fDrop;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         string Fmt
@@ -528,7 +531,7 @@ namespace DevExpress.XtraEditors
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1, Font = CalendarFont(Font) };
             if (EditValue is DateTime d) cal.SetDate(d);
-            cal.DateSelected += (s, e) => { fDrop.Close(); SetEditValueCore(HasTime ? e.Start + DateTime.TimeOfDay : e.Start, true); UpdateInner(); Box.Focus(); };
+            cal.DateSelected += (s, e) => { fDrop.Dismiss(); SetEditValueCore(HasTime ? e.Start + DateTime.TimeOfDay : e.Start, true); UpdateInner(); Box.Focus(); };
             fDrop = new KeyPassingDropDown { Padding = Padding.Empty };
             fDrop.Items.Add(new ToolStripControlHost(cal) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = cal.Size });
             fDrop.Closed += (s, e) => IsPopupOpen = false;
