@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CallCenter;
@@ -177,6 +178,9 @@ namespace Tests
                 var amount = Get<DevExpress.XtraEditors.SpinEdit>(f, "speAmount");
                 var sms = Get<DevExpress.XtraEditors.SpinEdit>(f, "speRemainSMS");
                 int amtBefore = int.Parse(amount.EditValue.ToString()), smsBefore = int.Parse(sms.EditValue.ToString());
+                // the balance shows its whole line (under Mono its foot was cut, a comma read as a point)
+                TextBox box = amount.Controls.OfType<NumericUpDown>().Single().Controls.OfType<TextBox>().Single();
+                Assert.True(box.Height >= TextRenderer.MeasureText(box.Text, box.Font).Height, "the balance's line is cut");
 
                 // 지사 관리의 "SMS 전환" opens dlgSMSCharge; 1,000원 is converted there
                 using (new ModalDriver(DialogResult.OK, dlg =>

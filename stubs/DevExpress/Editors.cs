@@ -558,6 +558,8 @@ namespace DevExpress.XtraEditors
             var n = new NumericUpDown { Minimum = -1000000000000m, Maximum = 1000000000000m };
             n.ValueChanged += (s, e) => { if (fLock == 0) SetEditValueCore(n.Value, true); };
             n.TextChanged += (s, e) => { if (fLock == 0 && decimal.TryParse(n.Text.Replace(",", ""), out decimal v) && v != Value) SetEditValueCore(v, true); };
+            // Mono holds a one-line text box to Font.Height, which cuts the line's foot (a comma showed as a point): a multiline one fills the box.
+            foreach (Control t in n.Controls) if (t is TextBox box) box.Multiline = true;
             return n;
         }
         public SpinEdit() { base.EditValue = 0m; }
