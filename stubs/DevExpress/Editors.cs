@@ -473,8 +473,8 @@ namespace DevExpress.XtraEditors
     {
         protected override bool ProcessCmdKey(ref Message m, Keys keyData) => false;
         protected override bool ProcessDialogKey(Keys keyData) => (keyData & Keys.KeyCode) == Keys.Escape && base.ProcessDialogKey(keyData);
-        /// <summary>Closes the drop-down as its Escape key does: after Close() Mono leaves the keyboard with the closed drop-down.</summary>
-        public void Dismiss() => base.ProcessDialogKey(Keys.Escape);
+        /// <summary>Closes the drop-down as its Escape key does (after Close() alone Mono leaves the keyboard with the closed drop-down); Close() if it holds no keyboard.</summary>
+        public void Dismiss() { base.ProcessDialogKey(Keys.Escape); Close(); }
     }
 
     public partial class PopupContainerControl : Panel, ISupportInitialize
