@@ -449,8 +449,7 @@ namespace DevExpress.XtraEditors
             pc.Visible = true;
             // The drop-down holds the control at its origin, no narrower than the editor or PopupFormMinSize.
             pc.Bounds = new Rectangle(Point.Empty, new Size(Math.Max(Math.Max(pc.Width, Width), Properties.PopupFormMinSize.Width), Math.Max(pc.Height, Properties.PopupFormMinSize.Height)));
-            fDrop = new KeyPassingDropDown { Padding = Padding.Empty };
-            fDrop.Items.Add(new ToolStripControlHost(pc) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = pc.Size });
+            fDrop = new KeyPassingDropDown(pc);
             fDrop.Closed += (s, e) => { if (IsPopupOpen) DoClosePopup(true); };
             fDrop.Show(this, new Point(0, Height));
             // The popup's control takes the keys while it is open (frmMain's pickers handle digits and Enter in their grids).
@@ -471,6 +470,11 @@ namespace DevExpress.XtraEditors
     /// <summary>A drop-down that leaves the keys to the control it hosts (Mono's would take them all); Escape still closes it.</summary>
     sealed class KeyPassingDropDown : ToolStripDropDown
     {
+        public KeyPassingDropDown(Control content)
+        {
+            Padding = Padding.Empty;
+            Items.Add(new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size });
+        }
         protected override bool ProcessCmdKey(ref Message m, Keys keyData) => false;
         protected override bool ProcessDialogKey(Keys keyData) => (keyData & Keys.KeyCode) == Keys.Escape && base.ProcessDialogKey(keyData);
         /// <summary>Closes the drop-down as its Escape key does (after Close() alone Mono leaves the keyboard with the closed drop-down); Close() if it holds no keyboard.</summary>
@@ -532,8 +536,7 @@ namespace DevExpress.XtraEditors
             var cal = new MonthCalendar { MaxSelectionCount = 1, Font = CalendarFont(Font) };
             if (EditValue is DateTime d) cal.SetDate(d);
             cal.DateSelected += (s, e) => { fDrop.Dismiss(); SetEditValueCore(HasTime ? e.Start + DateTime.TimeOfDay : e.Start, true); UpdateInner(); Box.Focus(); };
-            fDrop = new KeyPassingDropDown { Padding = Padding.Empty };
-            fDrop.Items.Add(new ToolStripControlHost(cal) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = cal.Size });
+            fDrop = new KeyPassingDropDown(cal);
             fDrop.Closed += (s, e) => IsPopupOpen = false;
             fDrop.Show(this, new Point(0, Height));
             cal.Focus();
@@ -558,8 +561,6 @@ namespace DevExpress.XtraEditors
             var n = new NumericUpDown { Minimum = -1000000000000m, Maximum = 1000000000000m };
             n.ValueChanged += (s, e) => { if (fLock == 0) SetEditValueCore(n.Value, true); };
             n.TextChanged += (s, e) => { if (fLock == 0 && decimal.TryParse(n.Text.Replace(",", ""), out decimal v) && v != Value) SetEditValueCore(v, true); };
-            // Mono holds a one-line text box to Font.Height, which cuts the line's foot (a comma showed as a point): a multiline one fills the box.
-            foreach (Control t in n.Controls) if (t is TextBox box) box.Multiline = true;
             return n;
         }
         public SpinEdit() { base.EditValue = 0m; }
@@ -595,13 +596,14 @@ namespace DevExpress.XtraEditors
         protected override void UpdateInnerCore() { decimal v = Value; _ = Num.Value; Num.Value = Math.Max(Num.Minimum, Math.Min(Num.Maximum, v)); }
         public override string Text { get => Num == null ? "" : Num.Text; set => EditValue = value; }
         public override void SelectAll() { Num?.Select(0, Num.Text.Length); }
-        // Mono's NumericUpDown raises no Click for a click in its text box: the editor raises it.
+        // Mono's NumericUpDown raises no Click for a click in its text box: the editor raises it. Mono also holds
+        // a one-line text box to Font.Height, which cuts the line's foot (a comma showed as a point): a multiline one fills the box.
         // Entering the editor selects its text, as the real editor does.
         protected override void HookInner(Control c)
         {
             base.HookInner(c);
             c.Enter += (s, e) => SelectAll();
-            foreach (Control t in c.Controls) if (t is TextBox) t.Click += (s, e) => { OnClick(e); Properties.RaiseClick(this); };
+            foreach (Control t in c.Controls) if (t is TextBox box) { box.Multiline = true; box.Click += (s, e) => { OnClick(e); Properties.RaiseClick(this); }; }
         }
     }
 
