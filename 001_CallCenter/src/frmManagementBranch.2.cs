@@ -292,7 +292,7 @@ namespace CallCenter
 		private void mmeSMSText_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
 		{
 			Encoding encodingDefault = Encoding.Default;
-			int point = encodingDefault.GetByteCount(mmeSMSText.Text);
+			int point = encodingDefault.GetByteCount(Convert.ToString(e.NewValue));
 			if (point > 80)
 			{
 				e.Cancel = true;
