@@ -667,6 +667,7 @@ namespace CallCenter
             catch (Exception ex)
             {
                 UtilsClass.utils.SaveErrorLog("[" + Name + "]btnSave_Click", ex.Message, "BS104");
+                MessageBox.Show(ex.Message, "지사 저장 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
