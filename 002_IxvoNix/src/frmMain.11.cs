@@ -397,7 +397,10 @@ namespace IxvoNix
                     // Each trim removes any leading or trailing run of the listed characters, not
                     // the exact text. The order matters: prefixes first, then "/혼적", the car type
                     // (EditValue from index 2), the tonnage EditValue, and the "/" separator last.
-                    strGoodsName = strGoodsName.TrimEnd((" " + pceCarType.EditValue.ToString().Substring(2)).ToCharArray());
+                    if (pceCarType.EditValue != null && pceCarType.EditValue.ToString().Length >= 2)
+                    {
+                        strGoodsName = strGoodsName.TrimEnd((" " + pceCarType.EditValue.ToString().Substring(2)).ToCharArray());
+                    }
                     strGoodsName = strGoodsName.TrimEnd(lueTon.EditValue.ToString().ToCharArray());
                     strGoodsName = strGoodsName.TrimEnd("/".ToCharArray());
                     txtGoodsInfo.Text = strGoodsName;
