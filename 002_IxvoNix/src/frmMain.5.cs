@@ -33,7 +33,7 @@ namespace IxvoNix
         /// Saves the order on the form: inserts a new order when mSimpleReceiptOrderSeqNo is 0,
         /// otherwise updates the loaded order row. Every early exit re-enables btnSave and most
         /// clear mRunningOrderSave so the user can retry; timClear is started on every path that
-        /// reaches the end, including the catch.
+        /// reaches the end; the catch returns before it.
         /// </summary>
         void setOrderSave()
         {
@@ -343,12 +343,14 @@ namespace IxvoNix
                 else
                 {
                     // The reservation tab cannot change an order already at status 20 or 30. The
-                    // method returns without re-enabling btnSave. mSimpleReceiptOrderRow is used
+                    // method returns with btnSave re-enabled. mSimpleReceiptOrderRow is used
                     // here before the null check below.
                     if (sStandBy) // 예약 탭을 통한 주문 수정 시, 이미 배차 단계(20)이상에서는 배차 정보 변경을 불가능하게 제한
                     {
                         if (mSimpleReceiptOrderRow["STATUS"].ToString() == "20" || mSimpleReceiptOrderRow["STATUS"].ToString() == "30")
                         {
+                            btnSave.Enabled = true;
+                            mRunningOrderSave = false;
                             return;
                         }
                     }
@@ -607,10 +609,12 @@ namespace IxvoNix
             catch (Exception ex)
             { // bgwSaveOrder_ProgressChanged 부분에서 실패했을 때
                 // Any exception, whether from the service or a missing field, is logged and the
-                // button is freed. No message is shown to the user.
+                // button is freed. The error is shown to the user and the input is kept.
                 btnSave.Enabled = true;
                 mRunningOrderSave = false;
                 utils.SaveErrorLog("[" + this.Name + "]bgwSaveOrder_ProgressChanged", ex.Message, string.Empty);
+                MessageBox.Show(ex.Message, "오더 저장 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             timClear.Start();
