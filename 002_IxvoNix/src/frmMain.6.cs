@@ -417,8 +417,9 @@ namespace IxvoNix
                             txtDriverTel.EditValue = string.Empty;
                             txtDriverId.EditValue = temp.Rows[0]["TRS_NO"];
                             txtDriverName.EditValue = temp.Rows[0]["DRIVER_NAME"];
-                            // The non-member path here only sets mCarCode; mCarMCode and
-                            // mCarCcCode keep their earlier values.
+                            // The non-member path sets all three car codes from the returned row.
+                            mCarMCode = utils.IntParse(temp.Rows[0]["MCODE"].ToString());
+                            mCarCcCode = temp.Rows[0]["CCCODE"].ToString();
                             mCarCode = utils.IntParse(temp.Rows[0]["CAR_CODE"].ToString());
                             txtDriverTel.Focus();
                         }
@@ -621,9 +622,8 @@ namespace IxvoNix
             {
                 DataRow currentRow = grdStartArea.GetDataRow(grdStartArea.FocusedRowHandle);
                 pceStartArea.EditValueChanged -= new EventHandler(pceStartArea_EditValueChanged);
-                // Unlike the other paths, this reads SIDO_NAME2 without checking that the column
-                // exists.
-                pceStartArea.Text = currentRow["SIDO_NAME2"].ToString();
+                // Like the other paths, this reads SIDO_NAME2 only when that column exists.
+                pceStartArea.Text = currentRow.Table.Columns.Contains("SIDO_NAME2") ? currentRow["SIDO_NAME2"].ToString() : currentRow["SIDO_NAME"].ToString();
                 pceStartArea.Properties.Tag = currentRow["SIDO_NAME"].ToString();
                 pceStartArea.EditValueChanged += new EventHandler(pceStartArea_EditValueChanged);
                 pceStartArea.ClosePopup();
