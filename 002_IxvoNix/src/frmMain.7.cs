@@ -106,10 +106,10 @@ namespace IxvoNix
                 {
                     System.Data.DataRow dr = grdDestArea.GetDataRow(grdDestArea.FocusedRowHandle);
                     pceDestArea.EditValueChanged -= new EventHandler(this.pceDestArea_EditValueChanged);
-                    // Unlike the other paths, Enter reads SIDO_NAME2 without checking that the
-                    // column exists. Enter commits the focused row, closes the popup and moves
-                    // focus to the next field in entry order.
-                    pceDestArea.Text = dr["SIDO_NAME2"].ToString();
+                    // Like the other paths, Enter reads SIDO_NAME2 only when that column exists.
+                    // Enter commits the focused row, closes the popup and moves focus to the
+                    // next field in entry order.
+                    pceDestArea.Text = dr.Table.Columns.Contains("SIDO_NAME2") ? dr["SIDO_NAME2"].ToString() : dr["SIDO_NAME"].ToString();
                     pceDestArea.Properties.Tag = dr["SIDO_NAME"].ToString();
                     pceDestArea.EditValueChanged += new EventHandler(this.pceDestArea_EditValueChanged);
                     pceDestArea.ClosePopup();
@@ -542,17 +542,18 @@ namespace IxvoNix
                     else
                     {
                         // With N rows, a typed number from 1 to N lands on handle number-1. Tag
-                        // keeps the zero-based handle here, not the typed digits, so the next key
+                        // keeps the typed number here, not the zero-based handle, so the next key
                         // is appended to that value.
                         if (iRowHandle <= gv.RowCount)
                         {
+                            pce.Tag = iRowHandle.ToString();
+
                             if (gv.RowCount > 0)
                             {
                                 iRowHandle--;
                             }
 
                             gv.FocusedRowHandle = iRowHandle;
-                            pce.Tag = iRowHandle.ToString();
                         }
                         else
                         {
@@ -597,9 +598,9 @@ namespace IxvoNix
 
                     int iRowHandle2 = utils.IntParse(repeat2) - 1;
 
-                    // The Up arrow has no lower bound check. From handle 0 it sets handle -1, and
-                    // the FocusedRowChanged handlers ignore negative handles.
-                    if (iRowHandle2 < gv.RowCount)
+                    // The Up arrow moves only while the previous handle is zero or above, so it
+                    // stops on the first row and never wraps.
+                    if (iRowHandle2 >= 0 && iRowHandle2 < gv.RowCount)
                     {
                         gv.FocusedRowHandle = iRowHandle2;
                         pce.Tag = iRowHandle2.ToString();
