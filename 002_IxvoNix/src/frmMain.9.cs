@@ -781,7 +781,7 @@ namespace IxvoNix
             int iMoney = utils.IntParse(utils.ReadValue("주문접수", "자동입력금액"));
             int iSend = utils.IntParse(this.speMoney.EditValue == null ? "0" : this.speMoney.EditValue.ToString());
 
-            if (iMoney != 0)
+            if (iMoney != 0 && this.speMoney.IsModified)
             {
                 // Entries above 9,999,999, or products above it, are left unchanged. The product
                 // is computed as a long so it cannot overflow int first. For example, a setting of
@@ -811,7 +811,7 @@ namespace IxvoNix
             int iMoney = utils.IntParse(utils.ReadValue("주문접수", "자동입력금액"));
             int iSend = utils.IntParse(this.speFee.EditValue == null ? "0" : this.speFee.EditValue.ToString());
 
-            if (iMoney != 0)
+            if (iMoney != 0 && this.speFee.IsModified)
             {
                 if (iSend > 9999999) return;
 
