@@ -164,7 +164,7 @@ namespace Member
                     newRow["ACCOUNTTITLE"] = dr["MEMO"].ToString();
                     newRow["수량"] = "1";
                     newRow["SUPPLYVALUE"] = "";
-                    newRow["TOTALSUPPLYVALUE"] = utils.toMoneyFormat(dr["TOT_AMT"].ToString());
+                    newRow["TOTALSUPPLYVALUE"] = utils.toMoneyFormat(dr["CHARGE_AMT"].ToString());
                     newRow["TOTALSURTAX"] = utils.toMoneyFormat(dr["VAT_AMT"].ToString());
                     dt1.Rows.Add(newRow);
 
