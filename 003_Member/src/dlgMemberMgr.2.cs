@@ -284,7 +284,7 @@ namespace Member
                                                 lueArea.EditValue.ToString(),//지역
                                                 "",//가상계좌은행
                                                 "",//가상계좌번호
-                                                daeOut.EditValue.ToString(),
+                                                Convert.ToString(daeOut.EditValue),
                                                 txtTrsId.Text, 
                                                 "",// tamplete 주선사
                                                 "",// tmsCode 주선사
