@@ -74,7 +74,14 @@ namespace ProxySingleton
         {
             if (channel != null)
             {
-                ((IDisposable)channel).Dispose();
+                try
+                {
+                    ((IDisposable)channel).Dispose();
+                }
+                catch (Exception)
+                {
+                    ((ICommunicationObject)channel).Abort();
+                }
                 channel = null;
             }
 
@@ -86,7 +93,14 @@ namespace ProxySingleton
 
             if (channelSvc != null)
             {
-                ((IDisposable)channelSvc).Dispose();
+                try
+                {
+                    ((IDisposable)channelSvc).Dispose();
+                }
+                catch (Exception)
+                {
+                    ((ICommunicationObject)channelSvc).Abort();
+                }
                 channelSvc = null;
             }
 
