@@ -77,6 +77,8 @@ namespace DevExpress.XtraEditors
 
         public bool EnterMoveNextControl { get; set; }
         public bool IsModified { get; set; }
+        // A value the editor has validated counts as unmodified again.
+        protected override void OnValidated(EventArgs e) { IsModified = false; base.OnValidated(e); }
         public string ErrorText { get; set; }
         public new bool TabStop { get => Inner.TabStop; set => Inner.TabStop = value; }
         public override bool Focused => base.Focused || (Inner != null && Inner.Focused);
