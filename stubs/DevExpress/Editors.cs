@@ -514,14 +514,15 @@ namespace DevExpress.XtraEditors
             get => base.EditValue;
             set
             {
-                // "" and DBNull stay as given (dlgMemberMgr saves daeOut.EditValue.ToString())
+                // "" and DBNull stay as given
                 if (value is string s && s.Length > 0) value = DateTime.TryParse(s, out DateTime d) ? (object)d : null;
                 base.EditValue = value;
             }
         }
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
         protected override void UpdateInnerCore() { Box.Text = EditValue is DateTime d ? d.ToString(Fmt) : ""; }
-        public override string Text { get => EditValue is DateTime d ? d.ToString(Fmt) : ""; set => EditValue = value; }
+        // Empty text is no date: the value becomes null.
+        public override string Text { get => EditValue is DateTime d ? d.ToString(Fmt) : ""; set => EditValue = string.IsNullOrEmpty(value) ? null : value; }
         protected override void OnInnerTextChanged() { }
         protected override void HookInner(Control c) { base.HookInner(c); c.Leave += (s, e) => TakeTypedDate(); }
         protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter) TakeTypedDate(); base.OnKeyDown(e); }
