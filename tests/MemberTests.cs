@@ -93,6 +93,17 @@ namespace Tests
                 mgr.btnSearch_Click(null, null);
                 Assert.Equal(name, Rows(mgr, "grdMemberList").Rows[0]["DRIVER_NAME"]);
                 Assert.Equal(1, Rows(mgr, "grdMemberList").Rows.Count);
+
+                // set to 탈퇴 and back, which clears its leave date, it is saved all the same
+                var again = Open(new dlgMemberMgr { mCarCode = Convert.ToInt32(saved[0]["CAR_CODE"]) }, mgr);
+                Get<RadioGroup>(again, "rdoJoin").SelectedIndex = 1;
+                Get<RadioGroup>(again, "rdoJoin").SelectedIndex = 0;
+                using (var driver = new ModalDriver())
+                {
+                    Click(again, "btnSave_Click");
+                    Assert.Empty(driver.Messages);
+                }
+                Assert.True(again.IsDisposed, "the member was not saved");
             }
             finally { mgr.Close(); mgr.Dispose(); }
         }
@@ -261,6 +272,8 @@ namespace Tests
                 Assert.Equal("김기사", Get<DevExpress.XtraReports.UI.XRTableCell>(rpt, "tbcSReceiveCustomerName").Text);
                 Assert.Equal("월회비", Get<DevExpress.XtraReports.UI.XRTableCell>(rpt, "tbcRGoodsName1").Text);
                 Assert.Equal("50,000", Get<DevExpress.XtraReports.UI.XRTableCell>(rpt, "tbcRTotalMoney").Text);
+                // the line's supply value leaves its 4,545 VAT out, as the header's does
+                Assert.Equal("45,455", Get<DevExpress.XtraReports.UI.XRTableCell>(rpt, "tbcRGoodsSupPrice1").Text);
             }
             finally { dlg.Close(); dlg.Dispose(); }
         }

@@ -176,6 +176,28 @@ namespace Tests
         }
 
         [Fact]
+        public void AmountMultiplierAppliesOnceToATypedAmount()
+        {
+            Call(sMain, "clearTrsInfo");
+            string multiplier = UtilsClass.utils.ReadValue("주문접수", "자동입력금액");
+            UtilsClass.utils.WriteValue("주문접수", "자동입력금액", "10");
+            try
+            {
+                // 35 typed in 운임 becomes 350 on leaving it; passing through it again leaves 350
+                var money = F<DevExpress.XtraEditors.SpinEdit>(sMain, "speMoney");
+                var fee = F<DevExpress.XtraEditors.SpinEdit>(sMain, "speFee");
+                money.Focus();
+                ((NumericUpDown)money.Controls[0]).Value = 35;
+                fee.Focus();
+                Assert.Equal(350, Convert.ToInt32(money.EditValue));
+                money.Focus();
+                fee.Focus();
+                Assert.Equal(350, Convert.ToInt32(money.EditValue));
+            }
+            finally { UtilsClass.utils.WriteValue("주문접수", "자동입력금액", multiplier); }
+        }
+
+        [Fact]
         public void TelephoneLogIsNewestFirst()
         {
             var log = F<DevExpress.XtraGrid.Views.Grid.GridView>(sMain, "grdTel");
@@ -263,6 +285,15 @@ namespace Tests
                 Call(sMain, "btnSave_Click", null, EventArgs.Empty);
                 Assert.Contains(answer.Messages, m => m.Contains("오더 상태가 변경되었습니다"));
             }
+            Assert.True(ServerStatusIs(seq, "20"));
+
+            // 대기요청 on an order already on standby changes nothing, and the panel can still save
+            Assert.True(Pump(() => ListRow(row["ORDER_TELNO"].ToString())["STATUS"].ToString() == "20"));
+            Call(sMain, "clearTrsInfo");
+            Load(ListRow(row["ORDER_TELNO"].ToString()));
+            Call(sMain, "btnStandby_Click", null, EventArgs.Empty);
+            Assert.True(F<DevExpress.XtraEditors.SimpleButton>(sMain, "btnSave").Enabled, "save stays off after 대기요청");
+            Assert.False(F<bool>(sMain, "mRunningOrderSave"));
             Assert.True(ServerStatusIs(seq, "20"));
         }
     }
