@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 오더 처리 현황 (issue 7): the board's own Oracle SQL runs on the stand-in, and saved, copied
+    /// 오더 처리 현황: the board's own Oracle SQL runs on the stand-in, and saved, copied
     /// and deleted orders reach it through the server's pushes.
     /// </summary>
     [Collection("Server")]

@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Order entry (issue 6) through the main window's own code: the order panel of frmMain and the
+    /// Order entry through the main window's own code: the order panel of frmMain and the
     /// 접수 현황 list (Order.frmOrder). Message boxes and pickers are answered by a timer.
     /// </summary>
     [Collection("Server")]

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The start (issue 5): the login dialog of the program and the main window's setMainInfo,
+    /// The start: the login dialog of the program and the main window's setMainInfo,
     /// against the server stand-in.
     /// </summary>
     [Collection("Server")]

@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Caller ID and the radio call bar (issue 10): the main window's sockets against the
+    /// Caller ID and the radio call bar: the main window's sockets against the
     /// stubs/TelServer stand-in, which logs calls in the server stand-in's db, with an IxvoNix.ini
     /// that points both at it.
     /// </summary>
