@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // 007_UtilsClass: the formatting/validation rules the screens rest on.
+    // UtilsClass: the formatting/validation rules the screens rest on.
     [Collection("Server")]
     public class UtilsTests
     {

@@ -1,4 +1,4 @@
--- Stand-in tables of the program's server for branches (001_CallCenter): zip codes (GetZipList),
+-- Stand-in tables of the program's server for branches (CallCenter): zip codes (GetZipList),
 -- a company's interest areas (GetAreaList / SetArea) and notices (GetNoticeList / SetNotice).
 CREATE TABLE ZIPCODE (ZIPCODE TEXT, SIDO TEXT, GUNGU TEXT, DONG TEXT, ADDR TEXT);
 CREATE TABLE INTEREST_AREA (

@@ -1,5 +1,5 @@
 // Stands in for the program's server: the ITruckSvc operations of branch management (지사 관리,
-// 001_CallCenter) and its screens: call centres, their SMS templates and SMS charge, zip codes,
+// CallCenter) and its screens: call centres, their SMS templates and SMS charge, zip codes,
 // interest areas and notices. Rows are computed from the tables (db/10_schema.sql, db/50_branch.sql).
 using System;
 using System.Data;
