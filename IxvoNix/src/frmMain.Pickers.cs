@@ -516,7 +516,7 @@ namespace IxvoNix
 
                     // Keys.NumPad0 is 96 and Keys.D0 is 48, so either range maps to the digit 0 to
                     // 9. The NumPad test comes first because it has the higher codes.
-                    int iKeyData = e.KeyData >= Keys.NumPad0 ? (int)e.KeyData - 96 : (int)e.KeyData - 48;
+                    int iKeyData = e.KeyData >= Keys.NumPad0 ? (int)e.KeyData - (int)Keys.NumPad0 : (int)e.KeyData - (int)Keys.D0;
 
                     string repeat = pce.Tag.ToString() + iKeyData.ToString();
 

@@ -119,7 +119,7 @@ namespace ProxySingleton
             NetTcpBinding cbinding = new NetTcpBinding(SecurityMode.None);
             cbinding.SendTimeout = new TimeSpan(0, 0, 2, 30, 0);        //2분 30초
             cbinding.ReceiveTimeout = new TimeSpan(1, 0, 0, 30, 0);     //1시간 30초
-            cbinding.MaxReceivedMessageSize = 2147483647;
+            cbinding.MaxReceivedMessageSize = int.MaxValue;
             cbinding.MaxBufferSize = int.MaxValue;
             EndpointAddress cendpoint = new EndpointAddress(ConfigurationManager.AppSettings["NetTcpTruck"]);
             factory = new DuplexChannelFactory<ITruck>(instanceContext, cbinding, cendpoint);
@@ -129,7 +129,7 @@ namespace ProxySingleton
             NetTcpBinding cbindingSvc = new NetTcpBinding(SecurityMode.None);
             cbindingSvc.SendTimeout = new TimeSpan(0, 0, 2, 30, 0);     //2분 30초
             cbindingSvc.ReceiveTimeout = new TimeSpan(1, 0, 0, 30, 0);  //1시간 30초
-            cbindingSvc.MaxReceivedMessageSize = 2147483647;
+            cbindingSvc.MaxReceivedMessageSize = int.MaxValue;
             cbindingSvc.MaxBufferSize = int.MaxValue;
             EndpointAddress cendpointSvc = new EndpointAddress(ConfigurationManager.AppSettings["NetTcpTruckSvc"]);
             factorySvc = new ChannelFactory<ITruckSvc>(cbindingSvc, cendpointSvc);
