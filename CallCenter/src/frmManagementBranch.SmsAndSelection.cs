@@ -306,8 +306,7 @@ namespace CallCenter
 
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			Keys key = keyData;
-			switch (key)
+			switch (keyData)
 			{
 				// Shift+Enter sends Shift+Tab to move focus back one control, and the key is still
 				// passed on to the base handler.

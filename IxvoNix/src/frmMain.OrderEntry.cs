@@ -192,7 +192,7 @@ namespace IxvoNix
         {
             // The lookup only runs when the ID was edited and differs from the old value, so
             // leaving the field unchanged does not call the server.
-            if (txtCustId.IsModified && ((DevExpress.XtraEditors.BaseEdit)txtCustId).EditValue.ToString().Equals(((DevExpress.XtraEditors.BaseEdit)txtCustId).OldEditValue.ToString()) == false)
+            if (txtCustId.IsModified && txtCustId.EditValue.ToString().Equals(txtCustId.OldEditValue.ToString()) == false)
             {
                 try
                 {
@@ -215,7 +215,7 @@ namespace IxvoNix
                         txtCustName.EditValue = temp.Rows[0]["DRIVER_NAME"];
                         // When the call came from caller ID, the phone already typed is kept
                         // instead of the stored mobile number.
-                        txtCustTel.EditValue = (isCID == true) ? ((DevExpress.XtraEditors.BaseEdit)txtCustTel).EditValue.ToString().Trim() : temp.Rows[0]["MOBILE"];
+                        txtCustTel.EditValue = (isCID == true) ? txtCustTel.EditValue.ToString().Trim() : temp.Rows[0]["MOBILE"];
                         mCustCode = temp.Rows[0]["CAR_CODE"].ToString();
                         mCustMCode = utils.IntParse(temp.Rows[0]["MCODE"].ToString());
                         mCustCCCode = temp.Rows[0]["CCCODE"].ToString();
@@ -562,7 +562,7 @@ namespace IxvoNix
                     // Rows are compared by reference, so the grid is focused on the exact row
                     // Select returned, not merely an equal-looking one; the loop index is used as
                     // the row handle, which assumes the view is neither sorted nor filtered.
-                    if ((System.Object)temp.Rows[j] == (System.Object)drw[0])
+                    if (temp.Rows[j] == drw[0])
                     {
                         grdStartArea.FocusedRowHandle = j;
                         break;

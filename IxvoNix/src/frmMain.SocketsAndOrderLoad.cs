@@ -63,11 +63,9 @@ namespace IxvoNix
                             }
                         }
 
-                        string __output = UtilsClass.utils.ReadValue("주문접수", "접수창 위치");
-
                         // When this setting is "1", the pickup is only logged and no new intake is
                         // opened.
-                        if (__output == "1")
+                        if (UtilsClass.utils.ReadValue("주문접수", "접수창 위치") == "1")
                         {
                             return;
                         }
@@ -632,8 +630,8 @@ string xMemo)
                     dtTemp.Rows[0]["DEST_CUST"].ToString(),
                     dtTemp.Rows[0]["DEST_ADDR"].ToString(),
                     dtTemp.Rows[0]["DEST_SIDO"].ToString(),
-                    dtTemp.Rows[0]["DEST_GUNGU"].ToString().ToString(),
-                    dtTemp.Rows[0]["DEST_DONG"].ToString().ToString(),
+                    dtTemp.Rows[0]["DEST_GUNGU"].ToString(),
+                    dtTemp.Rows[0]["DEST_DONG"].ToString(),
                     UtilsClass.utils.IntParse(dtTemp.Rows[0]["DEST_LON"].ToString()),
                     UtilsClass.utils.IntParse(dtTemp.Rows[0]["DEST_LAT"].ToString()),
                     dtTemp.Rows[0]["GOODS_TYPE"].ToString(),

@@ -109,7 +109,7 @@ namespace Member
                     // The first grid column is bound to the "NO" field, so that column must exist
                     // before binding.
                     UtilsClass.utils.addNOColumn(dt);
-                    this.grcFee.DataSource = (DataTable)dt;
+                    this.grcFee.DataSource = dt;
                     this.grvFee.BestFitColumns();
                 }
             }

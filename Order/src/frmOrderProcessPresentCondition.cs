@@ -772,7 +772,7 @@ namespace Order
         #region ::: 우측 팝업 메뉴 관련 처리
         private void tsmiCopy10_Click(object sender, EventArgs e)
         {
-            DataRow xRow = ((GridView)grdOrder).GetDataRow(((GridView)grdOrder).FocusedRowHandle);
+            DataRow xRow = grdOrder.GetDataRow(grdOrder.FocusedRowHandle);
             if (xRow == null) return;
 
             try
@@ -800,7 +800,7 @@ namespace Order
 
         private void tsmiCopy20_Click(object sender, EventArgs e)
         {
-            DataRow xRow = ((GridView)grdOrder).GetDataRow(((GridView)grdOrder).FocusedRowHandle);
+            DataRow xRow = grdOrder.GetDataRow(grdOrder.FocusedRowHandle);
             if (xRow == null) return;
 
             try
@@ -828,7 +828,7 @@ namespace Order
 
         private void tsmiDelete_Click(object sender, EventArgs e)
         {
-            DataRow xRow = ((GridView)grdOrder).GetDataRow(((GridView)grdOrder).FocusedRowHandle);
+            DataRow xRow = grdOrder.GetDataRow(grdOrder.FocusedRowHandle);
             if (xRow == null) return;
 
             try
@@ -864,7 +864,7 @@ namespace Order
 
         private void tsmiCancel_Click(object sender, EventArgs e)
         {
-            DataRow xRow = ((GridView)grdOrder).GetDataRow(((GridView)grdOrder).FocusedRowHandle);
+            DataRow xRow = grdOrder.GetDataRow(grdOrder.FocusedRowHandle);
             if (xRow == null) return;
 
             updateOrderState(
@@ -881,7 +881,7 @@ namespace Order
 
         private void tsmiOpreateSMSSend_Click(object sender, EventArgs e)
         {
-            DataRow xRow = ((GridView)grdOrder).GetDataRow(((GridView)grdOrder).FocusedRowHandle);
+            DataRow xRow = grdOrder.GetDataRow(grdOrder.FocusedRowHandle);
             if (xRow == null) return;
 
             try
@@ -907,7 +907,7 @@ namespace Order
 
         private void tsmi10_Click(object sender, EventArgs e)
         {
-            DataRow xRow = ((GridView)grdOrder).GetDataRow(((GridView)grdOrder).FocusedRowHandle);
+            DataRow xRow = grdOrder.GetDataRow(grdOrder.FocusedRowHandle);
             if (xRow == null) return;
 
             if(xRow["QUICK_GROUP"].ToString().Equals("M"))
@@ -998,7 +998,7 @@ namespace Order
         {
             if (e.RowHandle > -1)
             {
-                DataRow xRow = ((GridView)grdOrder).GetDataRow(e.RowHandle);
+                DataRow xRow = grdOrder.GetDataRow(e.RowHandle);
                 if (xRow == null) return;
 
                 if (xRow["QUICK_GROUP"].ToString().Equals("M"))
@@ -1088,11 +1088,10 @@ namespace Order
         private void cmsPopup_Opening(object sender, CancelEventArgs e)
         {
             GridHitInfo info = grdOrder.CalcHitInfo(grcOrder.PointToClient(Control.MousePosition));
-            ToolStripItemCollection collection = cmsPopup.Items;
-            DataRow xRow = ((GridView)grdOrder).GetDataRow(info.RowHandle);
+            DataRow xRow = grdOrder.GetDataRow(info.RowHandle);
             if (xRow == null) return;
 
-            foreach (ToolStripItem item in collection)
+            foreach (ToolStripItem item in cmsPopup.Items)
             {
                 if (xRow["QUICK_GROUP"].Equals("M"))
                 {

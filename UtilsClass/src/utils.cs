@@ -517,7 +517,7 @@ namespace UtilsClass
                     // then the -0.5 is rounded away from zero. For example, 45 gives 4 - 0.5 =
                     // 3.5, which rounds to 4. For a product below 10, 0 - 0.5 rounds to -1, which
                     // is clamped to 0 on the next line.
-                    dgtTmp = (int)Math.Round((double)((dgtIn3 / 10) - 0.5),MidpointRounding.AwayFromZero);
+                    dgtTmp = (int)Math.Round((dgtIn3 / 10) - 0.5,MidpointRounding.AwayFromZero);
                     
                     if (dgtTmp < 0) dgtTmp = 0;
                     
@@ -1748,9 +1748,7 @@ namespace UtilsClass
         public static System.Windows.Forms.DialogResult ShowMessageBox(string text, MessageBoxIcon icon)
         {
             DialogResult result = DialogResult.OK;
-            MessageBoxIcon xIcon = icon;
-
-            switch (xIcon)
+            switch (icon)
             {
                 case MessageBoxIcon.Information:
                     result = MessageBox.Show(text, "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
