@@ -58,100 +58,100 @@ namespace IxvoNix
         {
             try
             {
-                int num = 50;
-                this.labellist.Add(this.btnCustId);
-                this.list.Add(this.txtCustId);
-                this.txtCustId.TabIndex = num++;
-                this.labellist.Add(this.labCustName);
-                this.list.Add(this.txtCustName);
-                this.txtCustName.TabIndex = num++;
-                this.labellist.Add(this.labCustTel);
-                this.list.Add(this.txtCustTel);
-                this.txtCustTel.TabIndex = num++;
-                this.labellist.Add(this.labStart);
-                this.list.Add(this.txtStart);
-                this.txtStart.TabIndex = num++;
-                this.labellist.Add(this.labStartArea);
-                this.list.Add(this.pceStartArea);
-                this.pceStartArea.TabIndex = num++;
-                this.labellist.Add(this.labDest);
-                this.list.Add(this.txtDest);
-                this.txtDest.TabIndex = num++;
-                this.labellist.Add(this.labDestArea);
-                this.list.Add(this.pceDestArea);
-                this.pceDestArea.TabIndex = num++;
+                int tabIndex = 50;
+                this.labelList.Add(this.btnCustId);
+                this.editorList.Add(this.txtCustId);
+                this.txtCustId.TabIndex = tabIndex++;
+                this.labelList.Add(this.labCustName);
+                this.editorList.Add(this.txtCustName);
+                this.txtCustName.TabIndex = tabIndex++;
+                this.labelList.Add(this.labCustTel);
+                this.editorList.Add(this.txtCustTel);
+                this.txtCustTel.TabIndex = tabIndex++;
+                this.labelList.Add(this.labStart);
+                this.editorList.Add(this.txtStart);
+                this.txtStart.TabIndex = tabIndex++;
+                this.labelList.Add(this.labStartArea);
+                this.editorList.Add(this.pceStartArea);
+                this.pceStartArea.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDest);
+                this.editorList.Add(this.txtDest);
+                this.txtDest.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDestArea);
+                this.editorList.Add(this.pceDestArea);
+                this.pceDestArea.TabIndex = tabIndex++;
                 this.labGoodsInfo.Width = 0xca;
                 this.txtGoodsInfo.Width = 0xca;
-                this.labellist.Add(this.labGoodsInfo);
-                this.list.Add(this.txtGoodsInfo);
-                this.txtGoodsInfo.TabIndex = num++;
-                this.labellist.Add(this.labMoney);
-                this.list.Add(this.speMoney);
-                this.speMoney.TabIndex = num++;
-                this.labellist.Add(this.labFee);
-                this.list.Add(this.speFee);
-                this.speFee.TabIndex = num++;
-                this.labellist.Add(this.labReserveGbn);
-                this.list.Add(this.chkReserveGbn);
-                this.chkReserveGbn.TabIndex = num++;
-                this.labellist.Add(this.labMultiGbn);
-                this.list.Add(this.chkMultiGbn);
-                this.chkMultiGbn.TabIndex = num++;
+                this.labelList.Add(this.labGoodsInfo);
+                this.editorList.Add(this.txtGoodsInfo);
+                this.txtGoodsInfo.TabIndex = tabIndex++;
+                this.labelList.Add(this.labMoney);
+                this.editorList.Add(this.speMoney);
+                this.speMoney.TabIndex = tabIndex++;
+                this.labelList.Add(this.labFee);
+                this.editorList.Add(this.speFee);
+                this.speFee.TabIndex = tabIndex++;
+                this.labelList.Add(this.labReserveGbn);
+                this.editorList.Add(this.chkReserveGbn);
+                this.chkReserveGbn.TabIndex = tabIndex++;
+                this.labelList.Add(this.labMultiGbn);
+                this.editorList.Add(this.chkMultiGbn);
+                this.chkMultiGbn.TabIndex = tabIndex++;
                 this.labMultiGbn.Text = "합짐";
-                this.labellist.Add("Line");
-                this.list.Add("Line");
+                this.labelList.Add("Line");
+                this.editorList.Add("Line");
                 this.labAllocMngGroup.Width -= 11;
                 this.lueAllocMngGroup.Width -= 11;
-                this.labellist.Add(this.labAllocMngGroup);
-                this.list.Add(this.lueAllocMngGroup);
-                this.lueAllocMngGroup.TabIndex = num++;
+                this.labelList.Add(this.labAllocMngGroup);
+                this.editorList.Add(this.lueAllocMngGroup);
+                this.lueAllocMngGroup.TabIndex = tabIndex++;
                 this.labTon.Width -= 15;
                 this.lueTon.Width -= 15;
-                this.labellist.Add(this.labTon);
-                this.list.Add(this.lueTon);
-                this.lueTon.TabIndex = num++;
+                this.labelList.Add(this.labTon);
+                this.editorList.Add(this.lueTon);
+                this.lueTon.TabIndex = tabIndex++;
                 this.labCarType.Width -= 15;
                 this.pceCarType.Width -= 15;
-                this.labellist.Add(this.labCarType);
-                this.list.Add(this.pceCarType);
-                this.pceCarType.TabIndex = num++;
+                this.labelList.Add(this.labCarType);
+                this.editorList.Add(this.pceCarType);
+                this.pceCarType.TabIndex = tabIndex++;
                 this.labTruckCount.Width -= 0x11;
                 this.speTruckCount.Width -= 0x11;
-                this.labellist.Add(this.labTruckCount);
-                this.list.Add(this.speTruckCount);
-                this.speTruckCount.TabIndex = num++;
+                this.labelList.Add(this.labTruckCount);
+                this.editorList.Add(this.speTruckCount);
+                this.speTruckCount.TabIndex = tabIndex++;
                 this.btnDriverId.Width -= 15;
                 this.txtDriverId.Width -= 15;
-                this.labellist.Add(this.btnDriverId);
-                this.list.Add(this.txtDriverId);
-                this.txtDriverId.TabIndex = num++;
-                this.labellist.Add(this.labDriverName);
-                this.list.Add(this.txtDriverName);
-                this.txtDriverName.TabIndex = num++;
-                this.labellist.Add(this.labDriverTel);
-                this.list.Add(this.txtDriverTel);
-                this.txtDriverTel.TabIndex = num++;
+                this.labelList.Add(this.btnDriverId);
+                this.editorList.Add(this.txtDriverId);
+                this.txtDriverId.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDriverName);
+                this.editorList.Add(this.txtDriverName);
+                this.txtDriverName.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDriverTel);
+                this.editorList.Add(this.txtDriverTel);
+                this.txtDriverTel.TabIndex = tabIndex++;
                 this.labDriverNum.Width -= 50;
                 this.txtDriverNum.Width -= 50;
-                this.labellist.Add(this.labDriverNum);
-                this.list.Add(this.txtDriverNum);
-                this.txtDriverNum.TabIndex = num++;
+                this.labelList.Add(this.labDriverNum);
+                this.editorList.Add(this.txtDriverNum);
+                this.txtDriverNum.TabIndex = tabIndex++;
                 this.labDriverCallCenter.Width = 0x93;
                 this.txtDriverCallCenter.Width = 0x93;
-                this.labellist.Add(this.labDriverCallCenter);
-                this.list.Add(this.txtDriverCallCenter);
-                this.txtDriverCallCenter.TabIndex = num++;
+                this.labelList.Add(this.labDriverCallCenter);
+                this.editorList.Add(this.txtDriverCallCenter);
+                this.txtDriverCallCenter.TabIndex = tabIndex++;
                 this.labPayGbn.Width -= 9;
                 this.pcePayGbn.Width -= 9;
-                this.labellist.Add(this.labPayGbn);
-                this.list.Add(this.pcePayGbn);
-                this.pcePayGbn.TabIndex = num++;
-                this.labellist.Add(this.labPayDay);
-                this.list.Add(this.pcePayDay);
-                this.pcePayDay.TabIndex = num++;
-                this.labellist.Add(this.labGoodsDate);
-                this.list.Add(this.daeGoodsDate);
-                this.daeGoodsDate.TabIndex = num++;
+                this.labelList.Add(this.labPayGbn);
+                this.editorList.Add(this.pcePayGbn);
+                this.pcePayGbn.TabIndex = tabIndex++;
+                this.labelList.Add(this.labPayDay);
+                this.editorList.Add(this.pcePayDay);
+                this.pcePayDay.TabIndex = tabIndex++;
+                this.labelList.Add(this.labGoodsDate);
+                this.editorList.Add(this.daeGoodsDate);
+                this.daeGoodsDate.TabIndex = tabIndex++;
             }
             catch (Exception)
             {
@@ -165,117 +165,117 @@ namespace IxvoNix
         /// </summary>
         private void InitCtrl_CAR()
         {
-            int num = 50;
+            int tabIndex = 50;
             try
             {
-                this.labellist.Add(this.btnCustId);
-                this.list.Add(this.txtCustId);
-                this.txtCustId.TabIndex = num++;
-                this.labellist.Add(this.labCustName);
-                this.list.Add(this.txtCustName);
-                this.txtCustName.TabIndex = num++;
-                this.labellist.Add(this.labCustTel);
-                this.list.Add(this.txtCustTel);
-                this.txtCustTel.TabIndex = num++;
-                this.labellist.Add(this.labReserveGbn);
-                this.list.Add(this.chkReserveGbn);
-                this.chkReserveGbn.TabIndex = num++;
-                this.labellist.Add(this.labMultiGbn);
-                this.list.Add(this.chkMultiGbn);
-                this.chkMultiGbn.TabIndex = num++;
+                this.labelList.Add(this.btnCustId);
+                this.editorList.Add(this.txtCustId);
+                this.txtCustId.TabIndex = tabIndex++;
+                this.labelList.Add(this.labCustName);
+                this.editorList.Add(this.txtCustName);
+                this.txtCustName.TabIndex = tabIndex++;
+                this.labelList.Add(this.labCustTel);
+                this.editorList.Add(this.txtCustTel);
+                this.txtCustTel.TabIndex = tabIndex++;
+                this.labelList.Add(this.labReserveGbn);
+                this.editorList.Add(this.chkReserveGbn);
+                this.chkReserveGbn.TabIndex = tabIndex++;
+                this.labelList.Add(this.labMultiGbn);
+                this.editorList.Add(this.chkMultiGbn);
+                this.chkMultiGbn.TabIndex = tabIndex++;
                 this.labStartHeader.Text = "시간";
                 this.labStartHeader.Width -= 0x29;
                 this.txtStartHeader.Width -= 0x29;
-                this.labellist.Add(this.labStartHeader);
-                this.list.Add(this.txtStartHeader);
-                this.txtStartHeader.TabIndex = num++;
+                this.labelList.Add(this.labStartHeader);
+                this.editorList.Add(this.txtStartHeader);
+                this.txtStartHeader.TabIndex = tabIndex++;
                 this.labStart.Width += 0x29;
                 this.txtStart.Width += 0x29;
-                this.labellist.Add(this.labStart);
-                this.list.Add(this.txtStart);
-                this.txtStart.TabIndex = num++;
-                this.labellist.Add(this.labStartArea);
-                this.list.Add(this.pceStartArea);
-                this.pceStartArea.TabIndex = num++;
+                this.labelList.Add(this.labStart);
+                this.editorList.Add(this.txtStart);
+                this.txtStart.TabIndex = tabIndex++;
+                this.labelList.Add(this.labStartArea);
+                this.editorList.Add(this.pceStartArea);
+                this.pceStartArea.TabIndex = tabIndex++;
                 this.labTon.Width -= 15;
                 this.lueTon.Width -= 15;
-                this.labellist.Add(this.labTon);
-                this.list.Add(this.lueTon);
-                this.lueTon.TabIndex = num++;
+                this.labelList.Add(this.labTon);
+                this.editorList.Add(this.lueTon);
+                this.lueTon.TabIndex = tabIndex++;
                 this.labCarType.Width -= 15;
                 this.pceCarType.Width -= 15;
-                this.labellist.Add(this.labCarType);
-                this.list.Add(this.pceCarType);
-                this.pceCarType.TabIndex = num++;
+                this.labelList.Add(this.labCarType);
+                this.editorList.Add(this.pceCarType);
+                this.pceCarType.TabIndex = tabIndex++;
                 this.labDestHeader.Text = "시간";
                 this.labDestHeader.Width -= 0x29;
                 this.txtDestHeader.Width -= 0x29;
-                this.labellist.Add(this.labDestHeader);
-                this.list.Add(this.txtDestHeader);
-                this.txtDestHeader.TabIndex = num++;
+                this.labelList.Add(this.labDestHeader);
+                this.editorList.Add(this.txtDestHeader);
+                this.txtDestHeader.TabIndex = tabIndex++;
                 this.labDest.Width += 0x29;
                 this.txtDest.Width += 0x29;
-                this.labellist.Add(this.labDest);
-                this.list.Add(this.txtDest);
-                this.txtDest.TabIndex = num++;
-                this.labellist.Add(this.labDestArea);
-                this.list.Add(this.pceDestArea);
-                this.pceDestArea.TabIndex = num++;
+                this.labelList.Add(this.labDest);
+                this.editorList.Add(this.txtDest);
+                this.txtDest.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDestArea);
+                this.editorList.Add(this.pceDestArea);
+                this.pceDestArea.TabIndex = tabIndex++;
                 this.labGoodsInfo.Width -= 0x38;
                 this.txtGoodsInfo.Width -= 0x38;
-                this.labellist.Add(this.labGoodsInfo);
-                this.list.Add(this.txtGoodsInfo);
-                this.txtGoodsInfo.TabIndex = num++;
-                this.labellist.Add("Line");
-                this.list.Add("Line");
-                this.labellist.Add(this.labMoney);
-                this.list.Add(this.speMoney);
-                this.speMoney.TabIndex = num++;
-                this.labellist.Add(this.labFee);
-                this.list.Add(this.speFee);
-                this.speFee.TabIndex = num++;
+                this.labelList.Add(this.labGoodsInfo);
+                this.editorList.Add(this.txtGoodsInfo);
+                this.txtGoodsInfo.TabIndex = tabIndex++;
+                this.labelList.Add("Line");
+                this.editorList.Add("Line");
+                this.labelList.Add(this.labMoney);
+                this.editorList.Add(this.speMoney);
+                this.speMoney.TabIndex = tabIndex++;
+                this.labelList.Add(this.labFee);
+                this.editorList.Add(this.speFee);
+                this.speFee.TabIndex = tabIndex++;
                 this.labTruckCount.Width -= 4;
                 this.speTruckCount.Width -= 4;
-                this.labellist.Add(this.labTruckCount);
-                this.list.Add(this.speTruckCount);
-                this.speTruckCount.TabIndex = num++;
-                this.labellist.Add(this.labGoodsDate);
-                this.list.Add(this.daeGoodsDate);
-                this.daeGoodsDate.TabIndex = num++;
+                this.labelList.Add(this.labTruckCount);
+                this.editorList.Add(this.speTruckCount);
+                this.speTruckCount.TabIndex = tabIndex++;
+                this.labelList.Add(this.labGoodsDate);
+                this.editorList.Add(this.daeGoodsDate);
+                this.daeGoodsDate.TabIndex = tabIndex++;
                 this.btnDriverId.Width -= 15;
                 this.txtDriverId.Width -= 15;
-                this.labellist.Add(this.btnDriverId);
-                this.list.Add(this.txtDriverId);
-                this.txtDriverId.TabIndex = num++;
-                this.labellist.Add(this.labDriverName);
-                this.list.Add(this.txtDriverName);
-                this.txtDriverName.TabIndex = num++;
-                this.labellist.Add(this.labDriverTel);
-                this.list.Add(this.txtDriverTel);
-                this.txtDriverTel.TabIndex = num++;
+                this.labelList.Add(this.btnDriverId);
+                this.editorList.Add(this.txtDriverId);
+                this.txtDriverId.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDriverName);
+                this.editorList.Add(this.txtDriverName);
+                this.txtDriverName.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDriverTel);
+                this.editorList.Add(this.txtDriverTel);
+                this.txtDriverTel.TabIndex = tabIndex++;
                 this.labDriverNum.Width += 30;
                 this.txtDriverNum.Width += 30;
-                this.labellist.Add(this.labDriverNum);
-                this.list.Add(this.txtDriverNum);
-                this.txtDriverNum.TabIndex = num++;
+                this.labelList.Add(this.labDriverNum);
+                this.editorList.Add(this.txtDriverNum);
+                this.txtDriverNum.TabIndex = tabIndex++;
                 this.labDriverCallCenter.Width += 0x2f;
                 this.txtDriverCallCenter.Width += 0x2f;
-                this.labellist.Add(this.labDriverCallCenter);
-                this.list.Add(this.txtDriverCallCenter);
-                this.txtDriverCallCenter.TabIndex = num++;
+                this.labelList.Add(this.labDriverCallCenter);
+                this.editorList.Add(this.txtDriverCallCenter);
+                this.txtDriverCallCenter.TabIndex = tabIndex++;
                 this.labGoodsType.Width -= 30;
                 this.pceGoodsType.Width -= 30;
-                this.labellist.Add(this.labGoodsType);
-                this.list.Add(this.pceGoodsType);
-                this.pceGoodsType.TabIndex = num++;
+                this.labelList.Add(this.labGoodsType);
+                this.editorList.Add(this.pceGoodsType);
+                this.pceGoodsType.TabIndex = tabIndex++;
                 this.labPayGbn.Width -= 9;
                 this.pcePayGbn.Width -= 9;
-                this.labellist.Add(this.labPayGbn);
-                this.list.Add(this.pcePayGbn);
-                this.pcePayGbn.TabIndex = num++;
-                this.labellist.Add(this.labPayDay);
-                this.list.Add(this.pcePayDay);
-                this.pcePayDay.TabIndex = num++;
+                this.labelList.Add(this.labPayGbn);
+                this.editorList.Add(this.pcePayGbn);
+                this.pcePayGbn.TabIndex = tabIndex++;
+                this.labelList.Add(this.labPayDay);
+                this.editorList.Add(this.pcePayDay);
+                this.pcePayDay.TabIndex = tabIndex++;
             }
             catch (Exception)
             {
@@ -296,24 +296,24 @@ namespace IxvoNix
                 {
                     this.InitCtrl_CAR();
                 }
-                // point and point2 carry the next free position for editors and labels. After the
-                // loop, point2.X is the right edge of the last label plus 2, and the KGI button
-                // column uses it.
-                Point point = new Point(0, 0);
-                Point point2 = new Point(0, 0);
-                string str = string.Empty;
-                int x = 0;
-                int y = 0;
-                int num4 = 0;
-                int num5 = 0;
-                int num7 = 0;
-                // The two lists are filled in parallel, one label per editor, so index i in list
-                // matches index i in labellist; a "Line" entry in both starts a new row.
-                for (int i = 0; i < this.list.Count; i++)
+                // editorPos and labelPos carry the next free position for editors and labels. After
+                // the loop, labelPos.X is the right edge of the last label plus 2, and the KGI
+                // button column uses it.
+                Point editorPos = new Point(0, 0);
+                Point labelPos = new Point(0, 0);
+                string marker = string.Empty;
+                int editorX = 0;
+                int editorY = 0;
+                int labelX = 0;
+                int labelY = 0;
+                int rowOffset = 0;
+                // The two lists are filled in parallel, one label per editor, so index i in
+                // editorList matches index i in labelList; a "Line" entry in both starts a new row.
+                for (int i = 0; i < this.editorList.Count; i++)
                 {
-                    Control c = this.list[i] as Control;
-                    Control control2 = this.labellist[i] as Control;
-                    str = this.list[i] as string;
+                    Control editor = this.editorList[i] as Control;
+                    Control label = this.labelList[i] as Control;
+                    marker = this.editorList[i] as string;
                     // The first pair anchors the layout. For KGI/SYNETEC2 it is pinned to X = 2;
                     // other groups shift it 0x20 (32) pixels left of its designed position. Row
                     // origins are taken from it after the shift.
@@ -321,46 +321,46 @@ namespace IxvoNix
                     {
                         if ((this.proxy.GroupID == "KGI") || (this.proxy.GroupID == "SYNETEC2"))
                         {
-                            c.Location = new Point(2, c.Location.Y);
-                            control2.Location = new Point(2, control2.Location.Y);
+                            editor.Location = new Point(2, editor.Location.Y);
+                            label.Location = new Point(2, label.Location.Y);
                         }
                         else
                         {
-                            c.Location = new Point(c.Location.X - 0x20, c.Location.Y);
-                            control2.Location = new Point(control2.Location.X - 0x20, control2.Location.Y);
+                            editor.Location = new Point(editor.Location.X - 0x20, editor.Location.Y);
+                            label.Location = new Point(label.Location.X - 0x20, label.Location.Y);
                         }
-                        x = c.Location.X;
-                        y = c.Location.Y;
-                        num4 = control2.Location.X;
-                        num5 = control2.Location.Y;
+                        editorX = editor.Location.X;
+                        editorY = editor.Location.Y;
+                        labelX = label.Location.X;
+                        labelY = label.Location.Y;
                     }
                     // A "Line" marker moves the next control down one row of 0x38 (56) pixels and
                     // back to the first control's X, so the second row starts under the first. Its
-                    // own slot places nothing, because c and control2 are cleared below.
-                    if (str == "Line")
+                    // own slot places nothing, because editor and label are cleared below.
+                    if (marker == "Line")
                     {
                         // This reads index i + 1, so a "Line" marker must never be the last entry,
                         // or the index runs past the end and the catch below abandons the rest of
                         // the layout.
-                        c = this.list[i + 1] as Control;
-                        control2 = this.labellist[i + 1] as Control;
-                        if (c != null)
+                        editor = this.editorList[i + 1] as Control;
+                        label = this.labelList[i + 1] as Control;
+                        if (editor != null)
                         {
-                            num7 += 0x38;
-                            point = new Point(x, y + num7);
-                            point2 = new Point(num4, num5 + num7);
+                            rowOffset += 0x38;
+                            editorPos = new Point(editorX, editorY + rowOffset);
+                            labelPos = new Point(labelX, labelY + rowOffset);
                         }
-                        str = string.Empty;
-                        c = null;
-                        control2 = null;
+                        marker = string.Empty;
+                        editor = null;
+                        label = null;
                     }
-                    if (c != null)
+                    if (editor != null)
                     {
                         // This runs for every control, including index 0. Index 0 only sets the
                         // starting point, and every later control is placed 2 pixels right of the
                         // one before it.
-                        this.CtrlLocationSwitching(ref point, c, i);
-                        this.CtrlLocationSwitching(ref point2, control2, i);
+                        this.CtrlLocationSwitching(ref editorPos, editor, i);
+                        this.CtrlLocationSwitching(ref labelPos, label, i);
                     }
                 }
                 if ((this.proxy.GroupID == "KGI") || (this.proxy.GroupID == "SYNETEC2"))
@@ -384,10 +384,10 @@ namespace IxvoNix
                 this.btnStandby.Font = new Font("gulimche", 8f, FontStyle.Bold);
                 if ((this.proxy.GroupID == "KGI") || (this.proxy.GroupID == "SYNETEC2"))
                 {
-                    this.btnSave.Location = new Point(point2.X, 1);
-                    this.btnNew.Location = new Point(point2.X, 30);
-                    this.btnSMSSend.Location = new Point(point2.X, 0x3b);
-                    this.btnStandby.Location = new Point(point2.X, 0x58);
+                    this.btnSave.Location = new Point(labelPos.X, 1);
+                    this.btnNew.Location = new Point(labelPos.X, 30);
+                    this.btnSMSSend.Location = new Point(labelPos.X, 0x3b);
+                    this.btnStandby.Location = new Point(labelPos.X, 0x58);
                     this.btnStandby.Visible = true;
                     this.btnCancel.Location = new Point(this.btnSave.Location.X + this.btnSave.Width + 1, 1);
                     this.btnCancel.Visible = true;
@@ -445,103 +445,103 @@ namespace IxvoNix
         {
             try
             {
-                int num = 50;
-                this.labellist.Add(this.btnCustId);
-                this.list.Add(this.txtCustId);
-                this.txtCustId.TabIndex = num++;
-                this.labellist.Add(this.labCustName);
-                this.list.Add(this.txtCustName);
-                this.txtCustName.TabIndex = num++;
-                this.labellist.Add(this.labCustTel);
-                this.list.Add(this.txtCustTel);
-                this.txtCustTel.TabIndex = num++;
-                this.labellist.Add(this.labStartHeader);
-                this.list.Add(this.txtStartHeader);
-                this.txtStartHeader.TabIndex = num++;
-                this.labellist.Add(this.labStart);
-                this.list.Add(this.txtStart);
-                this.txtStart.TabIndex = num++;
-                this.labellist.Add(this.labStartArea);
-                this.list.Add(this.pceStartArea);
-                this.pceStartArea.TabIndex = num++;
-                this.labellist.Add(this.labDestHeader);
-                this.list.Add(this.txtDestHeader);
-                this.txtDestHeader.TabIndex = num++;
-                this.labellist.Add(this.labDest);
-                this.list.Add(this.txtDest);
-                this.txtDest.TabIndex = num++;
-                this.labellist.Add(this.labDestArea);
-                this.list.Add(this.pceDestArea);
-                this.pceDestArea.TabIndex = num++;
+                int tabIndex = 50;
+                this.labelList.Add(this.btnCustId);
+                this.editorList.Add(this.txtCustId);
+                this.txtCustId.TabIndex = tabIndex++;
+                this.labelList.Add(this.labCustName);
+                this.editorList.Add(this.txtCustName);
+                this.txtCustName.TabIndex = tabIndex++;
+                this.labelList.Add(this.labCustTel);
+                this.editorList.Add(this.txtCustTel);
+                this.txtCustTel.TabIndex = tabIndex++;
+                this.labelList.Add(this.labStartHeader);
+                this.editorList.Add(this.txtStartHeader);
+                this.txtStartHeader.TabIndex = tabIndex++;
+                this.labelList.Add(this.labStart);
+                this.editorList.Add(this.txtStart);
+                this.txtStart.TabIndex = tabIndex++;
+                this.labelList.Add(this.labStartArea);
+                this.editorList.Add(this.pceStartArea);
+                this.pceStartArea.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDestHeader);
+                this.editorList.Add(this.txtDestHeader);
+                this.txtDestHeader.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDest);
+                this.editorList.Add(this.txtDest);
+                this.txtDest.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDestArea);
+                this.editorList.Add(this.pceDestArea);
+                this.pceDestArea.TabIndex = tabIndex++;
                 this.labTon.Width -= 15;
                 this.lueTon.Width -= 15;
-                this.labellist.Add(this.labTon);
-                this.list.Add(this.lueTon);
-                this.lueTon.TabIndex = num++;
+                this.labelList.Add(this.labTon);
+                this.editorList.Add(this.lueTon);
+                this.lueTon.TabIndex = tabIndex++;
                 this.labCarType.Width -= 15;
                 this.pceCarType.Width -= 15;
-                this.labellist.Add(this.labCarType);
-                this.list.Add(this.pceCarType);
-                this.pceCarType.TabIndex = num++;
+                this.labelList.Add(this.labCarType);
+                this.editorList.Add(this.pceCarType);
+                this.pceCarType.TabIndex = tabIndex++;
                 this.labGoodsInfo.Width += 0x25;
                 this.txtGoodsInfo.Width += 0x25;
-                this.labellist.Add(this.labGoodsInfo);
-                this.list.Add(this.txtGoodsInfo);
-                this.txtGoodsInfo.TabIndex = num++;
-                this.labellist.Add("Line");
-                this.list.Add("Line");
-                this.labellist.Add(this.labMoney);
-                this.list.Add(this.speMoney);
-                this.speMoney.TabIndex = num++;
-                this.labellist.Add(this.labFee);
-                this.list.Add(this.speFee);
-                this.speFee.TabIndex = num++;
+                this.labelList.Add(this.labGoodsInfo);
+                this.editorList.Add(this.txtGoodsInfo);
+                this.txtGoodsInfo.TabIndex = tabIndex++;
+                this.labelList.Add("Line");
+                this.editorList.Add("Line");
+                this.labelList.Add(this.labMoney);
+                this.editorList.Add(this.speMoney);
+                this.speMoney.TabIndex = tabIndex++;
+                this.labelList.Add(this.labFee);
+                this.editorList.Add(this.speFee);
+                this.speFee.TabIndex = tabIndex++;
                 this.labTruckCount.Width -= 4;
                 this.speTruckCount.Width -= 4;
-                this.labellist.Add(this.labTruckCount);
-                this.list.Add(this.speTruckCount);
-                this.speTruckCount.TabIndex = num++;
-                this.labellist.Add(this.labReserveGbn);
-                this.list.Add(this.chkReserveGbn);
-                this.chkReserveGbn.TabIndex = num++;
-                this.labellist.Add(this.labMultiGbn);
-                this.list.Add(this.chkMultiGbn);
-                this.chkMultiGbn.TabIndex = num++;
+                this.labelList.Add(this.labTruckCount);
+                this.editorList.Add(this.speTruckCount);
+                this.speTruckCount.TabIndex = tabIndex++;
+                this.labelList.Add(this.labReserveGbn);
+                this.editorList.Add(this.chkReserveGbn);
+                this.chkReserveGbn.TabIndex = tabIndex++;
+                this.labelList.Add(this.labMultiGbn);
+                this.editorList.Add(this.chkMultiGbn);
+                this.chkMultiGbn.TabIndex = tabIndex++;
                 this.btnDriverId.Width -= 15;
                 this.txtDriverId.Width -= 15;
-                this.labellist.Add(this.btnDriverId);
-                this.list.Add(this.txtDriverId);
-                this.txtDriverId.TabIndex = num++;
-                this.labellist.Add(this.labDriverName);
-                this.list.Add(this.txtDriverName);
-                this.txtDriverName.TabIndex = num++;
-                this.labellist.Add(this.labDriverTel);
-                this.list.Add(this.txtDriverTel);
-                this.txtDriverTel.TabIndex = num++;
+                this.labelList.Add(this.btnDriverId);
+                this.editorList.Add(this.txtDriverId);
+                this.txtDriverId.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDriverName);
+                this.editorList.Add(this.txtDriverName);
+                this.txtDriverName.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDriverTel);
+                this.editorList.Add(this.txtDriverTel);
+                this.txtDriverTel.TabIndex = tabIndex++;
                 this.labDriverNum.Width += 30;
                 this.txtDriverNum.Width += 30;
-                this.labellist.Add(this.labDriverNum);
-                this.list.Add(this.txtDriverNum);
-                this.txtDriverNum.TabIndex = num++;
-                this.labellist.Add(this.labDriverCallCenter);
-                this.list.Add(this.txtDriverCallCenter);
-                this.txtDriverCallCenter.TabIndex = num++;
+                this.labelList.Add(this.labDriverNum);
+                this.editorList.Add(this.txtDriverNum);
+                this.txtDriverNum.TabIndex = tabIndex++;
+                this.labelList.Add(this.labDriverCallCenter);
+                this.editorList.Add(this.txtDriverCallCenter);
+                this.txtDriverCallCenter.TabIndex = tabIndex++;
                 this.labGoodsType.Width -= 30;
                 this.pceGoodsType.Width -= 30;
-                this.labellist.Add(this.labGoodsType);
-                this.list.Add(this.pceGoodsType);
-                this.pceGoodsType.TabIndex = num++;
+                this.labelList.Add(this.labGoodsType);
+                this.editorList.Add(this.pceGoodsType);
+                this.pceGoodsType.TabIndex = tabIndex++;
                 this.labPayGbn.Width -= 9;
                 this.pcePayGbn.Width -= 9;
-                this.labellist.Add(this.labPayGbn);
-                this.list.Add(this.pcePayGbn);
-                this.pcePayGbn.TabIndex = num++;
-                this.labellist.Add(this.labPayDay);
-                this.list.Add(this.pcePayDay);
-                this.pcePayDay.TabIndex = num++;
-                this.labellist.Add(this.labGoodsDate);
-                this.list.Add(this.daeGoodsDate);
-                this.daeGoodsDate.TabIndex = num++;
+                this.labelList.Add(this.labPayGbn);
+                this.editorList.Add(this.pcePayGbn);
+                this.pcePayGbn.TabIndex = tabIndex++;
+                this.labelList.Add(this.labPayDay);
+                this.editorList.Add(this.pcePayDay);
+                this.pcePayDay.TabIndex = tabIndex++;
+                this.labelList.Add(this.labGoodsDate);
+                this.editorList.Add(this.daeGoodsDate);
+                this.daeGoodsDate.TabIndex = tabIndex++;
             }
             catch (Exception)
             {
@@ -600,23 +600,23 @@ namespace IxvoNix
                     this.sacBottomTRSInfo.Visible = true;
                     // The setting value "1" hides the radio list, and "0" or "2" show it. Any
                     // other value leaves its visibility as it was.
-                    string str = UtilsClass.utils.ReadValue("무전기사용", "무전기구분");
-                    if (str == "0")
+                    string radioType = UtilsClass.utils.ReadValue("무전기사용", "무전기구분");
+                    if (radioType == "0")
                     {
                         this.sacTRSList.Visible = true;
                     }
-                    else if (str == "1")
+                    else if (radioType == "1")
                     {
                         this.sacTRSList.Visible = false;
                     }
-                    else if (str == "2")
+                    else if (radioType == "2")
                     {
                         this.sacTRSList.Visible = true;
                     }
-                    string str2 = UtilsClass.utils.ReadValue("텔서버 사용", "사용");
+                    string telServerUse = UtilsClass.utils.ReadValue("텔서버 사용", "사용");
                     // The telephone panel and splitter are shown only for the exact value "Y".
-                    this.panTelServer.Visible = str2 == "Y";
-                    this.spcTRSInfo.Visible = str2 == "Y";
+                    this.panTelServer.Visible = telServerUse == "Y";
+                    this.spcTRSInfo.Visible = telServerUse == "Y";
                 }
                 else
                 {

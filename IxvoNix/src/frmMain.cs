@@ -128,8 +128,8 @@ namespace IxvoNix
         public int mSimpleReceiptOrderSeqNo;
         public string mSimpleReceiptOrderType;
         public string mMemo;
-        ArrayList labellist;
-        ArrayList list;
+        ArrayList labelList;
+        ArrayList editorList;
         /// <summary>
         /// This holds the standby state that F3 and btnStandby work with.
         /// </summary>
@@ -439,8 +439,8 @@ namespace IxvoNix
             this.TrsString = new ListBox();
             this.mTitle = string.Empty;
             this.whereCCCODE = string.Empty;
-            this.labellist = new ArrayList();
-            this.list = new ArrayList();
+            this.labelList = new ArrayList();
+            this.editorList = new ArrayList();
             // InitializeComponent must run after the fields above are set and before anything
             // below touches designer controls such as rgbSkin.
             this.InitializeComponent();
@@ -456,15 +456,15 @@ namespace IxvoNix
             SkinHelper.InitSkinGallery(this.rgbSkin, true);
             // The skin name is read from the "스킨" section under the key "스킨명" in the app's
             // settings.
-            string str = utils.ReadValue("스킨", "스킨명");
+            string skinName = utils.ReadValue("스킨", "스킨명");
             // An empty value means no skin has been saved yet, so the form falls back to "McSkin".
-            if (str.Length == 0)
+            if (skinName.Length == 0)
             {
-                str = "McSkin";
+                skinName = "McSkin";
             }
             // Setting the skin on UserLookAndFeel.Default changes every form and control that uses
             // the default look and feel, not only this window.
-            UserLookAndFeel.Default.SetSkinStyle(str);
+            UserLookAndFeel.Default.SetSkinStyle(skinName);
         }
 
         /// <summary>
