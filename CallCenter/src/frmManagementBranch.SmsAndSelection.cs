@@ -292,8 +292,8 @@ namespace CallCenter
 		private void mmeSMSText_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
 		{
 			Encoding encodingDefault = Encoding.Default;
-			int point = encodingDefault.GetByteCount(Convert.ToString(e.NewValue));
-			if (point > 80)
+			int byteCount = encodingDefault.GetByteCount(Convert.ToString(e.NewValue));
+			if (byteCount > 80)
 			{
 				e.Cancel = true;
 				return;
@@ -301,7 +301,7 @@ namespace CallCenter
 
 			// Single-digit counts get a leading space so the label keeps its width, e.g. 7 gives "
 			// 7 / 80 byte" and 42 gives "42 / 80 byte".
-			lblByteCheck.Text = (point.ToString().Length <= 1 ? " " : "") + point.ToString() + " / 80 byte";
+			lblByteCheck.Text = (byteCount.ToString().Length <= 1 ? " " : "") + byteCount.ToString() + " / 80 byte";
 		}
 
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

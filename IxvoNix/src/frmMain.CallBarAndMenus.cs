@@ -262,16 +262,16 @@ namespace IxvoNix
                 _ProxyReturn = string.Empty;
                 // The number is wrapped in "%" wildcards, so any stored number containing it
                 // matches, including longer ones.
-                var params1 = proxy.channelSvc.GetCidMemberList("1", proxy.MCode, whereCCCODE, "%" + temp + "%", ref _ProxyReturn);
+                var cidMembers = proxy.channelSvc.GetCidMemberList("1", proxy.MCode, whereCCCODE, "%" + temp + "%", ref _ProxyReturn);
 
-                if (_ProxyReturn.Equals("OK") && params1.Rows.Count == 1)
+                if (_ProxyReturn.Equals("OK") && cidMembers.Rows.Count == 1)
                 {
-                    txtCustId.EditValue = params1.Rows[0]["TRS_NO"];
-                    txtCustName.EditValue = params1.Rows[0]["DRIVER_NAME"];
+                    txtCustId.EditValue = cidMembers.Rows[0]["TRS_NO"];
+                    txtCustName.EditValue = cidMembers.Rows[0]["DRIVER_NAME"];
                     txtCustTel.EditValue = strCID.Replace("-", "");
-                    mCustCode = params1.Rows[0]["CAR_CODE"].ToString();
-                    mCustMCode = params1.Rows[0]["MCODE"].ToString().IntParse();
-                    mCustCCCode = params1.Rows[0]["CCCODE"].ToString();
+                    mCustCode = cidMembers.Rows[0]["CAR_CODE"].ToString();
+                    mCustMCode = cidMembers.Rows[0]["MCODE"].ToString().IntParse();
+                    mCustCCCode = cidMembers.Rows[0]["CCCODE"].ToString();
 
                     if (proxy.GroupID == "KGI" || proxy.GroupID == "JK" || proxy.GroupID == "SYNETEC2")
                     {
@@ -282,9 +282,9 @@ namespace IxvoNix
                         txtStartHeader.Focus();
                     }
                 }
-                else if (_ProxyReturn.Equals("OK") && params1.Rows.Count > 1)
+                else if (_ProxyReturn.Equals("OK") && cidMembers.Rows.Count > 1)
                 {
-                    var dlgCidMb = new dlgCidMemberList(params1);
+                    var dlgCidMb = new dlgCidMemberList(cidMembers);
 
                     if (dlgCidMb.ShowDialog() == DialogResult.OK)
                     {
@@ -305,19 +305,19 @@ namespace IxvoNix
                         }
                     }
                 }
-                else if (_ProxyReturn.Equals("OK") && params1.Rows.Count == 0)
+                else if (_ProxyReturn.Equals("OK") && cidMembers.Rows.Count == 0)
                 {
                     _ProxyReturn = string.Empty;
-                    params1 = proxy.channelSvc.GetCidMemberList("2", proxy.MCode, proxy.SelectCcCode.Equals("%") ? proxy.CCCode : proxy.SelectCcCode, "비회원", ref _ProxyReturn);
+                    cidMembers = proxy.channelSvc.GetCidMemberList("2", proxy.MCode, proxy.SelectCcCode.Equals("%") ? proxy.CCCode : proxy.SelectCcCode, "비회원", ref _ProxyReturn);
 
-                    if (_ProxyReturn.Equals("OK") && params1.Rows.Count > 0)
+                    if (_ProxyReturn.Equals("OK") && cidMembers.Rows.Count > 0)
                     {
                         txtCustTel.EditValue = strCID.Replace("-", "");
-                        txtCustId.EditValue = params1.Rows[0]["TRS_NO"];
-                        txtCustName.EditValue = params1.Rows[0]["DRIVER_NAME"];
-                        mCustCode = params1.Rows[0]["CAR_CODE"].ToString();
-                        mCustMCode = params1.Rows[0]["MCODE"].ToString().IntParse();
-                        mCustCCCode = params1.Rows[0]["CCCODE"].ToString();
+                        txtCustId.EditValue = cidMembers.Rows[0]["TRS_NO"];
+                        txtCustName.EditValue = cidMembers.Rows[0]["DRIVER_NAME"];
+                        mCustCode = cidMembers.Rows[0]["CAR_CODE"].ToString();
+                        mCustMCode = cidMembers.Rows[0]["MCODE"].ToString().IntParse();
+                        mCustCCCode = cidMembers.Rows[0]["CCCODE"].ToString();
                         // Focus goes to the phone field so the non-member's number can be checked
                         // or edited.
                         txtCustTel.Focus();

@@ -225,15 +225,15 @@ namespace IxvoNix
             }
 
             //텔 서버
-            string mCID = UtilsClass.utils.ReadValue("통신 설정", "수신내선");
-            string mIp = UtilsClass.utils.ReadValue("통신 설정", "그룹번호");
+            string telExtension = UtilsClass.utils.ReadValue("통신 설정", "수신내선");
+            string trsGroupNo = UtilsClass.utils.ReadValue("통신 설정", "그룹번호");
             string mServerIP = UtilsClass.utils.ReadValue("통신 설정", "텔서버아이피").Length > 0 ? UtilsClass.utils.ReadValue("통신 설정", "텔서버아이피") : proxy.SocketIP;
             string mServerPort = UtilsClass.utils.ReadValue("통신 설정", "텔서버포트").Length > 0 ? UtilsClass.utils.ReadValue("통신 설정", "텔서버포트") : proxy.SocketPort;
 
             if(mServerIP.Length > 0 && mServerPort.Length > 0)
             {
                 mTelSocket = new UtilsClass.clsTelServerSocket();
-                mTelSocket.setServerInfo(mServerIP, UtilsClass.utils.IntParse(mServerPort), mCID, "T", proxy.UserID);
+                mTelSocket.setServerInfo(mServerIP, UtilsClass.utils.IntParse(mServerPort), telExtension, "T", proxy.UserID);
                 mTelSocket.eSocketRecv += new UtilsClass.clsTelServerSocket.SocketRecvEventHandler(Socket_SocketDataArrival);
                 mTelSocket.startConnect();
             }
@@ -244,7 +244,7 @@ namespace IxvoNix
             if (serverIP.Length > 0 && serverPort > 0)
             {
                 mTrsSocket = new UtilsClass.clsTelServerSocket();
-                mTrsSocket.setServerInfo(serverIP, serverPort, mIp, "TRS", proxy.UserID);
+                mTrsSocket.setServerInfo(serverIP, serverPort, trsGroupNo, "TRS", proxy.UserID);
                 mTrsSocket.eSocketRecv += new UtilsClass.clsTelServerSocket.SocketRecvEventHandler(Socket_TrsSocketDataArrival);
                 mTrsSocket.startConnect();
             }

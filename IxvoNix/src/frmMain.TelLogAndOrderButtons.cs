@@ -41,7 +41,7 @@ namespace IxvoNix
                 string telDriveNm = txtSearchName.Text.Trim();
                 string telCarno = txtSearchCarNo.Text.Trim();
 
-                //이슈 #788 2018-12-16 전체 콜에서 본인 콜 필터링
+                //2018-12-16 전체 콜에서 본인 콜 필터링
                 string sExtGroup = UtilsClass.utils.ReadValue("통신 설정", "수신내선");
                 string sNext = UtilsClass.utils.ReadValue("텔서버필터 사용", "사용");
                 //end

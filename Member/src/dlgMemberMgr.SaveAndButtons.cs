@@ -690,37 +690,37 @@ namespace Member
         /// <summary>
         /// Phone, CID Textbox숫자만 입력 가능처리
         /// </summary>
-        private bool IsDigit(Char c)
+        private bool IsRejectedKey(Char c)
         {
             // The result is true for a key that should be rejected. The callers assign it to
             // e.Handled, which swallows the key. Digits, '*', '"' and the listed control and
             // editing keys pass through.
-            bool ableinputChk = false;
+            bool reject = false;
 
             if (c != Convert.ToChar(Keys.Return) && c != Convert.ToChar(Keys.Back) && c != Convert.ToChar(Keys.Space)
                     && c != Convert.ToChar(Keys.Delete) && c != Convert.ToChar(Keys.Tab)
                     && c != Convert.ToChar(3) && c != Convert.ToChar(22) && c != '"' && !char.IsDigit(c) 
                     && c != Convert.ToChar("*")) // 숫자, Enter, 특수,이동,한영,수정 제외
             {
-                ableinputChk = true;
+                reject = true;
             }
-            return ableinputChk;
+            return reject;
         }
 
         private void txtCid_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only typed keys are filtered. Text that arrives by other means is not checked here.
-            e.Handled = IsDigit(e.KeyChar);
+            e.Handled = IsRejectedKey(e.KeyChar);
         }
 
         private void txtTel_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = IsDigit(e.KeyChar);
+            e.Handled = IsRejectedKey(e.KeyChar);
         }
 
         private void txtPhon_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = IsDigit(e.KeyChar);
+            e.Handled = IsRejectedKey(e.KeyChar);
         }
 
         protected override void Dispose(bool disposing)
