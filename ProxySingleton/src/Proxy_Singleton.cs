@@ -74,14 +74,7 @@ namespace ProxySingleton
         {
             if (channel != null)
             {
-                try
-                {
-                    ((IDisposable)channel).Dispose();
-                }
-                catch (Exception)
-                {
-                    ((ICommunicationObject)channel).Abort();
-                }
+                DisposeOrAbort(channel);
                 channel = null;
             }
 
@@ -93,14 +86,7 @@ namespace ProxySingleton
 
             if (channelSvc != null)
             {
-                try
-                {
-                    ((IDisposable)channelSvc).Dispose();
-                }
-                catch (Exception)
-                {
-                    ((ICommunicationObject)channelSvc).Abort();
-                }
+                DisposeOrAbort(channelSvc);
                 channelSvc = null;
             }
 
@@ -134,6 +120,21 @@ namespace ProxySingleton
             EndpointAddress cendpointSvc = new EndpointAddress(ConfigurationManager.AppSettings["NetTcpTruckSvc"]);
             factorySvc = new ChannelFactory<ITruckSvc>(cbindingSvc, cendpointSvc);
             channelSvc = LockedChannel<ITruckSvc>.Create(factorySvc.CreateChannel());
+        }
+
+        /// <summary>
+        /// A channel whose connection failed throws on Dispose: it is aborted instead.
+        /// </summary>
+        private static void DisposeOrAbort(object openChannel)
+        {
+            try
+            {
+                ((IDisposable)openChannel).Dispose();
+            }
+            catch (Exception)
+            {
+                ((ICommunicationObject)openChannel).Abort();
+            }
         }
 
         private void MakeDirectory(string sPath)
