@@ -77,6 +77,12 @@ namespace Tests
             Call("btnSearch_Click");
             Assert.NotEmpty(Rows);
             Assert.All(Rows, r => Assert.Contains(r["STATUS"].ToString(), new[] { "12", "30" }));
+
+            // 지급 신용 leaves out the cash order 1002
+            F<DevExpress.XtraEditors.RadioGroup>(mBoard, "ragPayGbn").EditValue = "8";
+            Call("btnSearch_Click");
+            Assert.NotEmpty(Rows);
+            Assert.All(Rows, r => Assert.Contains(r["PAY_GBN"].ToString(), new[] { "5", "6", "7", "8", "9" }));
         }
 
         [Fact]

@@ -538,9 +538,9 @@ namespace Order
                 xSql += " AND A.START_SIDO IN (" + getValues(xSido) + ")";
             }
 
-            if (proxy.GroupID == "CAR" && !this.chkBeforeOrder.Checked &&
-                proxy.GroupID == "KGI" && !this.chkBeforeOrder.Checked &&
-                proxy.GroupID == "SNM" && !this.chkBeforeOrder.Checked &&
+            if ((proxy.GroupID != "CAR" || !this.chkBeforeOrder.Checked) &&
+                (proxy.GroupID != "KGI" || !this.chkBeforeOrder.Checked) &&
+                (proxy.GroupID != "SNM" || !this.chkBeforeOrder.Checked) &&
                 ragPayGbn.EditValue != null && ragPayGbn.EditValue.ToString().CompareTo("%") != 0)
             {
                 if (ragPayGbn.EditValue.ToString().Equals("1"))
