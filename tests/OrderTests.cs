@@ -198,6 +198,25 @@ namespace Tests
         }
 
         [Fact]
+        public void GoodsNameGetsBackItsTypedTextWhenEnteredAgain()
+        {
+            Call(sMain, "clearTrsInfo");
+            string group = proxy.GroupID;
+            proxy.GroupID = "CAR";   // the name is built for CAR and SYNETEC
+            try
+            {
+                // the generated name is taken back on entering 품명, and the typed 수 and 적 stay
+                var goods = F<DevExpress.XtraEditors.TextEdit>(sMain, "txtGoodsInfo");
+                goods.Text = "수입서적";
+                Call(sMain, "createGoodsName", goods, EventArgs.Empty);
+                Assert.Equal("수입서적/", goods.Text);
+                Call(sMain, "txtGoodsInfo_Enter", goods, EventArgs.Empty);
+                Assert.Equal("수입서적", goods.Text);
+            }
+            finally { proxy.GroupID = group; }
+        }
+
+        [Fact]
         public void TelephoneLogIsNewestFirst()
         {
             var log = F<DevExpress.XtraGrid.Views.Grid.GridView>(sMain, "grdTel");

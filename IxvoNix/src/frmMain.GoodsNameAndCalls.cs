@@ -391,12 +391,12 @@ namespace IxvoNix
             {
                 if (strGoodsName.Length > 0)
                 {
-                    strGoodsName = strGoodsName.TrimStart("지/".ToCharArray());
-                    strGoodsName = strGoodsName.TrimStart("수/".ToCharArray());
-                    strGoodsName = strGoodsName.TrimEnd("/혼적".ToCharArray());
-                    // Each trim removes any leading or trailing run of the listed characters, not
-                    // the exact text. The order matters: prefixes first, then "/혼적", the car type
-                    // (EditValue from index 2), the tonnage EditValue, and the "/" separator last.
+                    strGoodsName = strGoodsName.StartsWith("지/") ? strGoodsName.Substring(2) : strGoodsName;
+                    strGoodsName = strGoodsName.StartsWith("수/") ? strGoodsName.Substring(2) : strGoodsName;
+                    strGoodsName = strGoodsName.EndsWith("/혼적") ? strGoodsName.Substring(0, strGoodsName.Length - 3) : strGoodsName;
+                    // The prefixes and "/혼적" are removed as exact text. The trims below remove any
+                    // trailing run of the listed characters: the car type (EditValue from index 2),
+                    // the tonnage EditValue, and the "/" separator last.
                     if (pceCarType.EditValue != null && pceCarType.EditValue.ToString().Length >= 2)
                     {
                         strGoodsName = strGoodsName.TrimEnd((" " + pceCarType.EditValue.ToString().Substring(2)).ToCharArray());
