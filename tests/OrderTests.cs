@@ -198,22 +198,39 @@ namespace Tests
         }
 
         [Fact]
-        public void GoodsNameGetsBackItsTypedTextWhenEnteredAgain()
+        public void GoodsNameAndAClearedTonnageAreSavedAsTyped()
         {
-            Call(sMain, "clearTrsInfo");
             string group = proxy.GroupID;
-            proxy.GroupID = "CAR";   // the name is built for CAR and SYNETEC
+            DataRow row;
             try
             {
-                // the generated name is taken back on entering 품명, and the typed 수 and 적 stay
-                var goods = F<DevExpress.XtraEditors.TextEdit>(sMain, "txtGoodsInfo");
-                goods.Text = "수입서적";
-                Call(sMain, "createGoodsName", goods, EventArgs.Empty);
-                Assert.Equal("수입서적/", goods.Text);
-                Call(sMain, "txtGoodsInfo_Enter", goods, EventArgs.Empty);
-                Assert.Equal("수입서적", goods.Text);
+                using (new Answer())
+                row = SaveNewOrder(NewPhone(), () =>
+                {
+                    proxy.GroupID = "CAR";   // the name is built, and the tonnage numbered from 1, for CAR and SYNETEC
+                    // the generated name is taken back on entering 품명, and the typed 수 and 적 stay
+                    var goods = F<DevExpress.XtraEditors.TextEdit>(sMain, "txtGoodsInfo");
+                    goods.Text = "수입서적";
+                    Call(sMain, "createGoodsName", goods, EventArgs.Empty);
+                    Assert.Equal("수입서적/", goods.Text);
+                    Call(sMain, "txtGoodsInfo_Enter", goods, EventArgs.Empty);
+                    Assert.Equal("수입서적", goods.Text);
+
+                    // with 1.4t picked, 0 makes "30", past the list, and clears 톤수; entering 차종 then works
+                    var ton = F<DevExpress.XtraEditors.LookUpEdit>(sMain, "lueTon");
+                    ton.ItemIndex = 2;
+                    Call(sMain, "lueTon_KeyPress", ton, new KeyPressEventArgs('0'));
+                    Assert.Null(ton.EditValue);
+                    Call(sMain, "pceCarType_Enter", null, EventArgs.Empty);
+                    Assert.Equal("수입서적", goods.Text);
+                    proxy.GroupID = group;
+                });
             }
             finally { proxy.GroupID = group; }
+            string ok = string.Empty;
+            DataTable detail = proxy.channelSvc.GetOrderDetailInfo("1", proxy.MCode, (int)row["ORDER_SEQ"], ref ok);
+            Assert.Equal("수입서적", detail.Rows[0]["GOODS_NAME"].ToString());
+            Assert.Equal("미정", detail.Rows[0]["CAR_WEIGHT"].ToString());
         }
 
         [Fact]

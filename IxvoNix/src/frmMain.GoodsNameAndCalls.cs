@@ -89,7 +89,7 @@ namespace IxvoNix
                     this.mDestLon, // 도착지경도
                     this.mDestLat, // 도착지위도
                     pceCarType.Properties.Tag.ToString(), //차량종류
-                    lueTon.EditValue.ToString().Length > 0 ? lueTon.EditValue.ToString() : "미정", // 차량톤수
+                    lueTon.EditValue != null && lueTon.EditValue.ToString().Length > 0 ? lueTon.EditValue.ToString() : "미정", // 차량톤수
                     this.txtGoodsInfo.Text, //품명
                     1, // 단량
                     0, // 중량
@@ -401,7 +401,7 @@ namespace IxvoNix
                     {
                         strGoodsName = strGoodsName.TrimEnd((" " + pceCarType.EditValue.ToString().Substring(2)).ToCharArray());
                     }
-                    strGoodsName = strGoodsName.TrimEnd(lueTon.EditValue.ToString().ToCharArray());
+                    strGoodsName = strGoodsName.TrimEnd((lueTon.EditValue == null ? string.Empty : lueTon.EditValue.ToString()).ToCharArray());
                     strGoodsName = strGoodsName.TrimEnd("/".ToCharArray());
                     txtGoodsInfo.Text = strGoodsName;
                 }

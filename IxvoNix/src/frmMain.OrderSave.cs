@@ -330,7 +330,7 @@ namespace IxvoNix
                                             string.Empty, string.Empty, string.Empty,
                                             pceDestArea.Properties.Tag.ToString(), mDestGungu, mDestDong,
                                             string.Empty, string.Empty, mDestLon, mDestLat,
-                                            pceCarType.Properties.Tag.ToString(), lueTon.EditValue.ToString().Length > 0 ? lueTon.EditValue.ToString() : "미정",
+                                            pceCarType.Properties.Tag.ToString(), lueTon.EditValue != null && lueTon.EditValue.ToString().Length > 0 ? lueTon.EditValue.ToString() : "미정",
                                             txtGoodsInfo.Text, 1, 0, string.Empty, daeGoodsDate.Text.Replace("-", string.Empty), string.Empty, string.Empty, string.Empty,
                                             vReserveGbn, vReserveDate, 0, string.Empty, string.Empty, string.Empty,
                                             chkMultiGbn.EditValue.ToString(), "N", pcePayGbn.Properties.Tag.ToString(),
@@ -396,7 +396,7 @@ namespace IxvoNix
                             {
                                 mSimpleReceiptOrderRow["VOICE_MENT_CNT"] = 0;
                             }
-                            else if (!mPrevTon.Equals(lueTon.EditValue.ToString()))
+                            else if (!mPrevTon.Equals(lueTon.EditValue == null ? string.Empty : lueTon.EditValue.ToString()))
                             {
                                 mSimpleReceiptOrderRow["VOICE_MENT_CNT"] = 0;
                             }
@@ -587,7 +587,7 @@ namespace IxvoNix
                                                 string.Empty, string.Empty, string.Empty,
                                                 pceDestArea.Properties.Tag.ToString(), mDestGungu, mDestDong,
                                                 string.Empty, string.Empty, mDestLon, mDestLat,
-                                                pceCarType.Properties.Tag.ToString(), lueTon.EditValue.ToString().Length > 0 ? lueTon.EditValue.ToString() : "미정",
+                                                pceCarType.Properties.Tag.ToString(), lueTon.EditValue != null && lueTon.EditValue.ToString().Length > 0 ? lueTon.EditValue.ToString() : "미정",
                                                 txtGoodsInfo.Text, 1, 0, string.Empty, daeGoodsDate.Text.Replace("-", string.Empty), string.Empty, string.Empty, mMemo,
                                                 "N", string.Empty, 0, string.Empty, string.Empty, string.Empty,
                                                 chkMultiGbn.EditValue.ToString(), mSimpleReceiptOrderRow["SHARE_GBN"].ToString(), pcePayGbn.Properties.Tag.ToString(),
