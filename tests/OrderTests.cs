@@ -147,6 +147,11 @@ namespace Tests
         {
             DataRow row = SaveNewOrder(NewPhone(), () =>
             {
+                // 하차지: Enter looks up the text before the first '/' and keeps all that follows it
+                Set("txtDest", "평택시/포승공단/B동");
+                Call(sMain, "txtDest_KeyDown", sMain, new KeyEventArgs(Keys.Return));
+                Assert.Equal("경기평택시/포승공단/B동", F<DevExpress.XtraEditors.BaseEdit>(sMain, "txtDest").Text);
+
                 // 차종: the list lies inside its drop-down and takes the keys; a clicked row fills the box
                 var grid = F<DevExpress.XtraGrid.GridControl>(sMain, "grcCarType");
                 F<UtilsClass.MyPopupContainerEdit>(sMain, "pceCarType").ShowPopup();

@@ -181,11 +181,11 @@ namespace IxvoNix
             try
             {
                 string strSearch = string.Empty;
-                string[] strSplit = txtSearch.Text.Split('/');
+                string[] strSplit = txtSearch.Text.Split(new[] { '/' }, 2);
 
                 // Only the text before the first '/' is searched. The default branch below
-                // re-appends the part after it. Example: "X/Y" searches "X" and ends as
-                // sido+gungu+"/Y".
+                // re-appends all that follows it. Example: "X/Y/Z" searches "X" and ends as
+                // sido+gungu+"/Y/Z".
                 if (strSplit.Length > 1)
                 {
                     strSearch = strSplit[0];
