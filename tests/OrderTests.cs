@@ -103,6 +103,8 @@ namespace Tests
             fill?.Invoke();
             Call(sMain, "btnSave_Click", null, EventArgs.Empty);
             Assert.True(Pump(() => ListRow(phone) != null), "the new order did not reach the 접수 현황 list");
+            // the panel clears itself after a save (timClear); let that happen before the next step
+            Pump(() => !F<System.Windows.Forms.Timer>(sMain, "timClear").Enabled, 3000);
             return ListRow(phone);
         }
 
@@ -147,11 +149,6 @@ namespace Tests
         {
             DataRow row = SaveNewOrder(NewPhone(), () =>
             {
-                // 하차지: Enter looks up the text before the first '/' and keeps all that follows it
-                Set("txtDest", "평택시/포승공단/B동");
-                Call(sMain, "txtDest_KeyDown", sMain, new KeyEventArgs(Keys.Return));
-                Assert.Equal("경기평택시/포승공단/B동", F<DevExpress.XtraEditors.BaseEdit>(sMain, "txtDest").Text);
-
                 // 차종: the list lies inside its drop-down and takes the keys; a clicked row fills the box
                 var grid = F<DevExpress.XtraGrid.GridControl>(sMain, "grcCarType");
                 F<UtilsClass.MyPopupContainerEdit>(sMain, "pceCarType").ShowPopup();
@@ -173,6 +170,11 @@ namespace Tests
                 Call(sMain, "grdPayGbn_KeyPress", payView, new KeyPressEventArgs('3'));
                 Call(sMain, "grdPayGbn_KeyPress", payView, new KeyPressEventArgs('\r'));
                 Assert.False(payGbn.IsPopupOpen);
+
+                // 하차지: Enter looks up the text before the first '/' and keeps all that follows it
+                Set("txtDest", "평택시/포승공단/B동");
+                Call(sMain, "txtDest_KeyDown", sMain, new KeyEventArgs(Keys.Return));
+                Assert.Equal("경기평택시/포승공단/B동", F<DevExpress.XtraEditors.BaseEdit>(sMain, "txtDest").Text);
             });
             string ok = string.Empty;
             DataTable detail = proxy.channelSvc.GetOrderDetailInfo("1", proxy.MCode, (int)row["ORDER_SEQ"], ref ok);
